@@ -1,0 +1,11 @@
+public class AnimationDefine
+{
+    public const string ANIMATION_IDLE = "idle";
+    public const string ANIMATION_MOVE = "move";
+    public const string ANIMATION_ATTACK = "attack";
+    public const string ANIMATION_HURT = "hurt";
+    /// <summary>
+    /// Values must match clip names exactly; the dead state plays "die", not "dead".
+    /// </summary>
+    public const string ANIMATION_DEAD = "die";
+}

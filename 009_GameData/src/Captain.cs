@@ -1,0 +1,10 @@
+using UnityEngine;
+using ProtoBuf;
+
+/// <summary>
+/// Has no members beyond an empty constructor.
+/// </summary>
+public class Captain {
+    public Captain()
+	{	}
+}

@@ -1,0 +1,8 @@
+using GM2DGame;
+
+/// <summary>
+/// Holds no members, so it adds nothing beyond its type.
+/// </summary>
+public class VipPrivilegeData
+{
+}
