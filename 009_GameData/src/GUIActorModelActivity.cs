@@ -1,7 +1,5 @@
-using gs;
 using System;
 using UnityEngine;
-using DataTable;
 
 
 public class GUIActorModelActivity : GUIWindowForm

@@ -1,10 +1,7 @@
 using UnityEngine;
 using System.Collections.Generic;
-using Ghost.Utils;
 using rennotia;
 using System.Collections;
-using Module.Log;
-using Facebook;
 
 public class GUIActorModelDare : GUIWindowForm {
 

@@ -1,6 +1,4 @@
 using UnityEngine;
-using Ixlarel.Config;
-using Games.Events;
 
 public class GUICreateRole : GUIWindow
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using NetMessage;
 using System.Collections.Generic;
 public class GUIGirlAttribute : GUIWindowForm
 {

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Model;
 
 /// <summary>
 /// Purchase screen for homes 2 to 4. The opener must call setOutSideBuyHomeID and then updateUI, or

@@ -1,5 +1,4 @@
 using UnityEngine;
-using Model;
 
 /// <summary>
 /// Home list for homes 1 to 4. It enters an owned home or opens GUIHomeBuy for a buyable one.

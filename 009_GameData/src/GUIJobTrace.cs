@@ -1,8 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 using System.Timers;
-using Mono.Xml;
-using Module.Log;
 public class GUIJobTrace:GUIWindow
 {
      public GameObject WorkingItemPrefab;

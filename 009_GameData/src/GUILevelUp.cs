@@ -1,10 +1,7 @@
 using System;
-using Protocol;
 
 using UnityEngine;
 
-using Protocol.MyMessage.Chat;
-using Protocol.MyMessage.Shop;
 
 
 public class GUILevelUp : GUIWindow

@@ -1,9 +1,5 @@
 using UnityEngine;
-using Games.GlobalDefine;
 using System;
-using Games.Events;
-using Ixlarel.Config;
-using FastBuf;
 
 public class GUILoading : GUIWindow {
 

@@ -1,4 +1,3 @@
-using MyProtocol;
 using rennotia;
 using System;
 using System.Collections;

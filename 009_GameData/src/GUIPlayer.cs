@@ -1,6 +1,5 @@
 using System.Timers;
 using UnityEngine;
-using Mono.Xml;
 
 public class GUIPlayer : GUIWindowForm
 {

@@ -1,13 +1,6 @@
 using System.Collections.Generic;
 using UnityEngine;
-using skynet;
 using rennotia;
-using Games.GlobalDefine;
-using Games.Item;
-using Games.LevelModule;
-using fogs.proto.msg;
-using Games.Flow;
-using Games.MainCity;
 public class GUIPotting : GUIWindowForm 
 {
     public GUIPotting()

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using GameStateLib;
 
 /// <summary>
 /// Waiting overlay. Its parts are kept in static fields, so the static helpers act on the most

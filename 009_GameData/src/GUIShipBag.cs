@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
-using Utage;
-using GF_ART_TABLE;
-using Data_SAGirlTable;
-using Data_SACommonTable;
-using Data_SAHeartTable;
 using Data_SASkillTable;
-using Data_SAWordTable;
 
 public class GUIShipBag : GUIWindowForm
 {

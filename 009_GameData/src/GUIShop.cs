@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MyUILib;
-using Newbie;
 using UnityEngine;
 
 public class GUIShop : GUIWindowForm

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.IO;
 using UnityEngine;
-using AvatarSystem;
-using protocol.SvrPacket;
 
 public class GUISmallGame : GUIWindowForm
 {

@@ -1,9 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using IFProtocol;
 using rennotia;
-using protocol.Code;
 
 
 public class GUIStudy : GUIWindowForm

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using GameMessages.Proto;
 using rennotia;
 
 // 界面表现的基础类，运行时对象由GUIManager来统一管理

@@ -1,6 +1,5 @@
 using UnityEngine;
 using rennotia;
-using GameMessages.Proto;
 
 /**
 	 * [Form]:            

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CommandMessage;
 using UnityEngine;
 
 /// <summary>

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System.Collections.Generic;
-using PacketStructures;
 
 public partial class NetReceiver : Singleton<NetReceiver>
 {

@@ -4,7 +4,6 @@ using System;
 using rennotia;
 using UnityEngine;
 
-using IFacebook.Utils;
 
 public partial class NetReceiver : Singleton<NetReceiver>
 {

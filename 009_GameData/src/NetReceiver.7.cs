@@ -1,9 +1,7 @@
-using MyProtocol;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
 using rennotia;
-using MyDataTable;
 
 public partial class NetReceiver : Singleton<NetReceiver>
 {

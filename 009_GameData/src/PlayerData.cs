@@ -1,7 +1,6 @@
 using UnityEngine;
 using rennotia;
 using System.Collections.Generic;
-using SimpleFramework;
 using GameData;
 
 public class PlayerData

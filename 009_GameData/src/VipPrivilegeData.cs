@@ -1,4 +1,3 @@
-using GM2DGame;
 
 /// <summary>
 /// Holds no members, so it adds nothing beyond its type.
