@@ -9,7 +9,7 @@ public sealed partial class MySerialize1 : TypeModel
     /// their outer type. Renumbering a case here without the same change in Deserialize breaks
     /// round-tripping. So does inserting a type in the middle of the table.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
         // A key with no case is silently ignored and nothing is written. The cast in each case
         // throws InvalidCastException when value is not the exact bound type. For the enum cases
@@ -350,7 +350,7 @@ public sealed partial class MySerialize1 : TypeModel
     /// cast, which is legal for reference types. The key-to-type table must match Serialize case
     /// for case. A mismatch reads bytes as the wrong type without any error at this level.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // Every case returns the reader's result, because a reader may hand back a different
         // instance than the one supplied. Callers must use the return value.

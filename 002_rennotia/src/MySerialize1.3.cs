@@ -23,55 +23,55 @@ public sealed partial class MySerialize1 : TypeModel {
         {
         // For field 1 with the varint wire type, the header is the single byte 1 << 3 | 0 = 8.
         // Field numbers up to 15 fit in one byte.
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeMaxSeaAttack, dest);
         };
         int writeMinSeaAttack = writePlayer_Item_PropertyObj.minSeaAttack;
         if (writeMinSeaAttack != -1)
         {
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeMinSeaAttack, dest);
         };
         int writeMaxSubmarineAttack = writePlayer_Item_PropertyObj.maxSubmarineAttack;
         if (writeMaxSubmarineAttack != -1)
         {
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeMaxSubmarineAttack, dest);
         };
         int writeMinSubmarineAttack = writePlayer_Item_PropertyObj.minSubmarineAttack;
         if (writeMinSubmarineAttack != -1)
         {
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeMinSubmarineAttack, dest);
         };
         int writeWarShipDefense = writePlayer_Item_PropertyObj.warShipDefense;
         if (writeWarShipDefense != -1)
         {
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeWarShipDefense, dest);
         };
         int writeSkillAddition = writePlayer_Item_PropertyObj.skillAddition;
         if (writeSkillAddition != -1)
         {
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeSkillAddition, dest);
         };
         int writeMaxLife = writePlayer_Item_PropertyObj.maxLife;
         if (writeMaxLife != -1)
         {
-        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeMaxLife, dest);
         };
         int writeRange = writePlayer_Item_PropertyObj.range;
         if (writeRange != -1)
         {
-        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeRange, dest);
         };
         int writeFillSpeed = writePlayer_Item_PropertyObj.fillSpeed;
         if (writeFillSpeed != -1)
         {
-        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeFillSpeed, dest);
         };
         int writeGeneralChivalrous = writePlayer_Item_PropertyObj.generalChivalrous;
@@ -79,67 +79,67 @@ public sealed partial class MySerialize1 : TypeModel {
         {
         // From field 16 up the header takes two bytes. For example, 21 gives the key 21 << 3 | 0 =
         // 168, which is above 127 and so needs a second varint byte.
-        ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGeneralChivalrous, dest);
         };
         int writeGeneralCommand = writePlayer_Item_PropertyObj.generalCommand;
         if (writeGeneralCommand != -1)
         {
-        ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGeneralCommand, dest);
         };
         int writeGeneralIntelligence = writePlayer_Item_PropertyObj.generalIntelligence;
         if (writeGeneralIntelligence != -1)
         {
-        ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGeneralIntelligence, dest);
         };
         int writePowerInitial = writePlayer_Item_PropertyObj.powerInitial;
         if (writePowerInitial != -1)
         {
-        ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writePowerInitial, dest);
         };
         int writePowerTimeUp = writePlayer_Item_PropertyObj.powerTimeUp;
         if (writePowerTimeUp != -1)
         {
-        ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writePowerTimeUp, dest);
         };
         int writePowerAttackedUp = writePlayer_Item_PropertyObj.powerAttackedUp;
         if (writePowerAttackedUp != -1)
         {
-        ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writePowerAttackedUp, dest);
         };
         int writePowerAttackUp = writePlayer_Item_PropertyObj.powerAttackUp;
         if (writePowerAttackUp != -1)
         {
-        ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writePowerAttackUp, dest);
         };
         int writeHitRate = writePlayer_Item_PropertyObj.hitRate;
         if (writeHitRate != -1)
         {
-        ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeHitRate, dest);
         };
         int writeCritRate = writePlayer_Item_PropertyObj.critRate;
         if (writeCritRate != -1)
         {
-        ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeCritRate, dest);
         };
         int writeDodgeRate = writePlayer_Item_PropertyObj.dodgeRate;
         if (writeDodgeRate != -1)
         {
-        ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeDodgeRate, dest);
         };
         int writeAdditionalExp = writePlayer_Item_PropertyObj.additionalExp;
         if (writeAdditionalExp != -1)
         {
-        ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(51, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeAdditionalExp, dest);
         };
     }
@@ -262,47 +262,47 @@ public sealed partial class MySerialize1 : TypeModel {
         rennotia.Player_Item.Player_Item_Doctrine writePlayer_Item_DoctrineObj = ((rennotia.Player_Item.Player_Item_Doctrine)obj);
         if(writePlayer_Item_DoctrineObj.GetType() != typeof(rennotia.Player_Item.Player_Item_Doctrine)) { TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item.Player_Item_Doctrine), writePlayer_Item_DoctrineObj.GetType()); }
         int writeUpgradeItemId = writePlayer_Item_DoctrineObj.upgradeItemId;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeUpgradeItemId, dest);
         int writeDoctrineSuccinctNum = writePlayer_Item_DoctrineObj.doctrineSuccinctNum;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeDoctrineSuccinctNum, dest);
         // Each slot and its value are checked separately. A slot can therefore be sent without its
         // value, or a value without its slot.
         int writeAttibuteSlot1 = writePlayer_Item_DoctrineObj.attibuteSlot1;
         if (writeAttibuteSlot1 != -1)
         {
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeAttibuteSlot1, dest);
         };
         int writeSlotValue1 = writePlayer_Item_DoctrineObj.slotValue1;
         if (writeSlotValue1 != -1)
         {
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeSlotValue1, dest);
         };
         int writeAttibuteSlot2 = writePlayer_Item_DoctrineObj.attibuteSlot2;
         if (writeAttibuteSlot2 != -1)
         {
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeAttibuteSlot2, dest);
         };
         int writeSlotValue2 = writePlayer_Item_DoctrineObj.slotValue2;
         if (writeSlotValue2 != -1)
         {
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeSlotValue2, dest);
         };
         int writeAttibuteSlot3 = writePlayer_Item_DoctrineObj.attibuteSlot3;
         if (writeAttibuteSlot3 != -1)
         {
-        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeAttibuteSlot3, dest);
         };
         int writeSlotValue3 = writePlayer_Item_DoctrineObj.slotValue3;
         if (writeSlotValue3 != -1)
         {
-        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeSlotValue3, dest);
         };
     }
@@ -369,16 +369,16 @@ public sealed partial class MySerialize1 : TypeModel {
         rennotia.Player_Item.Player_Item_Army_Soul writePlayer_Item_Army_SoulObj = ((rennotia.Player_Item.Player_Item_Army_Soul)obj);
         if(writePlayer_Item_Army_SoulObj.GetType() != typeof(rennotia.Player_Item.Player_Item_Army_Soul)) { TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Item.Player_Item_Army_Soul), writePlayer_Item_Army_SoulObj.GetType()); }
         int writeArmySoulDegree = writePlayer_Item_Army_SoulObj.armySoulDegree;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeArmySoulDegree, dest);
         int writeArmySoulExp = writePlayer_Item_Army_SoulObj.armySoulExp;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeArmySoulExp, dest);
         int writeNextLevelExp = writePlayer_Item_Army_SoulObj.nextLevelExp;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeNextLevelExp, dest);
         int writeArmySoulExpTotal = writePlayer_Item_Army_SoulObj.armySoulExpTotal;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeArmySoulExpTotal, dest);
     }
 
@@ -422,7 +422,7 @@ public sealed partial class MySerialize1 : TypeModel {
         // The ID is 64-bit and is written with WriteInt64. It must stay paired with ReadInt64 in
         // ReadPlayer_Item for field 1. A negative ID takes ten bytes as a varint.
         long writePlayer_Item_ID = writePlayer_ItemObj.Player_Item_ID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt64(writePlayer_Item_ID, dest);
         rennotia.Player_Item.Player_Item_Base writeOuter__playerItemBase = writePlayer_ItemObj.playerItemBase;
         // A null base is left out entirely. On read, the item's playerItemBase then keeps whatever
@@ -490,49 +490,49 @@ public sealed partial class MySerialize1 : TypeModel {
         rennotia.Player_Role.Player_Role_Girl writePlayer_Role_GirlObj = ((rennotia.Player_Role.Player_Role_Girl)obj);
         if(writePlayer_Role_GirlObj.GetType() != typeof(rennotia.Player_Role.Player_Role_Girl)) { TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Girl), writePlayer_Role_GirlObj.GetType()); }
         int writeFaculty_ID = writePlayer_Role_GirlObj.Faculty_ID;
-        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeFaculty_ID, dest);
         int writeStudy_Literature = writePlayer_Role_GirlObj.Study_Literature;
-        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeStudy_Literature, dest);
         int writeStudy_Math = writePlayer_Role_GirlObj.Study_Math;
-        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeStudy_Math, dest);
         int writeStudy_Language = writePlayer_Role_GirlObj.Study_Language;
-        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeStudy_Language, dest);
         int writeStudy_Technology = writePlayer_Role_GirlObj.Study_Technology;
-        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeStudy_Technology, dest);
         int writeStudy_Sports = writePlayer_Role_GirlObj.Study_Sports;
-        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeStudy_Sports, dest);
         int writeStudy_Art = writePlayer_Role_GirlObj.Study_Art;
-        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeStudy_Art, dest);
         int writeGirl_Charm = writePlayer_Role_GirlObj.Girl_Charm;
-        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGirl_Charm, dest);
         int writeGirl_Connection = writePlayer_Role_GirlObj.Girl_Connection;
-        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGirl_Connection, dest);
         int writeGirl_Min_Fortune = writePlayer_Role_GirlObj.Girl_Min_Fortune;
-        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGirl_Min_Fortune, dest);
         int writeGirl_Now_Fortune = writePlayer_Role_GirlObj.Girl_Now_Fortune;
-        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGirl_Now_Fortune, dest);
         int writeGirl_Dating = writePlayer_Role_GirlObj.Girl_Dating;
-        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGirl_Dating, dest);
         int writeGirl_Consequence = writePlayer_Role_GirlObj.Girl_Consequence;
-        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeGirl_Consequence, dest);
         int writeFamily = writePlayer_Role_GirlObj.Family;
-        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeFamily, dest);
         int writeTerm_ID = writePlayer_Role_GirlObj.Term_ID;
-        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, dest);
         ProtoWriter.WriteInt32(writeTerm_ID, dest);
         string writeSchool_Name = writePlayer_Role_GirlObj.School_Name;
         // A null name and an empty name produce identical output, so they cannot be told apart

@@ -58,13 +58,13 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       // Both fields are always written, even when zero. For example, id 3 and ship 12 encode as 08
       // 03 10 0C, which is four bytes.
       int __val = instance.roleFormationLocationId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       // Int64 as a plain varint. A negative id takes the full ten bytes.
       System.Int64 __val = instance.roleWarShipId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt64(__val, dest);
     }
   }
@@ -101,27 +101,27 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof(rennotia.Role_Formation)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Role_Formation), instance.GetType());
     {
       int __val = instance.roleFormationId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       int __val = instance.formationTypeId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       int __val = instance.formationDegree;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       int __val = instance.aiTacticsId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       System.Boolean __val = instance.roleUsedFormaition;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
     }
     {
@@ -130,7 +130,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       // starts with, so zero round-trips only if that is its initial value.
       if (__val != default(System.Int32))
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -257,12 +257,12 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof(rennotia.Role_Formation_Point)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Role_Formation_Point), instance.GetType());
     {
       int __val = instance.roleFormationPointId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       System.Int32 __val = instance.bufferId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
@@ -277,7 +277,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     }
     {
       int __val = instance.bufferValue;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
   }
@@ -330,17 +330,17 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof(rennotia.Role_General.Role_General_Base)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Role_General.Role_General_Base), instance.GetType());
     {
       int __val = instance.generalId;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       System.Boolean __val = instance.isAdmiral;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteBoolean(__val, dest);
     }
     {
       int __val = instance.profession;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
@@ -416,17 +416,17 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
     if (instance.GetType() != typeof(rennotia.Role_General.Role_General_Degree)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Role_General.Role_General_Degree), instance.GetType());
     {
       int __val = instance.generalDegree;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       int __val = instance.generalExp;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
     {
       int __val = instance.nextLevelExp;
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
       ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
     }
   }
@@ -471,7 +471,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       // saves eleven bytes per field, the header included.
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Example: with every field at -1 except maxLife = 500, the whole message is 38 F4 03.
         // That is header 7 << 3 = 56 = 0x38, then 500 as a two-byte varint.
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
@@ -481,7 +481,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.minSeaAttack;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -489,7 +489,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.maxSubmarineAttack;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -497,7 +497,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.minSubmarineAttack;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -505,7 +505,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.warShipDefense;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -513,7 +513,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.skillAddition;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -521,7 +521,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.maxLife;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -529,7 +529,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.range;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -539,7 +539,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.generalChivalrous;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -547,7 +547,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.generalCommand;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -555,7 +555,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.generalIntelligence;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -563,7 +563,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.powerInitial;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -571,7 +571,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.powerTimeUp;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -579,7 +579,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.powerAttackedUp;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }
@@ -587,7 +587,7 @@ public sealed partial class MySerialize1 : ProtoBuf.Meta.TypeModel
       int __val = instance.powerAttackUp;
       if (__val != -1)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(27, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(__val, dest);
       }
     }

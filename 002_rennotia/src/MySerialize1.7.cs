@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using rennotia;
-using sg.Goods_Bag_Logic;
 using ProtoBuf;
 using ProtoBuf.Meta;
 

@@ -74,22 +74,22 @@ public sealed partial class MySerialize1 : TypeModel {
 			}
 			{
 				int val = obj.nPage;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = obj.chartType;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = obj.dataType;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = obj.viewType;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
@@ -176,17 +176,17 @@ public sealed partial class MySerialize1 : TypeModel {
 			}
 			{
 				long val = obj.targetRoleId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val, dest);
 			}
 			{
 				int val = obj.source;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				bool val = obj.isPay;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val, dest);
 			}
 		}
@@ -302,7 +302,7 @@ public sealed partial class MySerialize1 : TypeModel {
 			}
 			{
 				long val = obj.targetRoleId;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(val, dest);
 			}
 			{
@@ -312,7 +312,7 @@ public sealed partial class MySerialize1 : TypeModel {
 				// false. Every other field in these writers is written even at its default.
 				if (val != default(bool))
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(val, dest);
 				}
 			}
@@ -375,12 +375,12 @@ public sealed partial class MySerialize1 : TypeModel {
 			}
 			{
 				int val = obj.themeNumber;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				bool val = obj.isAgain;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val, dest);
 			}
 		}
@@ -443,27 +443,27 @@ public sealed partial class MySerialize1 : TypeModel {
 			}
 			{
 				int val = obj.contestNumber;
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = obj.themeNumber;
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = obj.judgerId;
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				int val = obj.extraType;
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(val, dest);
 			}
 			{
 				bool val = obj.isAgain;
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(val, dest);
 			}
 		}
@@ -588,7 +588,7 @@ public sealed partial class MySerialize1 : TypeModel {
 		{
 			// The field header is written before the value is checked. An unmapped value therefore
 			// throws after the header is already in dest, leaving a partial field in the stream.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(obj) {
 			case C2GS_Battle_Req.BattleType.BT_Normal:
 				ProtoWriter.WriteInt32(0, dest);
@@ -648,7 +648,7 @@ public sealed partial class MySerialize1 : TypeModel {
 		{
 			// As with WriteBattleType, the header goes out before the switch, so an unknown
 			// SneakAttack throws with the header already written.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch(obj) {
 			case C2GS_Battle_Req.SneakAttack.SNEAK_ATTACK_NONE:
 				ProtoWriter.WriteInt32(0, dest);

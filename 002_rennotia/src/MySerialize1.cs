@@ -16,7 +16,7 @@ public sealed partial class MySerialize1 : TypeModel
 			// roleId, girlId and score are written even when zero. rank is omitted at 0, so the
 			// reader then sees no field 6 and keeps the rank the target already holds.
 			long roleId = obj.roleId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(roleId, dest);
 			string roleName = obj.roleName;
 			// A null string writes no field, but an empty string is still written here. cloth and
@@ -27,7 +27,7 @@ public sealed partial class MySerialize1 : TypeModel
 				ProtoWriter.WriteString(roleName, dest);
 			}
 			int girlId = obj.girlId;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(girlId, dest);
 			string girlName = obj.girlName;
 			if (girlName != null)
@@ -36,12 +36,12 @@ public sealed partial class MySerialize1 : TypeModel
 				ProtoWriter.WriteString(girlName, dest);
 			}
 			int score = obj.score;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(score, dest);
 			int rank = obj.rank;
 			if (rank != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(rank, dest);
 			}
 			List<int> itemList = obj.itemList;
@@ -56,7 +56,7 @@ public sealed partial class MySerialize1 : TypeModel
 						// Each element gets its own header, so the tag byte 7 << 3 | 0 = 0x38
 						// repeats for every item. A null or empty list writes nothing, which reads
 						// back as no items.
-						ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+						ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 						// Negative ints are sign-extended to ten varint bytes. For example, 300
 						// takes two bytes (0xAC 0x02) but -1 takes ten.
 						ProtoWriter.WriteInt32(current, dest);
@@ -108,7 +108,7 @@ public sealed partial class MySerialize1 : TypeModel
 						// instead of reading into the next field. EndSubItem must follow to
 						// restore the outer limit.
 						SubItemToken token2 = ProtoReader.StartSubItem(source);
-						while (ProtoReader.HasSubValue(WireType.Varint, source))
+						while (ProtoReader.HasSubValue(WireType.Variant, source))
 						{
 							itemList.Add(source.ReadInt32());
 						}
@@ -229,10 +229,10 @@ public sealed partial class MySerialize1 : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(rennotia.Beauty_First_JoinInfo)))
 		{
 			int round = obj.round;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(round, dest);
 			int themeId = obj.themeId;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(themeId, dest);
 			string themeName = obj.themeName;
 			if (themeName != null)
@@ -241,19 +241,19 @@ public sealed partial class MySerialize1 : TypeModel
 				ProtoWriter.WriteString(themeName, dest);
 			}
 			int needScore = obj.needScore;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(needScore, dest);
 			long girlId = obj.girlId;
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(girlId, dest);
 			int getScore = obj.getScore;
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(getScore, dest);
 			int freeTCount = obj.freeTCount;
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(freeTCount, dest);
 			long sysTime = obj.sysTime;
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(sysTime, dest);
 			string cloth = obj.cloth;
 			// Null and empty both write nothing, so on read an empty cloth leaves the target's
@@ -266,7 +266,7 @@ public sealed partial class MySerialize1 : TypeModel
 			int buyTCountIngot = obj.buyTCountIngot;
 			if (buyTCountIngot != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(buyTCountIngot, dest);
 			}
 		}
@@ -419,10 +419,10 @@ public sealed partial class MySerialize1 : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(rennotia.Beauty_First_JudgerInfo)))
 		{
 			int score = obj.score;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(score, dest);
 			int useAddType = obj.useAddType;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(useAddType, dest);
 		}
 		else
@@ -493,25 +493,25 @@ public sealed partial class MySerialize1 : TypeModel
 			long sendTime = obj.sendTime;
 			if (sendTime != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(sendTime, dest);
 			}
 			int flashId = obj.flashId;
 			if (flashId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(flashId, dest);
 			}
 			long talkId = obj.talkId;
 			if (talkId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(talkId, dest);
 			}
 			long chatId = obj.chatId;
 			if (chatId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(chatId, dest);
 			}
 		}
@@ -611,13 +611,13 @@ public sealed partial class MySerialize1 : TypeModel
 			int chatNum = obj.chatNum;
 			if (chatNum != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(chatNum, dest);
 			}
 			long chatRoleId = obj.chatRoleId;
 			if (chatRoleId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(chatRoleId, dest);
 			}
 			List<rennotia.BI_Chat_Detail.BI_Chat_Message> messages = obj.messages;
@@ -732,7 +732,7 @@ public sealed partial class MySerialize1 : TypeModel
 			long roleId = obj.roleId;
 			if (roleId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt64(roleId, dest);
 			}
 			string roleName = obj.roleName;
@@ -756,7 +756,7 @@ public sealed partial class MySerialize1 : TypeModel
 			int admiral_Avatar_Version = obj.Admiral_Avatar_Version;
 			if (admiral_Avatar_Version != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(admiral_Avatar_Version, dest);
 			}
 		}
@@ -868,10 +868,10 @@ public sealed partial class MySerialize1 : TypeModel
 		if (object.ReferenceEquals(obj.GetType(), typeof(rennotia.Explore_Fall.ItemList)))
 		{
 			int itemId = obj.itemId;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemId, dest);
 			int itemNum = obj.itemNum;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(itemNum, dest);
 		}
 		else

@@ -81,7 +81,7 @@ public sealed partial class MySerialize5 : TypeModel
     // with varint wire type 0) then 0x03. A negative int32 is sign-extended to 64 bits and takes
     // ten bytes.
     int valcountryId = value.countryId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valcountryId, dest);
     object objadmiralAvatar = value.admiralAvatar;
     if (objadmiralAvatar!=null)
@@ -90,16 +90,16 @@ public sealed partial class MySerialize5 : TypeModel
     ProtoWriter.WriteString((string)objadmiralAvatar, dest);
     }
     int valgeneralSex = value.generalSex;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valgeneralSex, dest);
     int valwarshipID = value.warshipID;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valwarshipID, dest);
     int valdeviceModel = value.deviceModel;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valdeviceModel, dest);
     int valserverId = value.serverId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valserverId, dest);
   }
   private static rennotia.Create_Player_Req ReadCreate_Player_Req(rennotia.Create_Player_Req value, ProtoReader source)
@@ -153,7 +153,7 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Create_Player_Res)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Create_Player_Res), value.GetType());}
     int valerrorCode = value.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valerrorCode, dest);
     object objplayerRole = value.playerRole;
     if (objplayerRole!=null)
@@ -199,7 +199,7 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Elite_Copy_Refresh_Req)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Elite_Copy_Refresh_Req), value.GetType());}
     int valseaId = value.seaId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valseaId, dest);
   }
   private static rennotia.Elite_Copy_Refresh_Req ReadElite_Copy_Refresh_Req(rennotia.Elite_Copy_Refresh_Req value, ProtoReader source)
@@ -226,7 +226,7 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Elite_Copy_Refresh_Res)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Elite_Copy_Refresh_Res), value.GetType());}
     int valerrorCode = value.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valerrorCode, dest);
   }
   private static rennotia.Elite_Copy_Refresh_Res ReadElite_Copy_Refresh_Res(rennotia.Elite_Copy_Refresh_Res value, ProtoReader source)
@@ -253,20 +253,20 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Enter_Game_Req)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Enter_Game_Req), value.GetType());}
     long valroleId = value.roleId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // roleId travels as a 64-bit varint and is read back with ReadInt64. Both sides must agree on
     // that width, or values beyond the int range are cut.
     ProtoWriter.WriteInt64((long)valroleId, dest);
     int valdeviceModel = value.deviceModel;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valdeviceModel, dest);
     int valserverId = value.serverId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valserverId, dest);
     // isGM is always written, even when false, unlike the bool fields of Enter_Game_Res, which are
     // written only when true.
     bool valisGM = value.isGM;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteBoolean((bool)valisGM, dest);
   }
   private static rennotia.Enter_Game_Req ReadEnter_Game_Req(rennotia.Enter_Game_Req value, ProtoReader source)
@@ -305,7 +305,7 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Enter_Game_Res)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Enter_Game_Res), value.GetType());}
     int valerrorCode = value.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valerrorCode, dest);
     // A false isFirst produces no bytes. The reader then leaves isFirst at the target's current
     // value, which is false for a freshly created response but stays true on a reused object that
@@ -313,7 +313,7 @@ public sealed partial class MySerialize5 : TypeModel
     bool valisFirst = value.isFirst;
     if (valisFirst)
     {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteBoolean((bool)valisFirst, dest);
     }
     object objplayerRole = value.playerRole;
@@ -326,13 +326,13 @@ public sealed partial class MySerialize5 : TypeModel
     bool valisActive = value.isActive;
     if (valisActive)
     {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
     ProtoWriter.WriteBoolean((bool)valisActive, dest);
     }
     bool valcloseAppstore = value.closeAppstore;
     if (valcloseAppstore)
     {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteBoolean((bool)valcloseAppstore, dest);
     }
   }
@@ -379,7 +379,7 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Enter_Port_Req)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Enter_Port_Req), value.GetType());}
     int valseaId = value.seaId;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valseaId, dest);
   }
   private static rennotia.Enter_Port_Req ReadEnter_Port_Req(rennotia.Enter_Port_Req value, ProtoReader source)
@@ -406,7 +406,7 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Enter_Port_Res)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Enter_Port_Res), value.GetType());}
     int valerrorCode = value.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valerrorCode, dest);
     object objseaPort = value.seaPort;
     if (objseaPort!=null)
@@ -466,7 +466,7 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Equipment_Clear_Cooling_Res)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Equipment_Clear_Cooling_Res), value.GetType());}
     int valerrorCode = value.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valerrorCode, dest);
   }
   private static rennotia.Equipment_Clear_Cooling_Res ReadEquipment_Clear_Cooling_Res(rennotia.Equipment_Clear_Cooling_Res value, ProtoReader source)
@@ -507,20 +507,20 @@ public sealed partial class MySerialize5 : TypeModel
   {
     if((object)value.GetType() != (object)typeof(rennotia.Equipment_Get_Cooling_Res)){TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Equipment_Get_Cooling_Res), value.GetType());}
     int valerrorCode = value.errorCode;
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32((int)valerrorCode, dest);
     long valcoolingEndTime = value.coolingEndTime;
     // A zero coolingEndTime is omitted, so a reader cannot tell an explicit 0 from an absent
     // field. Both leave the default on a fresh object.
     if (valcoolingEndTime!=default(long))
     {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
     ProtoWriter.WriteInt64((long)valcoolingEndTime, dest);
     }
     bool valisBang = value.isBang;
     if (valisBang)
     {
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
     ProtoWriter.WriteBoolean((bool)valisBang, dest);
     }
   }

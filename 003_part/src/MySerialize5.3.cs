@@ -127,7 +127,7 @@ public sealed partial class MySerialize5 : TypeModel
         tmp = obj.seaId;
         // seaId is written even when it is 0, unlike the zero-skipping fields in
         // WriteExplore_Fall.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         rennotia.Sea_Port.Sea_Port_Base tmp2;
         tmp2 = obj.seaPortBase;
@@ -319,7 +319,7 @@ public sealed partial class MySerialize5 : TypeModel
         // by 0x05.
         if (tmp != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         int tmp2;
@@ -328,35 +328,35 @@ public sealed partial class MySerialize5 : TypeModel
         // already has.
         if (tmp2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
         }
         int tmp3;
         tmp3 = obj.oil;
         if (tmp3 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
         }
         int tmp4;
         tmp4 = obj.technology;
         if (tmp4 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);
         }
         int tmp5;
         tmp5 = obj.exp;
         if (tmp5 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);
         }
         int tmp6;
         tmp6 = obj.honour;
         if (tmp6 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp6, dest);
         }
         System.Collections.Generic.List<rennotia.Explore_Fall.ItemList> tmp7;
@@ -381,56 +381,56 @@ public sealed partial class MySerialize5 : TypeModel
         tmp9 = obj.totalMoney;
         if (tmp9 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp9, dest);
         }
         int tmp10;
         tmp10 = obj.totalIngot;
         if (tmp10 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp10, dest);
         }
         int tmp11;
         tmp11 = obj.totalOil;
         if (tmp11 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
         }
         int tmp12;
         tmp12 = obj.totalTechnology;
         if (tmp12 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp12, dest);
         }
         int tmp13;
         tmp13 = obj.totalExp;
         if (tmp13 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp13, dest);
         }
         int tmp14;
         tmp14 = obj.totalHonour;
         if (tmp14 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp14, dest);
         }
         int tmp15;
         tmp15 = obj.totalDropItemNum;
         if (tmp15 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp15, dest);
         }
         int tmp16;
         tmp16 = obj.dropItemNum;
         if (tmp16 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp16, dest);
         }
     }
@@ -540,20 +540,20 @@ public sealed partial class MySerialize5 : TypeModel
         long tmp;
         tmp = obj.roleGirlId;
         // roleGirlId is always written, even when it is 0.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(tmp, dest);
         int tmp2;
         tmp2 = obj.roleCurrentLife;
         if (tmp2 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
         }
         int tmp3;
         tmp3 = obj.evolutionLevel;
         if (tmp3 != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
         }
         long tmp4;
@@ -562,7 +562,7 @@ public sealed partial class MySerialize5 : TypeModel
         // produces no bytes.
         if (tmp4 != (long)-1)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt64(tmp4, dest);
         }
         rennotia.Role_Girl.Role_Girl_Base tmp5;

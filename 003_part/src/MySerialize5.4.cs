@@ -129,12 +129,12 @@ using ProtoBuf.Meta;
                 // varint is (1<<3)|0 = 0x08, then the value: 300 encodes as 0xAC 0x02. A negative
                 // value is sign-extended and takes 10 bytes.
                 int val = obj.campId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.countryId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
@@ -155,7 +155,7 @@ using ProtoBuf.Meta;
             }
             {
                 int val = obj.admiralGender;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
@@ -247,62 +247,62 @@ using ProtoBuf.Meta;
             if (obj.GetType() != typeof(rennotia.Player_Role.Player_Role_Wealth)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Wealth), obj.GetType());
             {
                 int val = obj.roleIngot;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.roleMoney;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.roleEnergy;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.roleMostEnergy;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.roleTechnology;
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.changeValue;
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.honour;
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.lovePoint;
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.incEnergy;
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.incLovepoint;
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.roleMostLovePoint;
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.rankScore;
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -381,17 +381,17 @@ using ProtoBuf.Meta;
             if (obj.GetType() != typeof(rennotia.Player_Role.Player_Role_Degree)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Degree), obj.GetType());
             {
                 int val = obj.generalDegree;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.generalExp;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.nextLevelExp;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -428,17 +428,17 @@ using ProtoBuf.Meta;
             if (obj.GetType() != typeof(rennotia.Player_Role.Player_Role_Vip)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Vip), obj.GetType());
             {
                 int val = obj.vipDegree;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.rechargeIngot;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.nextLevelRequireIngot;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -475,17 +475,17 @@ using ProtoBuf.Meta;
             if (obj.GetType() != typeof(rennotia.Player_Role.Player_Role_Rank)) TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Player_Role.Player_Role_Rank), obj.GetType());
             {
                 int val = obj.roleRank;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.roleFeat;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
                 int val = obj.nextLevelFeat;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
             {
@@ -494,7 +494,7 @@ using ProtoBuf.Meta;
                 // and cannot be told apart on read.
                 List<int> vals = obj.skills;
                 if(vals != null) foreach(int val in vals) {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val, writer);
                 }
             }
@@ -502,7 +502,7 @@ using ProtoBuf.Meta;
                 // Same unpacked layout under field 5: nextSkills [9] becomes 0x28 0x09.
                 List<int> vals = obj.nextSkills;
                 if(vals != null) foreach(int val in vals) {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(val, writer);
                 }
             }
@@ -539,7 +539,7 @@ using ProtoBuf.Meta;
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // HasSubValue turns false at the end of the packed block. An empty
                                 // block (length 0) adds nothing.
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                                     _target.Add(reader.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(token, reader);
@@ -563,7 +563,7 @@ using ProtoBuf.Meta;
                             if (reader.WireType == WireType.String)
                             {
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                                     _target.Add(reader.ReadInt32());
                                 }
                                 ProtoReader.EndSubItem(token, reader);

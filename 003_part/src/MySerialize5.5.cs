@@ -2,14 +2,14 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using rennotia;
-using sg.Player_Role;
-using sg.Sea_Port;
+using static rennotia.Player_Role;
+using static rennotia.Sea_Port;
 
 /// <summary>
 /// Hand-written read and write pairs for each record type. The field numbers and wire types in each
 /// Write method must match the cases in its Read method.
 /// </summary>
-public sealed class MySerialize5 : TypeModel
+public sealed partial class MySerialize5 : TypeModel
 {
 	private static void WritePlayer_Role_Girl(Player_Role_Girl value, ProtoWriter writer)
 	{
@@ -23,49 +23,49 @@ public sealed class MySerialize5 : TypeModel
 		// fields 1 to 15. The field numbers are the wire contract; renumbering one makes existing
 		// data load into the wrong member.
 		int faculty_ID = value.Faculty_ID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(faculty_ID, writer);
 		int study_Literature = value.Study_Literature;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(study_Literature, writer);
 		int study_Math = value.Study_Math;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(study_Math, writer);
 		int study_Language = value.Study_Language;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(study_Language, writer);
 		int study_Technology = value.Study_Technology;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(study_Technology, writer);
 		int study_Sports = value.Study_Sports;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(study_Sports, writer);
 		int study_Art = value.Study_Art;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(study_Art, writer);
 		int girl_Charm = value.Girl_Charm;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girl_Charm, writer);
 		int girl_Connection = value.Girl_Connection;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girl_Connection, writer);
 		int girl_Min_Fortune = value.Girl_Min_Fortune;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girl_Min_Fortune, writer);
 		int girl_Now_Fortune = value.Girl_Now_Fortune;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girl_Now_Fortune, writer);
 		int girl_Dating = value.Girl_Dating;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girl_Dating, writer);
 		int girl_Consequence = value.Girl_Consequence;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girl_Consequence, writer);
 		int family = value.Family;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(family, writer);
 		int term_ID = value.Term_ID;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(term_ID, writer);
 		string school_Name = value.School_Name;
 		// Both null and "" are skipped, so a reader cannot tell them apart. Either one reads back
@@ -258,7 +258,7 @@ public sealed class MySerialize5 : TypeModel
 			ThrowUnexpectedSubtype(typeof(Sea_Port_Base), value.GetType());
 		}
 		int countryId = value.countryId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(countryId, writer);
 		string seaName = value.seaName;
 		// Unlike School_Name, an empty string is still written here; only null is skipped. ""
@@ -275,22 +275,22 @@ public sealed class MySerialize5 : TypeModel
 			ProtoWriter.WriteString(portName, writer);
 		}
 		int campId = value.campId;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(campId, writer);
 		bool campChange = value.campChange;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(campChange, writer);
 		int levelRequire = value.levelRequire;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(levelRequire, writer);
 		int featRequire = value.featRequire;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(featRequire, writer);
 		int taskRequire = value.taskRequire;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(taskRequire, writer);
 		int campRequire = value.campRequire;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(campRequire, writer);
 	}
 
@@ -415,26 +415,26 @@ public sealed class MySerialize5 : TypeModel
 			ThrowUnexpectedSubtype(typeof(Sea_Port_Flourish), value.GetType());
 		}
 		long flourishValue = value.flourishValue;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		// Written unconditionally, so 0 and negative values are both kept on the wire.
 		ProtoWriter.WriteInt64(flourishValue, writer);
 		int flourishLevel = value.flourishLevel;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(flourishLevel, writer);
 		long nextLevelFlourishValue = value.nextLevelFlourishValue;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(nextLevelFlourishValue, writer);
 		long alliesReputation = value.alliesReputation;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(alliesReputation, writer);
 		long axisReputation = value.axisReputation;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(axisReputation, writer);
 		long neutralReputation = value.neutralReputation;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(neutralReputation, writer);
 		long flourishMoneyCount = value.flourishMoneyCount;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(flourishMoneyCount, writer);
 	}
 
@@ -530,7 +530,7 @@ public sealed class MySerialize5 : TypeModel
 			ThrowUnexpectedSubtype(typeof(Sea_Port_Flourish_Money), value.GetType());
 		}
 		int roleId = value.roleId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(roleId, writer);
 		string admiralName = value.admiralName;
 		if (admiralName != null)
@@ -539,10 +539,10 @@ public sealed class MySerialize5 : TypeModel
 			ProtoWriter.WriteString(admiralName, writer);
 		}
 		long contribution = value.contribution;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(contribution, writer);
 		long flourishMoney = value.flourishMoney;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(flourishMoney, writer);
 	}
 
@@ -622,7 +622,7 @@ public sealed class MySerialize5 : TypeModel
 		// Only true is written. False relies on the reader's object starting out false.
 		if (isCreate)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isCreate, writer);
 		}
 		int changeBuildId = value.changeBuildId;
@@ -632,7 +632,7 @@ public sealed class MySerialize5 : TypeModel
 		// negative Int32 varints are sign-extended.
 		if (changeBuildId != -1)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(changeBuildId, writer);
 		}
 		long changeBuildTime = value.changeBuildTime;
@@ -640,7 +640,7 @@ public sealed class MySerialize5 : TypeModel
 		// already had.
 		if (changeBuildTime != -1)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(changeBuildTime, writer);
 		}
 	}
@@ -719,7 +719,7 @@ public sealed class MySerialize5 : TypeModel
 		// winnerTime at the object's own value.
 		if (winnerTime != -1)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(winnerTime, writer);
 		}
 	}

@@ -1,5 +1,11 @@
 public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel {
     /// <summary>
+    /// The key of a type is its position in knownTypes, or -1 when it is not listed.
+    /// </summary>
+    protected override int GetKeyImpl(System.Type type) {
+        return System.Array.IndexOf(knownTypes, type);
+    }
+    /// <summary>
     /// Writes obj using the routine registered under key; the key must match obj's position in
     /// knownTypes or the cast throws InvalidCastException. An unknown key matches no case and
     /// writes nothing, with no error raised.
@@ -9,331 +15,331 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel {
         {
             // Keys 0 to 8 are login-server requests sent from client, grouped by the C2LS prefix.
             case 0:
-                this.WriteC2LS_Confirm_Server_Req(((rennotia.C2LS_Confirm_Server_Req) obj), dest);
+                WriteC2LS_Confirm_Server_Req(((rennotia.C2LS_Confirm_Server_Req) obj), dest);
                 return;
             case 1:
-                this.WriteC2LS_Create_Account_Req(((rennotia.C2LS_Create_Account_Req) obj), dest);
+                WriteC2LS_Create_Account_Req(((rennotia.C2LS_Create_Account_Req) obj), dest);
                 return;
             // Nested types such as Reward_Item get their own keys, placed just before their
             // containing message, matching their place in knownTypes.
             case 2:
-                this.WriteC2LS_CY_Check_Token_Req(((rennotia.C2LS_CY_Check_Token_Req) obj), dest);
+                WriteC2LS_CY_Check_Token_Req(((rennotia.C2LS_CY_Check_Token_Req) obj), dest);
                 return;
             case 3:
-                this.WriteC2LS_Facebook_Account_Bind_Req(((rennotia.C2LS_Facebook_Account_Bind_Req) obj), dest);
+                WriteC2LS_Facebook_Account_Bind_Req(((rennotia.C2LS_Facebook_Account_Bind_Req) obj), dest);
                 return;
             case 4:
-                this.WriteC2LS_Login_BBS_Req(((rennotia.C2LS_Login_BBS_Req) obj), dest);
+                WriteC2LS_Login_BBS_Req(((rennotia.C2LS_Login_BBS_Req) obj), dest);
                 return;
             case 5:
-                this.WriteC2LS_Login_Challenge_Req(((rennotia.C2LS_Login_Challenge_Req) obj), dest);
+                WriteC2LS_Login_Challenge_Req(((rennotia.C2LS_Login_Challenge_Req) obj), dest);
                 return;
             case 6:
-                this.WriteC2LS_Login_Get_Server_Req(((rennotia.C2LS_Login_Get_Server_Req) obj), dest);
+                WriteC2LS_Login_Get_Server_Req(((rennotia.C2LS_Login_Get_Server_Req) obj), dest);
                 return;
             case 7:
-                this.WriteC2LS_Login_Proof_New_Req(((rennotia.C2LS_Login_Proof_New_Req) obj), dest);
+                WriteC2LS_Login_Proof_New_Req(((rennotia.C2LS_Login_Proof_New_Req) obj), dest);
                 return;
             case 8:
-                this.WriteC2LS_Login_Proof_Req(((rennotia.C2LS_Login_Proof_Req) obj), dest);
+                WriteC2LS_Login_Proof_Req(((rennotia.C2LS_Login_Proof_Req) obj), dest);
                 return;
             case 9:
-                this.WriteLogin_Req(((rennotia.Login_Req) obj), dest);
+                WriteLogin_Req(((rennotia.Login_Req) obj), dest);
                 return;
             case 10:
-                this.WriteCheck_Player_Name_Req(((rennotia.Check_Player_Name_Req) obj), dest);
+                WriteCheck_Player_Name_Req(((rennotia.Check_Player_Name_Req) obj), dest);
                 return;
             case 11:
-                this.WriteCheck_Player_Name_Res(((rennotia.Check_Player_Name_Res) obj), dest);
+                WriteCheck_Player_Name_Res(((rennotia.Check_Player_Name_Res) obj), dest);
                 return;
             case 12:
-                this.WriteCode_Active_Req(((rennotia.Code_Active_Req) obj), dest);
+                WriteCode_Active_Req(((rennotia.Code_Active_Req) obj), dest);
                 return;
             case 13:
-                this.WriteCode_Active_Res(((rennotia.Code_Active_Res) obj), dest);
+                WriteCode_Active_Res(((rennotia.Code_Active_Res) obj), dest);
                 return;
             case 14:
-                this.WriteCode_Redeem_Req(((rennotia.Code_Redeem_Req) obj), dest);
+                WriteCode_Redeem_Req(((rennotia.Code_Redeem_Req) obj), dest);
                 return;
             case 15:
                 // From here the GS2C types and their nested entries follow, each nested type keyed
                 // just before its parent.
-                this.WriteReward_Item(((rennotia.Code_Redeem_Res.Reward_Item) obj), dest);
+                WriteReward_Item(((rennotia.Code_Redeem_Res.Reward_Item) obj), dest);
                 return;
             case 16:
-                this.WriteCode_Redeem_Res(((rennotia.Code_Redeem_Res) obj), dest);
+                WriteCode_Redeem_Res(((rennotia.Code_Redeem_Res) obj), dest);
                 return;
             case 17:
-                this.WriteCreate_Player_Req(((rennotia.Create_Player_Req) obj), dest);
+                WriteCreate_Player_Req(((rennotia.Create_Player_Req) obj), dest);
                 return;
             case 18:
-                this.WriteCreate_Player_Res(((rennotia.Create_Player_Res) obj), dest);
+                WriteCreate_Player_Res(((rennotia.Create_Player_Res) obj), dest);
                 return;
             case 19:
-                this.WriteElite_Copy_Refresh_Req(((rennotia.Elite_Copy_Refresh_Req) obj), dest);
+                WriteElite_Copy_Refresh_Req(((rennotia.Elite_Copy_Refresh_Req) obj), dest);
                 return;
             case 20:
-                this.WriteElite_Copy_Refresh_Res(((rennotia.Elite_Copy_Refresh_Res) obj), dest);
+                WriteElite_Copy_Refresh_Res(((rennotia.Elite_Copy_Refresh_Res) obj), dest);
                 return;
             case 21:
-                this.WriteEnter_Game_Req(((rennotia.Enter_Game_Req) obj), dest);
+                WriteEnter_Game_Req(((rennotia.Enter_Game_Req) obj), dest);
                 return;
             case 22:
-                this.WriteEnter_Game_Res(((rennotia.Enter_Game_Res) obj), dest);
+                WriteEnter_Game_Res(((rennotia.Enter_Game_Res) obj), dest);
                 return;
             case 23:
-                this.WriteEnter_Port_Req(((rennotia.Enter_Port_Req) obj), dest);
+                WriteEnter_Port_Req(((rennotia.Enter_Port_Req) obj), dest);
                 return;
             case 24:
-                this.WriteEnter_Port_Res(((rennotia.Enter_Port_Res) obj), dest);
+                WriteEnter_Port_Res(((rennotia.Enter_Port_Res) obj), dest);
                 // Keys 84 onward are shared data structures that several messages embed, rather
                 // than top-level messages.
                 return;
             case 25:
-                this.WriteEquipment_Clear_Cooling_Req(((rennotia.Equipment_Clear_Cooling_Req) obj), dest);
+                WriteEquipment_Clear_Cooling_Req(((rennotia.Equipment_Clear_Cooling_Req) obj), dest);
                 return;
             case 26:
-                this.WriteEquipment_Clear_Cooling_Res(((rennotia.Equipment_Clear_Cooling_Res) obj), dest);
+                WriteEquipment_Clear_Cooling_Res(((rennotia.Equipment_Clear_Cooling_Res) obj), dest);
                 return;
             case 27:
-                this.WriteEquipment_Get_Cooling_Req(((rennotia.Equipment_Get_Cooling_Req) obj), dest);
+                WriteEquipment_Get_Cooling_Req(((rennotia.Equipment_Get_Cooling_Req) obj), dest);
                 return;
             case 28:
-                this.WriteEquipment_Get_Cooling_Res(((rennotia.Equipment_Get_Cooling_Res) obj), dest);
+                WriteEquipment_Get_Cooling_Res(((rennotia.Equipment_Get_Cooling_Res) obj), dest);
                 return;
             case 29:
-                this.WriteEquipment_Reinforc_Calculate_Req(((rennotia.Equipment_Reinforc_Calculate_Req) obj), dest);
+                WriteEquipment_Reinforc_Calculate_Req(((rennotia.Equipment_Reinforc_Calculate_Req) obj), dest);
                 return;
             case 30:
-                this.WriteEquipment_Reinforce_Calculate_Res(((rennotia.Equipment_Reinforce_Calculate_Res) obj), dest);
+                WriteEquipment_Reinforce_Calculate_Res(((rennotia.Equipment_Reinforce_Calculate_Res) obj), dest);
                 return;
             case 31:
-                this.WriteEquipment_Reinforce_Req(((rennotia.Equipment_Reinforce_Req) obj), dest);
+                WriteEquipment_Reinforce_Req(((rennotia.Equipment_Reinforce_Req) obj), dest);
                 return;
             case 32:
-                this.WriteEquipment_Reinforce_Res(((rennotia.Equipment_Reinforce_Res) obj), dest);
+                WriteEquipment_Reinforce_Res(((rennotia.Equipment_Reinforce_Res) obj), dest);
                 return;
             case 33:
-                this.WriteExplore_Auto_Req(((rennotia.Explore_Auto_Req) obj), dest);
+                WriteExplore_Auto_Req(((rennotia.Explore_Auto_Req) obj), dest);
                 return;
             case 34:
-                this.WriteExplore_Auto_Res(((rennotia.Explore_Auto_Res) obj), dest);
+                WriteExplore_Auto_Res(((rennotia.Explore_Auto_Res) obj), dest);
                 return;
             case 35:
-                this.WriteExplore_Manual_Req(((rennotia.Explore_Manual_Req) obj), dest);
+                WriteExplore_Manual_Req(((rennotia.Explore_Manual_Req) obj), dest);
                 return;
             case 36:
-                this.WriteExplore_Manual_Res(((rennotia.Explore_Manual_Res) obj), dest);
+                WriteExplore_Manual_Res(((rennotia.Explore_Manual_Res) obj), dest);
                 return;
             case 37:
-                this.WriteExplore_Refresh_Cost_Req(((rennotia.Explore_Refresh_Cost_Req) obj), dest);
+                WriteExplore_Refresh_Cost_Req(((rennotia.Explore_Refresh_Cost_Req) obj), dest);
                 return;
             case 38:
-                this.WriteExplore_Refresh_Cost_Res(((rennotia.Explore_Refresh_Cost_Res) obj), dest);
+                WriteExplore_Refresh_Cost_Res(((rennotia.Explore_Refresh_Cost_Res) obj), dest);
                 return;
             case 39:
-                this.WriteExplore_Refresh_Req(((rennotia.Explore_Refresh_Req) obj), dest);
+                WriteExplore_Refresh_Req(((rennotia.Explore_Refresh_Req) obj), dest);
                 return;
             case 40:
-                this.WriteExplore_Refresh_Res(((rennotia.Explore_Refresh_Res) obj), dest);
+                WriteExplore_Refresh_Res(((rennotia.Explore_Refresh_Res) obj), dest);
                 return;
             case 41:
-                this.WriteExplore_Skip_Cost_Req(((rennotia.Explore_Skip_Cost_Req) obj), dest);
+                WriteExplore_Skip_Cost_Req(((rennotia.Explore_Skip_Cost_Req) obj), dest);
                 return;
             case 42:
-                this.WriteExplore_Skip_Cost_Res(((rennotia.Explore_Skip_Cost_Res) obj), dest);
+                WriteExplore_Skip_Cost_Res(((rennotia.Explore_Skip_Cost_Res) obj), dest);
                 return;
             case 43:
-                this.WriteExplore_Skip_Req(((rennotia.Explore_Skip_Req) obj), dest);
+                WriteExplore_Skip_Req(((rennotia.Explore_Skip_Req) obj), dest);
                 return;
             case 44:
-                this.WriteExplore_Skip_Res(((rennotia.Explore_Skip_Res) obj), dest);
+                WriteExplore_Skip_Res(((rennotia.Explore_Skip_Res) obj), dest);
                 return;
             case 45:
-                this.WriteExplore_Start_Req(((rennotia.Explore_Start_Req) obj), dest);
+                WriteExplore_Start_Req(((rennotia.Explore_Start_Req) obj), dest);
                 return;
             case 46:
-                this.WriteExplore_Start_Res(((rennotia.Explore_Start_Res) obj), dest);
+                WriteExplore_Start_Res(((rennotia.Explore_Start_Res) obj), dest);
                 return;
             case 47:
-                this.WriteGift_Have_New_Res(((rennotia.Gift_Have_New_Res) obj), dest);
+                WriteGift_Have_New_Res(((rennotia.Gift_Have_New_Res) obj), dest);
                 return;
             case 48:
-                this.WriteGift_Is_Has_Req(((rennotia.Gift_Is_Has_Req) obj), dest);
+                WriteGift_Is_Has_Req(((rennotia.Gift_Is_Has_Req) obj), dest);
                 return;
             case 49:
-                this.WriteGift_Catalog(((rennotia.Gift_Is_Has_Res.Gift_Catalog) obj), dest);
+                WriteGift_Catalog(((rennotia.Gift_Is_Has_Res.Gift_Catalog) obj), dest);
                 return;
             case 50:
-                this.WriteGift_Is_Has_Res(((rennotia.Gift_Is_Has_Res) obj), dest);
+                WriteGift_Is_Has_Res(((rennotia.Gift_Is_Has_Res) obj), dest);
                 return;
             case 51:
-                this.WriteGift_Receive_Req(((rennotia.Gift_Receive_Req) obj), dest);
+                WriteGift_Receive_Req(((rennotia.Gift_Receive_Req) obj), dest);
                 return;
             case 52:
-                this.WriteGift_Receive_Res(((rennotia.Gift_Receive_Res) obj), dest);
+                WriteGift_Receive_Res(((rennotia.Gift_Receive_Res) obj), dest);
                 return;
             case 53:
-                this.WriteGirl_Info_Req(((rennotia.Girl_Info_Req) obj), dest);
+                WriteGirl_Info_Req(((rennotia.Girl_Info_Req) obj), dest);
                 return;
             case 54:
-                this.WriteGirl_Info_Res(((rennotia.Girl_Info_Res) obj), dest);
+                WriteGirl_Info_Res(((rennotia.Girl_Info_Res) obj), dest);
                 return;
             case 55:
-                this.WriteActivity_Count(((rennotia.GS2C_Activity_Info_Res.Activity_Count) obj), dest);
+                WriteActivity_Count(((rennotia.GS2C_Activity_Info_Res.Activity_Count) obj), dest);
                 return;
             case 56:
-                this.WriteActivity_Pay_Month(((rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month) obj), dest);
+                WriteActivity_Pay_Month(((rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month) obj), dest);
                 return;
             case 57:
-                this.WriteGS2C_Activity_Info_Res(((rennotia.GS2C_Activity_Info_Res) obj), dest);
+                WriteGS2C_Activity_Info_Res(((rennotia.GS2C_Activity_Info_Res) obj), dest);
                 return;
             case 58:
-                this.WriteBI_Activity(((rennotia.BI_Activity) obj), dest);
+                WriteBI_Activity(((rennotia.BI_Activity) obj), dest);
                 return;
             case 59:
-                this.WriteGS2C_Activity_List_Res(((rennotia.GS2C_Activity_List_Res) obj), dest);
+                WriteGS2C_Activity_List_Res(((rennotia.GS2C_Activity_List_Res) obj), dest);
                 return;
             case 60:
-                this.WriteGS2C_Activity_SPA_Res(((rennotia.GS2C_Activity_SPA_Res) obj), dest);
+                WriteGS2C_Activity_SPA_Res(((rennotia.GS2C_Activity_SPA_Res) obj), dest);
                 return;
             case 61:
-                this.WriteGS2C_Activity_Start_SPA_Res(((rennotia.GS2C_Activity_Start_SPA_Res) obj), dest);
+                WriteGS2C_Activity_Start_SPA_Res(((rennotia.GS2C_Activity_Start_SPA_Res) obj), dest);
                 return;
             case 62:
-                this.WriteGS2C_Add_Friend_Res(((rennotia.GS2C_Add_Friend_Res) obj), dest);
+                WriteGS2C_Add_Friend_Res(((rennotia.GS2C_Add_Friend_Res) obj), dest);
                 return;
             case 63:
-                this.WriteRoleCurrentLife(((rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife) obj), dest);
+                WriteRoleCurrentLife(((rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife) obj), dest);
                 return;
             case 64:
-                this.WriteGS2C_Add_Role_Current_Life_Res(((rennotia.GS2C_Add_Role_Current_Life_Res) obj), dest);
+                WriteGS2C_Add_Role_Current_Life_Res(((rennotia.GS2C_Add_Role_Current_Life_Res) obj), dest);
                 return;
             case 65:
-                this.WriteGS2C_Add_Role_Current_Life_Use_Res(((rennotia.GS2C_Add_Role_Current_Life_Use_Res) obj), dest);
+                WriteGS2C_Add_Role_Current_Life_Use_Res(((rennotia.GS2C_Add_Role_Current_Life_Use_Res) obj), dest);
                 return;
             case 66:
-                this.WriteGS2C_Add_Role_Oil_Res(((rennotia.GS2C_Add_Role_Oil_Res) obj), dest);
+                WriteGS2C_Add_Role_Oil_Res(((rennotia.GS2C_Add_Role_Oil_Res) obj), dest);
                 return;
             case 67:
-                this.WriteGS2C_Add_Role_Strength_Res(((rennotia.GS2C_Add_Role_Strength_Res) obj), dest);
+                WriteGS2C_Add_Role_Strength_Res(((rennotia.GS2C_Add_Role_Strength_Res) obj), dest);
                 return;
             case 68:
-                this.WriteGS2C_Arena_Add_Battle_Num_Res(((rennotia.GS2C_Arena_Add_Battle_Num_Res) obj), dest);
+                WriteGS2C_Arena_Add_Battle_Num_Res(((rennotia.GS2C_Arena_Add_Battle_Num_Res) obj), dest);
                 return;
             case 69:
-                this.WriteArena_Attacked_Log(((rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log) obj), dest);
+                WriteArena_Attacked_Log(((rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log) obj), dest);
                 return;
             case 70:
-                this.WriteGS2C_Arena_Attacked_Log_Res(((rennotia.GS2C_Arena_Attacked_Log_Res) obj), dest);
+                WriteGS2C_Arena_Attacked_Log_Res(((rennotia.GS2C_Arena_Attacked_Log_Res) obj), dest);
                 return;
             case 71:
-                this.WriteBattle_Log(((rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log) obj), dest);
+                WriteBattle_Log(((rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log) obj), dest);
                 return;
             case 72:
-                this.WriteGS2C_Arena_Battle_Log_Res(((rennotia.GS2C_Arena_Battle_Log_Res) obj), dest);
+                WriteGS2C_Arena_Battle_Log_Res(((rennotia.GS2C_Arena_Battle_Log_Res) obj), dest);
                 return;
             case 73:
-                this.WriteBattle_Round(((rennotia.GS2C_Arena_Battle_Res.Battle_Round) obj), dest);
+                WriteBattle_Round(((rennotia.GS2C_Arena_Battle_Res.Battle_Round) obj), dest);
                 return;
             case 74:
-                this.WriteGS2C_Arena_Battle_Res(((rennotia.GS2C_Arena_Battle_Res) obj), dest);
+                WriteGS2C_Arena_Battle_Res(((rennotia.GS2C_Arena_Battle_Res) obj), dest);
                 return;
             case 75:
-                this.WriteGS2C_Arena_Buy_Battle_Num_Res(((rennotia.GS2C_Arena_Buy_Battle_Num_Res) obj), dest);
+                WriteGS2C_Arena_Buy_Battle_Num_Res(((rennotia.GS2C_Arena_Buy_Battle_Num_Res) obj), dest);
                 return;
             case 76:
-                this.WriteArena_Role_Ranking(((rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking) obj), dest);
+                WriteArena_Role_Ranking(((rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking) obj), dest);
                 return;
             case 77:
-                this.WriteArena_Reward(((rennotia.GS2C_Arena_Info_Res.Arena_Reward) obj), dest);
+                WriteArena_Reward(((rennotia.GS2C_Arena_Info_Res.Arena_Reward) obj), dest);
                 return;
             case 78:
-                this.WriteGS2C_Arena_Info_Res(((rennotia.GS2C_Arena_Info_Res) obj), dest);
+                WriteGS2C_Arena_Info_Res(((rennotia.GS2C_Arena_Info_Res) obj), dest);
                 return;
             case 79:
-                this.WriteGS2C_Arena_Ranking_Reward_Res(((rennotia.GS2C_Arena_Ranking_Reward_Res) obj), dest);
+                WriteGS2C_Arena_Ranking_Reward_Res(((rennotia.GS2C_Arena_Ranking_Reward_Res) obj), dest);
                 return;
             case 80:
-                this.WriteArena_Ranking_Top(((rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top) obj), dest);
+                WriteArena_Ranking_Top(((rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top) obj), dest);
                 return;
             case 81:
-                this.WriteGS2C_Arena_Ranking_Top_Res(((rennotia.GS2C_Arena_Ranking_Top_Res) obj), dest);
+                WriteGS2C_Arena_Ranking_Top_Res(((rennotia.GS2C_Arena_Ranking_Top_Res) obj), dest);
                 return;
             case 82:
-                this.WriteGS2C_Arena_Reduce_CD_Res(((rennotia.GS2C_Arena_Reduce_CD_Res) obj), dest);
+                WriteGS2C_Arena_Reduce_CD_Res(((rennotia.GS2C_Arena_Reduce_CD_Res) obj), dest);
                 return;
             case 83:
-                this.WriteAccountType(((rennotia.Login_Req.AccountType) obj), dest);
+                WriteAccountType(((rennotia.Login_Req.AccountType) obj), dest);
                 return;
             case 84:
-                this.WritePlayer_Role(((rennotia.Player_Role) obj), dest);
+                WritePlayer_Role(((rennotia.Player_Role) obj), dest);
                 return;
             case 85:
-                this.WriteSea_Port(((rennotia.Sea_Port) obj), dest);
+                WriteSea_Port(((rennotia.Sea_Port) obj), dest);
                 return;
             case 86:
-                this.WriteExplore_Fall(((rennotia.Explore_Fall) obj), dest);
+                WriteExplore_Fall(((rennotia.Explore_Fall) obj), dest);
                 return;
             case 87:
-                this.WriteRole_Girl(((rennotia.Role_Girl) obj), dest);
+                WriteRole_Girl(((rennotia.Role_Girl) obj), dest);
                 return;
             case 88:
-                this.WritePlayer_Role_Base(((rennotia.Player_Role.Player_Role_Base) obj), dest);
+                WritePlayer_Role_Base(((rennotia.Player_Role.Player_Role_Base) obj), dest);
                 return;
             case 89:
-                this.WritePlayer_Role_Wealth(((rennotia.Player_Role.Player_Role_Wealth) obj), dest);
+                WritePlayer_Role_Wealth(((rennotia.Player_Role.Player_Role_Wealth) obj), dest);
                 return;
             case 90:
-                this.WritePlayer_Role_Degree(((rennotia.Player_Role.Player_Role_Degree) obj), dest);
+                WritePlayer_Role_Degree(((rennotia.Player_Role.Player_Role_Degree) obj), dest);
                 return;
             case 91:
-                this.WritePlayer_Role_Vip(((rennotia.Player_Role.Player_Role_Vip) obj), dest);
+                WritePlayer_Role_Vip(((rennotia.Player_Role.Player_Role_Vip) obj), dest);
                 return;
             case 92:
-                this.WritePlayer_Role_Rank(((rennotia.Player_Role.Player_Role_Rank) obj), dest);
+                WritePlayer_Role_Rank(((rennotia.Player_Role.Player_Role_Rank) obj), dest);
                 return;
             case 93:
-                this.WritePlayer_Role_Girl(((rennotia.Player_Role.Player_Role_Girl) obj), dest);
+                WritePlayer_Role_Girl(((rennotia.Player_Role.Player_Role_Girl) obj), dest);
                 return;
             case 94:
-                this.WriteSea_Port_Base(((rennotia.Sea_Port.Sea_Port_Base) obj), dest);
+                WriteSea_Port_Base(((rennotia.Sea_Port.Sea_Port_Base) obj), dest);
                 return;
             case 95:
-                this.WriteSea_Port_Flourish(((rennotia.Sea_Port.Sea_Port_Flourish) obj), dest);
+                WriteSea_Port_Flourish(((rennotia.Sea_Port.Sea_Port_Flourish) obj), dest);
                 return;
             case 96:
-                this.WriteSea_Port_Flourish_Money(((rennotia.Sea_Port.Sea_Port_Flourish_Money) obj), dest);
+                WriteSea_Port_Flourish_Money(((rennotia.Sea_Port.Sea_Port_Flourish_Money) obj), dest);
                 return;
             case 97:
-                this.WriteSea_Port_Change_Build(((rennotia.Sea_Port.Sea_Port_Change_Build) obj), dest);
+                WriteSea_Port_Change_Build(((rennotia.Sea_Port.Sea_Port_Change_Build) obj), dest);
                 return;
             case 98:
-                this.WriteSea_Port_Winner(((rennotia.Sea_Port.Sea_Port_Winner) obj), dest);
+                WriteSea_Port_Winner(((rennotia.Sea_Port.Sea_Port_Winner) obj), dest);
                 return;
             case 99:
-                this.WriteRole_Flourish_Money(((rennotia.Sea_Port.Role_Flourish_Money) obj), dest);
+                WriteRole_Flourish_Money(((rennotia.Sea_Port.Role_Flourish_Money) obj), dest);
                 return;
             case 100:
-                this.WriteItemList(((rennotia.Explore_Fall.ItemList) obj), dest);
+                WriteItemList(((rennotia.Explore_Fall.ItemList) obj), dest);
                 return;
             case 101:
-                this.WriteRole_Girl_Base(((rennotia.Role_Girl.Role_Girl_Base) obj), dest);
+                WriteRole_Girl_Base(((rennotia.Role_Girl.Role_Girl_Base) obj), dest);
                 return;
             case 102:
-                this.WriteRole_Girl_Property(((rennotia.Role_Girl.Role_Girl_Property) obj), dest);
+                WriteRole_Girl_Property(((rennotia.Role_Girl.Role_Girl_Property) obj), dest);
                 return;
             case 103:
-                this.WriteItem_Pack(((rennotia.Item_Pack) obj), dest);
+                WriteItem_Pack(((rennotia.Item_Pack) obj), dest);
                 return;
             case 104:
-                this.WriteRole_Girl_Suit(((rennotia.Role_Girl.Role_Girl_Suit) obj), dest);
+                WriteRole_Girl_Suit(((rennotia.Role_Girl.Role_Girl_Suit) obj), dest);
                 return;
             case 105:
-                this.WritePlayer_Item(((rennotia.Player_Item) obj), dest);
+                WritePlayer_Item(((rennotia.Player_Item) obj), dest);
                 return;
             case 106:
-                this.WritePlayer_Item_Base(((rennotia.Player_Item.Player_Item_Base) obj), dest);
+                WritePlayer_Item_Base(((rennotia.Player_Item.Player_Item_Base) obj), dest);
                 return;
         }
     }
@@ -348,223 +354,223 @@ public sealed partial class MySerialize5 : ProtoBuf.Meta.TypeModel {
             // The Deserialize cases must mirror the Serialize cases key for key; a type moved in
             // one switch but not the other breaks round-tripping.
             case 0:
-                return ((object) this.ReadC2LS_Confirm_Server_Req(((rennotia.C2LS_Confirm_Server_Req) value), source));
+                return ((object) ReadC2LS_Confirm_Server_Req(((rennotia.C2LS_Confirm_Server_Req) value), source));
             case 1:
-                return ((object) this.ReadC2LS_Create_Account_Req(((rennotia.C2LS_Create_Account_Req) value), source));
+                return ((object) ReadC2LS_Create_Account_Req(((rennotia.C2LS_Create_Account_Req) value), source));
             case 2:
-                return ((object) this.ReadC2LS_CY_Check_Token_Req(((rennotia.C2LS_CY_Check_Token_Req) value), source));
+                return ((object) ReadC2LS_CY_Check_Token_Req(((rennotia.C2LS_CY_Check_Token_Req) value), source));
             case 3:
-                return ((object) this.ReadC2LS_Facebook_Account_Bind_Req(((rennotia.C2LS_Facebook_Account_Bind_Req) value), source));
+                return ((object) ReadC2LS_Facebook_Account_Bind_Req(((rennotia.C2LS_Facebook_Account_Bind_Req) value), source));
             case 4:
-                return ((object) this.ReadC2LS_Login_BBS_Req(((rennotia.C2LS_Login_BBS_Req) value), source));
+                return ((object) ReadC2LS_Login_BBS_Req(((rennotia.C2LS_Login_BBS_Req) value), source));
             case 5:
-                return ((object) this.ReadC2LS_Login_Challenge_Req(((rennotia.C2LS_Login_Challenge_Req) value), source));
+                return ((object) ReadC2LS_Login_Challenge_Req(((rennotia.C2LS_Login_Challenge_Req) value), source));
             case 6:
-                return ((object) this.ReadC2LS_Login_Get_Server_Req(((rennotia.C2LS_Login_Get_Server_Req) value), source));
+                return ((object) ReadC2LS_Login_Get_Server_Req(((rennotia.C2LS_Login_Get_Server_Req) value), source));
             case 7:
-                return ((object) this.ReadC2LS_Login_Proof_New_Req(((rennotia.C2LS_Login_Proof_New_Req) value), source));
+                return ((object) ReadC2LS_Login_Proof_New_Req(((rennotia.C2LS_Login_Proof_New_Req) value), source));
             case 8:
-                return ((object) this.ReadC2LS_Login_Proof_Req(((rennotia.C2LS_Login_Proof_Req) value), source));
+                return ((object) ReadC2LS_Login_Proof_Req(((rennotia.C2LS_Login_Proof_Req) value), source));
             case 9:
-                return ((object) this.ReadLogin_Req(((rennotia.Login_Req) value), source));
+                return ((object) ReadLogin_Req(((rennotia.Login_Req) value), source));
             case 10:
-                return ((object) this.ReadCheck_Player_Name_Req(((rennotia.Check_Player_Name_Req) value), source));
+                return ((object) ReadCheck_Player_Name_Req(((rennotia.Check_Player_Name_Req) value), source));
             case 11:
-                return ((object) this.ReadCheck_Player_Name_Res(((rennotia.Check_Player_Name_Res) value), source));
+                return ((object) ReadCheck_Player_Name_Res(((rennotia.Check_Player_Name_Res) value), source));
             case 12:
-                return ((object) this.ReadCode_Active_Req(((rennotia.Code_Active_Req) value), source));
+                return ((object) ReadCode_Active_Req(((rennotia.Code_Active_Req) value), source));
             case 13:
-                return ((object) this.ReadCode_Active_Res(((rennotia.Code_Active_Res) value), source));
+                return ((object) ReadCode_Active_Res(((rennotia.Code_Active_Res) value), source));
             case 14:
-                return ((object) this.ReadCode_Redeem_Req(((rennotia.Code_Redeem_Req) value), source));
+                return ((object) ReadCode_Redeem_Req(((rennotia.Code_Redeem_Req) value), source));
             case 15:
-                return ((object) this.ReadReward_Item(((rennotia.Code_Redeem_Res.Reward_Item) value), source));
+                return ((object) ReadReward_Item(((rennotia.Code_Redeem_Res.Reward_Item) value), source));
             case 16:
-                return ((object) this.ReadCode_Redeem_Res(((rennotia.Code_Redeem_Res) value), source));
+                return ((object) ReadCode_Redeem_Res(((rennotia.Code_Redeem_Res) value), source));
             case 17:
-                return ((object) this.ReadCreate_Player_Req(((rennotia.Create_Player_Req) value), source));
+                return ((object) ReadCreate_Player_Req(((rennotia.Create_Player_Req) value), source));
             case 18:
-                return ((object) this.ReadCreate_Player_Res(((rennotia.Create_Player_Res) value), source));
+                return ((object) ReadCreate_Player_Res(((rennotia.Create_Player_Res) value), source));
             case 19:
-                return ((object) this.ReadElite_Copy_Refresh_Req(((rennotia.Elite_Copy_Refresh_Req) value), source));
+                return ((object) ReadElite_Copy_Refresh_Req(((rennotia.Elite_Copy_Refresh_Req) value), source));
             case 20:
-                return ((object) this.ReadElite_Copy_Refresh_Res(((rennotia.Elite_Copy_Refresh_Res) value), source));
+                return ((object) ReadElite_Copy_Refresh_Res(((rennotia.Elite_Copy_Refresh_Res) value), source));
             case 21:
-                return ((object) this.ReadEnter_Game_Req(((rennotia.Enter_Game_Req) value), source));
+                return ((object) ReadEnter_Game_Req(((rennotia.Enter_Game_Req) value), source));
             case 22:
-                return ((object) this.ReadEnter_Game_Res(((rennotia.Enter_Game_Res) value), source));
+                return ((object) ReadEnter_Game_Res(((rennotia.Enter_Game_Res) value), source));
             case 23:
-                return ((object) this.ReadEnter_Port_Req(((rennotia.Enter_Port_Req) value), source));
+                return ((object) ReadEnter_Port_Req(((rennotia.Enter_Port_Req) value), source));
             case 24:
-                return ((object) this.ReadEnter_Port_Res(((rennotia.Enter_Port_Res) value), source));
+                return ((object) ReadEnter_Port_Res(((rennotia.Enter_Port_Res) value), source));
             case 25:
-                return ((object) this.ReadEquipment_Clear_Cooling_Req(((rennotia.Equipment_Clear_Cooling_Req) value), source));
+                return ((object) ReadEquipment_Clear_Cooling_Req(((rennotia.Equipment_Clear_Cooling_Req) value), source));
             case 26:
-                return ((object) this.ReadEquipment_Clear_Cooling_Res(((rennotia.Equipment_Clear_Cooling_Res) value), source));
+                return ((object) ReadEquipment_Clear_Cooling_Res(((rennotia.Equipment_Clear_Cooling_Res) value), source));
             case 27:
-                return ((object) this.ReadEquipment_Get_Cooling_Req(((rennotia.Equipment_Get_Cooling_Req) value), source));
+                return ((object) ReadEquipment_Get_Cooling_Req(((rennotia.Equipment_Get_Cooling_Req) value), source));
             case 28:
-                return ((object) this.ReadEquipment_Get_Cooling_Res(((rennotia.Equipment_Get_Cooling_Res) value), source));
+                return ((object) ReadEquipment_Get_Cooling_Res(((rennotia.Equipment_Get_Cooling_Res) value), source));
             case 29:
-                return ((object) this.ReadEquipment_Reinforc_Calculate_Req(((rennotia.Equipment_Reinforc_Calculate_Req) value), source));
+                return ((object) ReadEquipment_Reinforc_Calculate_Req(((rennotia.Equipment_Reinforc_Calculate_Req) value), source));
             case 30:
-                return ((object) this.ReadEquipment_Reinforce_Calculate_Res(((rennotia.Equipment_Reinforce_Calculate_Res) value), source));
+                return ((object) ReadEquipment_Reinforce_Calculate_Res(((rennotia.Equipment_Reinforce_Calculate_Res) value), source));
             case 31:
-                return ((object) this.ReadEquipment_Reinforce_Req(((rennotia.Equipment_Reinforce_Req) value), source));
+                return ((object) ReadEquipment_Reinforce_Req(((rennotia.Equipment_Reinforce_Req) value), source));
             case 32:
-                return ((object) this.ReadEquipment_Reinforce_Res(((rennotia.Equipment_Reinforce_Res) value), source));
+                return ((object) ReadEquipment_Reinforce_Res(((rennotia.Equipment_Reinforce_Res) value), source));
             case 33:
-                return ((object) this.ReadExplore_Auto_Req(((rennotia.Explore_Auto_Req) value), source));
+                return ((object) ReadExplore_Auto_Req(((rennotia.Explore_Auto_Req) value), source));
             case 34:
-                return ((object) this.ReadExplore_Auto_Res(((rennotia.Explore_Auto_Res) value), source));
+                return ((object) ReadExplore_Auto_Res(((rennotia.Explore_Auto_Res) value), source));
             case 35:
-                return ((object) this.ReadExplore_Manual_Req(((rennotia.Explore_Manual_Req) value), source));
+                return ((object) ReadExplore_Manual_Req(((rennotia.Explore_Manual_Req) value), source));
             case 36:
-                return ((object) this.ReadExplore_Manual_Res(((rennotia.Explore_Manual_Res) value), source));
+                return ((object) ReadExplore_Manual_Res(((rennotia.Explore_Manual_Res) value), source));
             case 37:
-                return ((object) this.ReadExplore_Refresh_Cost_Req(((rennotia.Explore_Refresh_Cost_Req) value), source));
+                return ((object) ReadExplore_Refresh_Cost_Req(((rennotia.Explore_Refresh_Cost_Req) value), source));
             case 38:
-                return ((object) this.ReadExplore_Refresh_Cost_Res(((rennotia.Explore_Refresh_Cost_Res) value), source));
+                return ((object) ReadExplore_Refresh_Cost_Res(((rennotia.Explore_Refresh_Cost_Res) value), source));
             case 39:
-                return ((object) this.ReadExplore_Refresh_Req(((rennotia.Explore_Refresh_Req) value), source));
+                return ((object) ReadExplore_Refresh_Req(((rennotia.Explore_Refresh_Req) value), source));
             case 40:
-                return ((object) this.ReadExplore_Refresh_Res(((rennotia.Explore_Refresh_Res) value), source));
+                return ((object) ReadExplore_Refresh_Res(((rennotia.Explore_Refresh_Res) value), source));
             case 41:
-                return ((object) this.ReadExplore_Skip_Cost_Req(((rennotia.Explore_Skip_Cost_Req) value), source));
+                return ((object) ReadExplore_Skip_Cost_Req(((rennotia.Explore_Skip_Cost_Req) value), source));
             case 42:
-                return ((object) this.ReadExplore_Skip_Cost_Res(((rennotia.Explore_Skip_Cost_Res) value), source));
+                return ((object) ReadExplore_Skip_Cost_Res(((rennotia.Explore_Skip_Cost_Res) value), source));
             case 43:
-                return ((object) this.ReadExplore_Skip_Req(((rennotia.Explore_Skip_Req) value), source));
+                return ((object) ReadExplore_Skip_Req(((rennotia.Explore_Skip_Req) value), source));
             case 44:
-                return ((object) this.ReadExplore_Skip_Res(((rennotia.Explore_Skip_Res) value), source));
+                return ((object) ReadExplore_Skip_Res(((rennotia.Explore_Skip_Res) value), source));
             case 45:
-                return ((object) this.ReadExplore_Start_Req(((rennotia.Explore_Start_Req) value), source));
+                return ((object) ReadExplore_Start_Req(((rennotia.Explore_Start_Req) value), source));
             case 46:
-                return ((object) this.ReadExplore_Start_Res(((rennotia.Explore_Start_Res) value), source));
+                return ((object) ReadExplore_Start_Res(((rennotia.Explore_Start_Res) value), source));
             case 47:
-                return ((object) this.ReadGift_Have_New_Res(((rennotia.Gift_Have_New_Res) value), source));
+                return ((object) ReadGift_Have_New_Res(((rennotia.Gift_Have_New_Res) value), source));
             case 48:
-                return ((object) this.ReadGift_Is_Has_Req(((rennotia.Gift_Is_Has_Req) value), source));
+                return ((object) ReadGift_Is_Has_Req(((rennotia.Gift_Is_Has_Req) value), source));
             case 49:
-                return ((object) this.ReadGift_Catalog(((rennotia.Gift_Is_Has_Res.Gift_Catalog) value), source));
+                return ((object) ReadGift_Catalog(((rennotia.Gift_Is_Has_Res.Gift_Catalog) value), source));
             case 50:
-                return ((object) this.ReadGift_Is_Has_Res(((rennotia.Gift_Is_Has_Res) value), source));
+                return ((object) ReadGift_Is_Has_Res(((rennotia.Gift_Is_Has_Res) value), source));
             case 51:
-                return ((object) this.ReadGift_Receive_Req(((rennotia.Gift_Receive_Req) value), source));
+                return ((object) ReadGift_Receive_Req(((rennotia.Gift_Receive_Req) value), source));
             case 52:
-                return ((object) this.ReadGift_Receive_Res(((rennotia.Gift_Receive_Res) value), source));
+                return ((object) ReadGift_Receive_Res(((rennotia.Gift_Receive_Res) value), source));
             case 53:
-                return ((object) this.ReadGirl_Info_Req(((rennotia.Girl_Info_Req) value), source));
+                return ((object) ReadGirl_Info_Req(((rennotia.Girl_Info_Req) value), source));
             case 54:
-                return ((object) this.ReadGirl_Info_Res(((rennotia.Girl_Info_Res) value), source));
+                return ((object) ReadGirl_Info_Res(((rennotia.Girl_Info_Res) value), source));
             case 55:
-                return ((object) this.ReadActivity_Count(((rennotia.GS2C_Activity_Info_Res.Activity_Count) value), source));
+                return ((object) ReadActivity_Count(((rennotia.GS2C_Activity_Info_Res.Activity_Count) value), source));
             case 56:
-                return ((object) this.ReadActivity_Pay_Month(((rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month) value), source));
+                return ((object) ReadActivity_Pay_Month(((rennotia.GS2C_Activity_Info_Res.Activity_Pay_Month) value), source));
             case 57:
-                return ((object) this.ReadGS2C_Activity_Info_Res(((rennotia.GS2C_Activity_Info_Res) value), source));
+                return ((object) ReadGS2C_Activity_Info_Res(((rennotia.GS2C_Activity_Info_Res) value), source));
             case 58:
-                return ((object) this.ReadBI_Activity(((rennotia.BI_Activity) value), source));
+                return ((object) ReadBI_Activity(((rennotia.BI_Activity) value), source));
             case 59:
-                return ((object) this.ReadGS2C_Activity_List_Res(((rennotia.GS2C_Activity_List_Res) value), source));
+                return ((object) ReadGS2C_Activity_List_Res(((rennotia.GS2C_Activity_List_Res) value), source));
             case 60:
-                return ((object) this.ReadGS2C_Activity_SPA_Res(((rennotia.GS2C_Activity_SPA_Res) value), source));
+                return ((object) ReadGS2C_Activity_SPA_Res(((rennotia.GS2C_Activity_SPA_Res) value), source));
             case 61:
-                return ((object) this.ReadGS2C_Activity_Start_SPA_Res(((rennotia.GS2C_Activity_Start_SPA_Res) value), source));
+                return ((object) ReadGS2C_Activity_Start_SPA_Res(((rennotia.GS2C_Activity_Start_SPA_Res) value), source));
             case 62:
-                return ((object) this.ReadGS2C_Add_Friend_Res(((rennotia.GS2C_Add_Friend_Res) value), source));
+                return ((object) ReadGS2C_Add_Friend_Res(((rennotia.GS2C_Add_Friend_Res) value), source));
             case 63:
-                return ((object) this.ReadRoleCurrentLife(((rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife) value), source));
+                return ((object) ReadRoleCurrentLife(((rennotia.GS2C_Add_Role_Current_Life_Res.RoleCurrentLife) value), source));
             case 64:
-                return ((object) this.ReadGS2C_Add_Role_Current_Life_Res(((rennotia.GS2C_Add_Role_Current_Life_Res) value), source));
+                return ((object) ReadGS2C_Add_Role_Current_Life_Res(((rennotia.GS2C_Add_Role_Current_Life_Res) value), source));
             case 65:
-                return ((object) this.ReadGS2C_Add_Role_Current_Life_Use_Res(((rennotia.GS2C_Add_Role_Current_Life_Use_Res) value), source));
+                return ((object) ReadGS2C_Add_Role_Current_Life_Use_Res(((rennotia.GS2C_Add_Role_Current_Life_Use_Res) value), source));
             case 66:
-                return ((object) this.ReadGS2C_Add_Role_Oil_Res(((rennotia.GS2C_Add_Role_Oil_Res) value), source));
+                return ((object) ReadGS2C_Add_Role_Oil_Res(((rennotia.GS2C_Add_Role_Oil_Res) value), source));
             case 67:
-                return ((object) this.ReadGS2C_Add_Role_Strength_Res(((rennotia.GS2C_Add_Role_Strength_Res) value), source));
+                return ((object) ReadGS2C_Add_Role_Strength_Res(((rennotia.GS2C_Add_Role_Strength_Res) value), source));
             case 68:
-                return ((object) this.ReadGS2C_Arena_Add_Battle_Num_Res(((rennotia.GS2C_Arena_Add_Battle_Num_Res) value), source));
+                return ((object) ReadGS2C_Arena_Add_Battle_Num_Res(((rennotia.GS2C_Arena_Add_Battle_Num_Res) value), source));
             case 69:
-                return ((object) this.ReadArena_Attacked_Log(((rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log) value), source));
+                return ((object) ReadArena_Attacked_Log(((rennotia.GS2C_Arena_Attacked_Log_Res.Arena_Attacked_Log) value), source));
             case 70:
-                return ((object) this.ReadGS2C_Arena_Attacked_Log_Res(((rennotia.GS2C_Arena_Attacked_Log_Res) value), source));
+                return ((object) ReadGS2C_Arena_Attacked_Log_Res(((rennotia.GS2C_Arena_Attacked_Log_Res) value), source));
             case 71:
-                return ((object) this.ReadBattle_Log(((rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log) value), source));
+                return ((object) ReadBattle_Log(((rennotia.GS2C_Arena_Battle_Log_Res.Battle_Log) value), source));
             case 72:
-                return ((object) this.ReadGS2C_Arena_Battle_Log_Res(((rennotia.GS2C_Arena_Battle_Log_Res) value), source));
+                return ((object) ReadGS2C_Arena_Battle_Log_Res(((rennotia.GS2C_Arena_Battle_Log_Res) value), source));
             case 73:
-                return ((object) this.ReadBattle_Round(((rennotia.GS2C_Arena_Battle_Res.Battle_Round) value), source));
+                return ((object) ReadBattle_Round(((rennotia.GS2C_Arena_Battle_Res.Battle_Round) value), source));
             case 74:
-                return ((object) this.ReadGS2C_Arena_Battle_Res(((rennotia.GS2C_Arena_Battle_Res) value), source));
+                return ((object) ReadGS2C_Arena_Battle_Res(((rennotia.GS2C_Arena_Battle_Res) value), source));
             case 75:
-                return ((object) this.ReadGS2C_Arena_Buy_Battle_Num_Res(((rennotia.GS2C_Arena_Buy_Battle_Num_Res) value), source));
+                return ((object) ReadGS2C_Arena_Buy_Battle_Num_Res(((rennotia.GS2C_Arena_Buy_Battle_Num_Res) value), source));
             case 76:
-                return ((object) this.ReadArena_Role_Ranking(((rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking) value), source));
+                return ((object) ReadArena_Role_Ranking(((rennotia.GS2C_Arena_Info_Res.Arena_Role_Ranking) value), source));
             case 77:
-                return ((object) this.ReadArena_Reward(((rennotia.GS2C_Arena_Info_Res.Arena_Reward) value), source));
+                return ((object) ReadArena_Reward(((rennotia.GS2C_Arena_Info_Res.Arena_Reward) value), source));
             case 78:
-                return ((object) this.ReadGS2C_Arena_Info_Res(((rennotia.GS2C_Arena_Info_Res) value), source));
+                return ((object) ReadGS2C_Arena_Info_Res(((rennotia.GS2C_Arena_Info_Res) value), source));
             case 79:
-                return ((object) this.ReadGS2C_Arena_Ranking_Reward_Res(((rennotia.GS2C_Arena_Ranking_Reward_Res) value), source));
+                return ((object) ReadGS2C_Arena_Ranking_Reward_Res(((rennotia.GS2C_Arena_Ranking_Reward_Res) value), source));
             case 80:
-                return ((object) this.ReadArena_Ranking_Top(((rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top) value), source));
+                return ((object) ReadArena_Ranking_Top(((rennotia.GS2C_Arena_Ranking_Top_Res.Arena_Ranking_Top) value), source));
             case 81:
-                return ((object) this.ReadGS2C_Arena_Ranking_Top_Res(((rennotia.GS2C_Arena_Ranking_Top_Res) value), source));
+                return ((object) ReadGS2C_Arena_Ranking_Top_Res(((rennotia.GS2C_Arena_Ranking_Top_Res) value), source));
             case 82:
-                return ((object) this.ReadGS2C_Arena_Reduce_CD_Res(((rennotia.GS2C_Arena_Reduce_CD_Res) value), source));
+                return ((object) ReadGS2C_Arena_Reduce_CD_Res(((rennotia.GS2C_Arena_Reduce_CD_Res) value), source));
             case 83:
                 // AccountType is the only value type in the table, so a null value cannot be cast
                 // directly; it falls back to the enum's default before reading. Every other case
                 // casts the incoming reference as is, so a null instance passes through to the
                 // Read routine.
-                return ((object) this.ReadAccountType(((rennotia.Login_Req.AccountType)(value ?? default(rennotia.Login_Req.AccountType))), source));
+                return ((object) ReadAccountType(((rennotia.Login_Req.AccountType)(value ?? default(rennotia.Login_Req.AccountType))), source));
             case 84:
-                return ((object) this.ReadPlayer_Role(((rennotia.Player_Role) value), source));
+                return ((object) ReadPlayer_Role(((rennotia.Player_Role) value), source));
             case 85:
-                return ((object) this.ReadSea_Port(((rennotia.Sea_Port) value), source));
+                return ((object) ReadSea_Port(((rennotia.Sea_Port) value), source));
             case 86:
-                return ((object) this.ReadExplore_Fall(((rennotia.Explore_Fall) value), source));
+                return ((object) ReadExplore_Fall(((rennotia.Explore_Fall) value), source));
             case 87:
-                return ((object) this.ReadRole_Girl(((rennotia.Role_Girl) value), source));
+                return ((object) ReadRole_Girl(((rennotia.Role_Girl) value), source));
             case 88:
-                return ((object) this.ReadPlayer_Role_Base(((rennotia.Player_Role.Player_Role_Base) value), source));
+                return ((object) ReadPlayer_Role_Base(((rennotia.Player_Role.Player_Role_Base) value), source));
             case 89:
-                return ((object) this.ReadPlayer_Role_Wealth(((rennotia.Player_Role.Player_Role_Wealth) value), source));
+                return ((object) ReadPlayer_Role_Wealth(((rennotia.Player_Role.Player_Role_Wealth) value), source));
             case 90:
-                return ((object) this.ReadPlayer_Role_Degree(((rennotia.Player_Role.Player_Role_Degree) value), source));
+                return ((object) ReadPlayer_Role_Degree(((rennotia.Player_Role.Player_Role_Degree) value), source));
             case 91:
-                return ((object) this.ReadPlayer_Role_Vip(((rennotia.Player_Role.Player_Role_Vip) value), source));
+                return ((object) ReadPlayer_Role_Vip(((rennotia.Player_Role.Player_Role_Vip) value), source));
             case 92:
-                return ((object) this.ReadPlayer_Role_Rank(((rennotia.Player_Role.Player_Role_Rank) value), source));
+                return ((object) ReadPlayer_Role_Rank(((rennotia.Player_Role.Player_Role_Rank) value), source));
             case 93:
-                return ((object) this.ReadPlayer_Role_Girl(((rennotia.Player_Role.Player_Role_Girl) value), source));
+                return ((object) ReadPlayer_Role_Girl(((rennotia.Player_Role.Player_Role_Girl) value), source));
             case 94:
-                return ((object) this.ReadSea_Port_Base(((rennotia.Sea_Port.Sea_Port_Base) value), source));
+                return ((object) ReadSea_Port_Base(((rennotia.Sea_Port.Sea_Port_Base) value), source));
             case 95:
-                return ((object) this.ReadSea_Port_Flourish(((rennotia.Sea_Port.Sea_Port_Flourish) value), source));
+                return ((object) ReadSea_Port_Flourish(((rennotia.Sea_Port.Sea_Port_Flourish) value), source));
             case 96:
-                return ((object) this.ReadSea_Port_Flourish_Money(((rennotia.Sea_Port.Sea_Port_Flourish_Money) value), source));
+                return ((object) ReadSea_Port_Flourish_Money(((rennotia.Sea_Port.Sea_Port_Flourish_Money) value), source));
             case 97:
-                return ((object) this.ReadSea_Port_Change_Build(((rennotia.Sea_Port.Sea_Port_Change_Build) value), source));
+                return ((object) ReadSea_Port_Change_Build(((rennotia.Sea_Port.Sea_Port_Change_Build) value), source));
             case 98:
-                return ((object) this.ReadSea_Port_Winner(((rennotia.Sea_Port.Sea_Port_Winner) value), source));
+                return ((object) ReadSea_Port_Winner(((rennotia.Sea_Port.Sea_Port_Winner) value), source));
             case 99:
-                return ((object) this.ReadRole_Flourish_Money(((rennotia.Sea_Port.Role_Flourish_Money) value), source));
+                return ((object) ReadRole_Flourish_Money(((rennotia.Sea_Port.Role_Flourish_Money) value), source));
             case 100:
-                return ((object) this.ReadItemList(((rennotia.Explore_Fall.ItemList) value), source));
+                return ((object) ReadItemList(((rennotia.Explore_Fall.ItemList) value), source));
             case 101:
-                return ((object) this.ReadRole_Girl_Base(((rennotia.Role_Girl.Role_Girl_Base) value), source));
+                return ((object) ReadRole_Girl_Base(((rennotia.Role_Girl.Role_Girl_Base) value), source));
             case 102:
-                return ((object) this.ReadRole_Girl_Property(((rennotia.Role_Girl.Role_Girl_Property) value), source));
+                return ((object) ReadRole_Girl_Property(((rennotia.Role_Girl.Role_Girl_Property) value), source));
             case 103:
-                return ((object) this.ReadItem_Pack(((rennotia.Item_Pack) value), source));
+                return ((object) ReadItem_Pack(((rennotia.Item_Pack) value), source));
             case 104:
-                return ((object) this.ReadRole_Girl_Suit(((rennotia.Role_Girl.Role_Girl_Suit) value), source));
+                return ((object) ReadRole_Girl_Suit(((rennotia.Role_Girl.Role_Girl_Suit) value), source));
             case 105:
-                return ((object) this.ReadPlayer_Item(((rennotia.Player_Item) value), source));
+                return ((object) ReadPlayer_Item(((rennotia.Player_Item) value), source));
             case 106:
-                return ((object) this.ReadPlayer_Item_Base(((rennotia.Player_Item.Player_Item_Base) value), source));
+                return ((object) ReadPlayer_Item_Base(((rennotia.Player_Item.Player_Item_Base) value), source));
             // Unknown keys yield null; the caller receives no object and no exception for a key
             // that has no routine.
             default:

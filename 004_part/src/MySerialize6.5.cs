@@ -24,20 +24,20 @@ public sealed partial class MySerialize6 : TypeModel
 		// A negative int32 is sign-extended to 64 bits as a varint, so an errorCode of -1 takes
 		// ten bytes after its header.
 		int x = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x, dest);
 		int x2 = instance.contestNumber;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x2, dest);
 		int x3 = instance.rewardType;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x3, dest);
 		// Optional fields are left out when they hold 0, so on reading an absent field and an
 		// explicit zero look the same.
 		int x4 = instance.rank;
 		if (x4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x4, dest);
 		}
 		string x5 = instance.girlName;
@@ -51,37 +51,37 @@ public sealed partial class MySerialize6 : TypeModel
 		int x6 = instance.girlId;
 		if (x6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x6, dest);
 		}
 		int x7 = instance.auditionNum;
 		if (x7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x7, dest);
 		}
 		int x8 = instance.score;
 		if (x8 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x8, dest);
 		}
 		int x9 = instance.rewardIngot;
 		if (x9 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x9, dest);
 		}
 		int x10 = instance.rewardMoney;
 		if (x10 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x10, dest);
 		}
 		int x11 = instance.popularityNum;
 		if (x11 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x11, dest);
 		}
 		// voteRoleId is 64-bit on the wire, and the reader must use ReadInt64 for field 12 (header
@@ -89,7 +89,7 @@ public sealed partial class MySerialize6 : TypeModel
 		long x12 = instance.voteRoleId;
 		if (x12 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(x12, dest);
 		}
 		string x13 = instance.voteRoleName;
@@ -101,13 +101,13 @@ public sealed partial class MySerialize6 : TypeModel
 		int x14 = instance.totalVoteGirl;
 		if (x14 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x14, dest);
 		}
 		int x15 = instance.totalJackpotNum;
 		if (x15 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x15, dest);
 		}
 	}
@@ -309,35 +309,35 @@ public sealed partial class MySerialize6 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Beauty_Second_Stage_Res), instance.GetType());
 		}
 		int x = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x, dest);
 		int x2 = instance.contestNumber;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x2, dest);
 		long x3 = instance.remainTime;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(x3, dest);
 		// A bool is written as a varint of 0 or 1, and a false value is still emitted.
 		bool x4 = instance.isEnter;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(x4, dest);
 		int x5 = instance.score;
 		if (x5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x5, dest);
 		}
 		int x6 = instance.rank;
 		if (x6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x6, dest);
 		}
 		// roleGirlId is 64-bit here, while girlId in the reward reply is 32-bit.
 		long x7 = instance.roleGirlId;
 		if (x7 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt64(x7, dest);
 		}
 	}
@@ -441,18 +441,18 @@ public sealed partial class MySerialize6 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Beauty_Second_Vote_Res), instance.GetType());
 		}
 		int x = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x, dest);
 		int x2 = instance.payMoney;
 		if (x2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x2, dest);
 		}
 		int x3 = instance.reward;
 		if (x3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x3, dest);
 		}
 		string x4 = instance.roleName;
@@ -466,13 +466,13 @@ public sealed partial class MySerialize6 : TypeModel
 		int x5 = instance.targetNewRank;
 		if (x5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x5, dest);
 		}
 		int x6 = instance.targetNewTickets;
 		if (x6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x6, dest);
 		}
 		string x7 = instance.girlName;
@@ -484,7 +484,7 @@ public sealed partial class MySerialize6 : TypeModel
 		int x8 = instance.remainVotingNum;
 		if (x8 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(x8, dest);
 		}
 	}
@@ -692,7 +692,7 @@ public sealed partial class MySerialize6 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Beauty_Third_Enter_Judge_Res), instance.GetType());
 		}
 		int x = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x, dest);
 		// contestantInfo is a list of groups, each group its own length-delimited sub-message that
 		// wraps a list of contestants.
@@ -714,7 +714,7 @@ public sealed partial class MySerialize6 : TypeModel
 		}
 		// JackpotNum is field 3 and is always written after all the groups, even when it is zero.
 		int x2 = instance.JackpotNum;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x2, dest);
 	}
 
@@ -801,20 +801,20 @@ public sealed partial class MySerialize6 : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(GS2C_Beauty_Third_Stage_Res), instance.GetType());
 		}
 		int x = instance.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x, dest);
 		int x2 = instance.contestNumber;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x2, dest);
 		// remainTime is int64 here as in the second-round stage reply.
 		long x3 = instance.remainTime;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt64(x3, dest);
 		int x4 = instance.JackpotNum;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(x4, dest);
 		bool x5 = instance.isEnterThirdStage;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(x5, dest);
 	}
 }

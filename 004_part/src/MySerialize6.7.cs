@@ -86,25 +86,25 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
 
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(value) {
-      case rennotia.BattleStep.AttackedState.None:
+      case rennotia.BattleStep.AttackedState.NORMAL_ATTACKED:
         ProtoWriter.WriteInt32((int)0, dest);
         break;
-      case rennotia.BattleStep.AttackedState.Dodge:
+      case rennotia.BattleStep.AttackedState.NORMAL_CRIT:
         ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case rennotia.BattleStep.AttackedState.NoFightBack:
+      case rennotia.BattleStep.AttackedState.SKILL_ATTACKED:
         ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case rennotia.BattleStep.AttackedState.Counter:
+      case rennotia.BattleStep.AttackedState.SKILL_CRIT:
         ProtoWriter.WriteInt32((int)3, dest);
         break;
-      case rennotia.BattleStep.AttackedState.Armoring:
+      case rennotia.BattleStep.AttackedState.DODGE:
         ProtoWriter.WriteInt32((int)4, dest);
         break;
-      case rennotia.BattleStep.AttackedState.AntiInjury:
+      case rennotia.BattleStep.AttackedState.TREAT_SKILL_ATTACKED:
         ProtoWriter.WriteInt32((int)5, dest);
         break;
-      case rennotia.BattleStep.AttackedState.MiracleDodge:
+      case rennotia.BattleStep.AttackedState.REDUCE_DAMAGE_SKILL_ATTACKED:
         ProtoWriter.WriteInt32((int)6, dest);
         break;
       default:
@@ -124,25 +124,25 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num) {
       case (int)0:
-        result = rennotia.BattleStep.AttackedState.None;
+        result = rennotia.BattleStep.AttackedState.NORMAL_ATTACKED;
         break;
       case (int)1:
-        result = rennotia.BattleStep.AttackedState.Dodge;
+        result = rennotia.BattleStep.AttackedState.NORMAL_CRIT;
         break;
       case (int)2:
-        result = rennotia.BattleStep.AttackedState.NoFightBack;
+        result = rennotia.BattleStep.AttackedState.SKILL_ATTACKED;
         break;
       case (int)3:
-        result = rennotia.BattleStep.AttackedState.Counter;
+        result = rennotia.BattleStep.AttackedState.SKILL_CRIT;
         break;
       case (int)4:
-        result = rennotia.BattleStep.AttackedState.Armoring;
+        result = rennotia.BattleStep.AttackedState.DODGE;
         break;
       case (int)5:
-        result = rennotia.BattleStep.AttackedState.AntiInjury;
+        result = rennotia.BattleStep.AttackedState.TREAT_SKILL_ATTACKED;
         break;
       case (int)6:
-        result = rennotia.BattleStep.AttackedState.MiracleDodge;
+        result = rennotia.BattleStep.AttackedState.REDUCE_DAMAGE_SKILL_ATTACKED;
         break;
       default:
         // Wire numbers not listed here throw, so a peer sending a newer member fails
@@ -161,13 +161,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
 
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(value) {
-      case rennotia.BattleStep.MoveState.Out:
+      case rennotia.BattleStep.MoveState.MOVE:
         ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case rennotia.BattleStep.MoveState.In:
+      case rennotia.BattleStep.MoveState.STOP:
         ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case rennotia.BattleStep.MoveState.Back:
+      case rennotia.BattleStep.MoveState.SINK:
         ProtoWriter.WriteInt32((int)3, dest);
         break;
       default:
@@ -185,13 +185,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num) {
       case (int)1:
-        result = rennotia.BattleStep.MoveState.Out;
+        result = rennotia.BattleStep.MoveState.MOVE;
         break;
       case (int)2:
-        result = rennotia.BattleStep.MoveState.In;
+        result = rennotia.BattleStep.MoveState.STOP;
         break;
       case (int)3:
-        result = rennotia.BattleStep.MoveState.Back;
+        result = rennotia.BattleStep.MoveState.SINK;
         break;
       default:
         source.ThrowEnumException(typeof(rennotia.BattleStep.MoveState), num);
@@ -205,25 +205,25 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
 
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(value) {
-      case rennotia.BattleStep.AttackState.Hit:
+      case rennotia.BattleStep.AttackState.NORMAL_ATTACK:
         ProtoWriter.WriteInt32((int)0, dest);
         break;
-      case rennotia.BattleStep.AttackState.NewGuy:
+      case rennotia.BattleStep.AttackState.SKILL_ATTACK:
         ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case rennotia.BattleStep.AttackState.Normal:
+      case rennotia.BattleStep.AttackState.NORMAL_ATTACK_CRIT:
         ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case rennotia.BattleStep.AttackState.BrokenArmor:
+      case rennotia.BattleStep.AttackState.SKILL_ATTACK_CRIT:
         ProtoWriter.WriteInt32((int)3, dest);
         break;
-      case rennotia.BattleStep.AttackState.Cirt:
+      case rennotia.BattleStep.AttackState.IDLE:
         ProtoWriter.WriteInt32((int)4, dest);
         break;
-      case rennotia.BattleStep.AttackState.Counter:
+      case rennotia.BattleStep.AttackState.TREAT_SKILL_ATTACK:
         ProtoWriter.WriteInt32((int)5, dest);
         break;
-      case rennotia.BattleStep.AttackState.Splash:
+      case rennotia.BattleStep.AttackState.REDUCE_DAMAGE_SKILL_ATTACK:
         ProtoWriter.WriteInt32((int)6, dest);
         break;
       default:
@@ -239,25 +239,25 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num) {
       case (int)0:
-        result = rennotia.BattleStep.AttackState.Hit;
+        result = rennotia.BattleStep.AttackState.NORMAL_ATTACK;
         break;
       case (int)1:
-        result = rennotia.BattleStep.AttackState.NewGuy;
+        result = rennotia.BattleStep.AttackState.SKILL_ATTACK;
         break;
       case (int)2:
-        result = rennotia.BattleStep.AttackState.Normal;
+        result = rennotia.BattleStep.AttackState.NORMAL_ATTACK_CRIT;
         break;
       case (int)3:
-        result = rennotia.BattleStep.AttackState.BrokenArmor;
+        result = rennotia.BattleStep.AttackState.SKILL_ATTACK_CRIT;
         break;
       case (int)4:
-        result = rennotia.BattleStep.AttackState.Cirt;
+        result = rennotia.BattleStep.AttackState.IDLE;
         break;
       case (int)5:
-        result = rennotia.BattleStep.AttackState.Counter;
+        result = rennotia.BattleStep.AttackState.TREAT_SKILL_ATTACK;
         break;
       case (int)6:
-        result = rennotia.BattleStep.AttackState.Splash;
+        result = rennotia.BattleStep.AttackState.REDUCE_DAMAGE_SKILL_ATTACK;
         break;
       default:
         source.ThrowEnumException(typeof(rennotia.BattleStep.AttackState), num);
@@ -481,25 +481,25 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
 
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(value) {
-      case rennotia.GS2C_Battle_Res.BattleType.Normal:
+      case rennotia.GS2C_Battle_Res.BattleType.COPY_BATTLE:
         ProtoWriter.WriteInt32((int)0, dest);
         break;
-      case rennotia.GS2C_Battle_Res.BattleType.SoloShips:
+      case rennotia.GS2C_Battle_Res.BattleType.ARENA_BATTLE:
         ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case rennotia.GS2C_Battle_Res.BattleType.Double:
+      case rennotia.GS2C_Battle_Res.BattleType.PORT_VIE_BATTLE:
         ProtoWriter.WriteInt32((int)2, dest);
         break;
-      case rennotia.GS2C_Battle_Res.BattleType.HiddenBoss:
+      case rennotia.GS2C_Battle_Res.BattleType.PROT_DEFENSE_BATTLE:
         ProtoWriter.WriteInt32((int)3, dest);
         break;
-      case rennotia.GS2C_Battle_Res.BattleType.SmallArena:
+      case rennotia.GS2C_Battle_Res.BattleType.TASK_BATTLE:
         ProtoWriter.WriteInt32((int)4, dest);
         break;
-      case rennotia.GS2C_Battle_Res.BattleType.AttackRound:
+      case rennotia.GS2C_Battle_Res.BattleType.EXPLORE_BATTLE:
         ProtoWriter.WriteInt32((int)5, dest);
         break;
-      case rennotia.GS2C_Battle_Res.BattleType.MvPVE:
+      case rennotia.GS2C_Battle_Res.BattleType.UNION_BATTLE:
         ProtoWriter.WriteInt32((int)6, dest);
         break;
       default:
@@ -515,25 +515,25 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num) {
       case (int)0:
-        result = rennotia.GS2C_Battle_Res.BattleType.Normal;
+        result = rennotia.GS2C_Battle_Res.BattleType.COPY_BATTLE;
         break;
       case (int)1:
-        result = rennotia.GS2C_Battle_Res.BattleType.SoloShips;
+        result = rennotia.GS2C_Battle_Res.BattleType.ARENA_BATTLE;
         break;
       case (int)2:
-        result = rennotia.GS2C_Battle_Res.BattleType.Double;
+        result = rennotia.GS2C_Battle_Res.BattleType.PORT_VIE_BATTLE;
         break;
       case (int)3:
-        result = rennotia.GS2C_Battle_Res.BattleType.HiddenBoss;
+        result = rennotia.GS2C_Battle_Res.BattleType.PROT_DEFENSE_BATTLE;
         break;
       case (int)4:
-        result = rennotia.GS2C_Battle_Res.BattleType.SmallArena;
+        result = rennotia.GS2C_Battle_Res.BattleType.TASK_BATTLE;
         break;
       case (int)5:
-        result = rennotia.GS2C_Battle_Res.BattleType.AttackRound;
+        result = rennotia.GS2C_Battle_Res.BattleType.EXPLORE_BATTLE;
         break;
       case (int)6:
-        result = rennotia.GS2C_Battle_Res.BattleType.MvPVE;
+        result = rennotia.GS2C_Battle_Res.BattleType.UNION_BATTLE;
         break;
       default:
         source.ThrowEnumException(typeof(rennotia.GS2C_Battle_Res.BattleType), num);
@@ -550,13 +550,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
   {
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(value) {
-      case rennotia.GS2C_Battle_Res.SneakAttack.NoAttack:
+      case rennotia.GS2C_Battle_Res.SneakAttack.ROLE_ATTACK:
         ProtoWriter.WriteInt32((int)0, dest);
         break;
-      case rennotia.GS2C_Battle_Res.SneakAttack.Ours:
+      case rennotia.GS2C_Battle_Res.SneakAttack.NPC_ATTACK:
         ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case rennotia.GS2C_Battle_Res.SneakAttack.Enemy:
+      case rennotia.GS2C_Battle_Res.SneakAttack.FACE_ATTACK:
         ProtoWriter.WriteInt32((int)2, dest);
         break;
       default:
@@ -572,13 +572,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num) {
       case (int)0:
-        result = rennotia.GS2C_Battle_Res.SneakAttack.NoAttack;
+        result = rennotia.GS2C_Battle_Res.SneakAttack.ROLE_ATTACK;
         break;
       case (int)1:
-        result = rennotia.GS2C_Battle_Res.SneakAttack.Ours;
+        result = rennotia.GS2C_Battle_Res.SneakAttack.NPC_ATTACK;
         break;
       case (int)2:
-        result = rennotia.GS2C_Battle_Res.SneakAttack.Enemy;
+        result = rennotia.GS2C_Battle_Res.SneakAttack.FACE_ATTACK;
         break;
       default:
         source.ThrowEnumException(typeof(rennotia.GS2C_Battle_Res.SneakAttack), num);
@@ -595,13 +595,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
   {
     ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     switch(value) {
-      case rennotia.GS2C_Battle_Res.OutcomeResult.Draw:
+      case rennotia.GS2C_Battle_Res.OutcomeResult.ATTACKER_WIN:
         ProtoWriter.WriteInt32((int)0, dest);
         break;
-      case rennotia.GS2C_Battle_Res.OutcomeResult.Victory:
+      case rennotia.GS2C_Battle_Res.OutcomeResult.ATTAKCED_WIN:
         ProtoWriter.WriteInt32((int)1, dest);
         break;
-      case rennotia.GS2C_Battle_Res.OutcomeResult.Failure:
+      case rennotia.GS2C_Battle_Res.OutcomeResult.DRAW:
         ProtoWriter.WriteInt32((int)2, dest);
         break;
       default:
@@ -617,13 +617,13 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
     int num = source.ReadInt32();
     switch(num) {
       case (int)0:
-        result = rennotia.GS2C_Battle_Res.OutcomeResult.Draw;
+        result = rennotia.GS2C_Battle_Res.OutcomeResult.ATTACKER_WIN;
         break;
       case (int)1:
-        result = rennotia.GS2C_Battle_Res.OutcomeResult.Victory;
+        result = rennotia.GS2C_Battle_Res.OutcomeResult.ATTAKCED_WIN;
         break;
       case (int)2:
-        result = rennotia.GS2C_Battle_Res.OutcomeResult.Failure;
+        result = rennotia.GS2C_Battle_Res.OutcomeResult.DRAW;
         break;
       default:
         source.ThrowEnumException(typeof(rennotia.GS2C_Battle_Res.OutcomeResult), num);

@@ -10,7 +10,7 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     /// value directly, so the object passed in must be null or exactly the type listed at that
     /// position.
     /// </summary>
-    protected internal override object Deserialize(int index, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int index, object value, ProtoBuf.ProtoReader source)
     {
         // Nested types come just before their containing message, for example BoardShowInfo at 15
         // and its response at 16. The numbering follows knownTypes, not nesting, so a new type can
@@ -190,6 +190,8 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
     internal static object _110(object value, ProtoReader source)
         => value != null ?
            ReadOutcomeResult((rennotia.GS2C_Battle_Res.OutcomeResult)value, source) : ReadOutcomeResult(default(rennotia.GS2C_Battle_Res.OutcomeResult), source);
+
+    private readonly System.Type[] knownTypes;
 
     /// <summary>
     /// knownTypes is filled once, during construction, and is not changed again in the code shown.

@@ -48,25 +48,25 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
                             b.ThrowEnumException(typeof(rennotia.GS2C_Battle_Res.BattleType), num3);
                             break;
                         case 0:
-                            battleType = rennotia.GS2C_Battle_Res.BattleType._;
+                            battleType = rennotia.GS2C_Battle_Res.BattleType.COPY_BATTLE;
                             break;
                         case 1:
-                            battleType = rennotia.GS2C_Battle_Res.BattleType.PVP;
+                            battleType = rennotia.GS2C_Battle_Res.BattleType.ARENA_BATTLE;
                             break;
                         case 2:
-                            battleType = rennotia.GS2C_Battle_Res.BattleType.PVB;
+                            battleType = rennotia.GS2C_Battle_Res.BattleType.PORT_VIE_BATTLE;
                             break;
                         case 3:
-                            battleType = rennotia.GS2C_Battle_Res.BattleType.PVE;
+                            battleType = rennotia.GS2C_Battle_Res.BattleType.PROT_DEFENSE_BATTLE;
                             break;
                         case 4:
-                            battleType = rennotia.GS2C_Battle_Res.BattleType.PVC;
+                            battleType = rennotia.GS2C_Battle_Res.BattleType.TASK_BATTLE;
                             break;
                         case 5:
-                            battleType = rennotia.GS2C_Battle_Res.BattleType.PW;
+                            battleType = rennotia.GS2C_Battle_Res.BattleType.EXPLORE_BATTLE;
                             break;
                         case 6:
-                            battleType = rennotia.GS2C_Battle_Res.BattleType.Convoy;
+                            battleType = rennotia.GS2C_Battle_Res.BattleType.UNION_BATTLE;
                             break;
                     }
                     obj.battleType = battleType;
@@ -162,13 +162,13 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
                             b.ThrowEnumException(typeof(rennotia.GS2C_Battle_Res.SneakAttack), num3);
                             break;
                         case 0:
-                            sneakAttack = rennotia.GS2C_Battle_Res.SneakAttack._;
+                            sneakAttack = rennotia.GS2C_Battle_Res.SneakAttack.ROLE_ATTACK;
                             break;
                         case 1:
-                            sneakAttack = rennotia.GS2C_Battle_Res.SneakAttack.AttackerSneak;
+                            sneakAttack = rennotia.GS2C_Battle_Res.SneakAttack.NPC_ATTACK;
                             break;
                         case 2:
-                            sneakAttack = rennotia.GS2C_Battle_Res.SneakAttack.AttackedSneak;
+                            sneakAttack = rennotia.GS2C_Battle_Res.SneakAttack.FACE_ATTACK;
                             break;
                     }
                     obj2.sneakAttack = sneakAttack;
@@ -270,13 +270,13 @@ public sealed partial class MySerialize6 : ProtoBuf.Meta.TypeModel
                             b.ThrowEnumException(typeof(rennotia.GS2C_Battle_Res.OutcomeResult), num3);
                             break;
                         case 0:
-                            outcomeResult = rennotia.GS2C_Battle_Res.OutcomeResult._;
+                            outcomeResult = rennotia.GS2C_Battle_Res.OutcomeResult.ATTACKER_WIN;
                             break;
                         case 1:
-                            outcomeResult = rennotia.GS2C_Battle_Res.OutcomeResult.Win;
+                            outcomeResult = rennotia.GS2C_Battle_Res.OutcomeResult.ATTAKCED_WIN;
                             break;
                         case 2:
-                            outcomeResult = rennotia.GS2C_Battle_Res.OutcomeResult.Lose;
+                            outcomeResult = rennotia.GS2C_Battle_Res.OutcomeResult.DRAW;
                             break;
                     }
                     obj5.outcomeResult = outcomeResult;

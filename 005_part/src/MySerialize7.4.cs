@@ -16,12 +16,12 @@ public sealed partial class MySerialize7 : TypeModel
 		// errorCode is written even when zero, unlike costIngot below, so a zero error code is
 		// still present on the wire.
 		int n = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, next);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, next);
 		ProtoWriter.WriteInt32(n, next);
 		int n2 = obj.costIngot;
 		if (n2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, next);
 			ProtoWriter.WriteInt32(n2, next);
 		}
 	}
@@ -96,35 +96,35 @@ public sealed partial class MySerialize7 : TypeModel
 			ThrowUnexpectedSubtype(typeof(rennotia.Job_Industrys), obj.GetType());
 		}
 		int n = obj.industry;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, next);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, next);
 		// Negative ints are written as 10-byte varints. WriteInt32(-1) emits ten bytes, while 1
 		// takes one byte.
 		ProtoWriter.WriteInt32(n, next);
 		int n2 = obj.limitRoleLv;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, next);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, next);
 		ProtoWriter.WriteInt32(n2, next);
 		int n3 = obj.jobId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, next);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, next);
 		ProtoWriter.WriteInt32(n3, next);
 		int n4 = obj.jobType;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, next);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, next);
 		ProtoWriter.WriteInt32(n4, next);
 		int n5 = obj.endTime;
 		if (n5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, next);
 			ProtoWriter.WriteInt32(n5, next);
 		}
 		int n6 = obj.expReward;
 		if (n6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, next);
 			ProtoWriter.WriteInt32(n6, next);
 		}
 		int n7 = obj.moneyReward;
 		if (n7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, next);
 			ProtoWriter.WriteInt32(n7, next);
 		}
 	}
@@ -228,40 +228,40 @@ public sealed partial class MySerialize7 : TypeModel
 		// Field numbers here are 1 and 3 to 8; number 2 is never written. The reader has no case
 		// 2, so a field 2 from a sender falls through to SkipField.
 		int n = obj.job_id;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, next);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, next);
 		ProtoWriter.WriteInt32(n, next);
 		int n2 = obj.job_type;
 		// job_type goes out as field 3, not 2. The reader must use the same number or the value
 		// lands in the wrong member.
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, next);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, next);
 		ProtoWriter.WriteInt32(n2, next);
 		// job_id, job_type and endTime are always written. The remaining fields are written only
 		// when non-zero.
 		int n3 = obj.endTime;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, next);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, next);
 		ProtoWriter.WriteInt32(n3, next);
 		int n4 = obj.skill_Time;
 		if (n4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, next);
 			ProtoWriter.WriteInt32(n4, next);
 		}
 		int n5 = obj.skill_param;
 		if (n5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, next);
 			ProtoWriter.WriteInt32(n5, next);
 		}
 		int n6 = obj.needMoney;
 		if (n6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, next);
 			ProtoWriter.WriteInt32(n6, next);
 		}
 		int n7 = obj.haveDoCount;
 		if (n7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, next);
 			ProtoWriter.WriteInt32(n7, next);
 		}
 	}
@@ -365,7 +365,7 @@ public sealed partial class MySerialize7 : TypeModel
 		int num = obj.chatNum;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, next);
 			ProtoWriter.WriteInt32(num, next);
 		}
 		// chatRoleId is a 64-bit varint. A value of 0 is omitted, so a missing field reads back as
@@ -373,7 +373,7 @@ public sealed partial class MySerialize7 : TypeModel
 		long num2 = obj.chatRoleId;
 		if (num2 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, next);
 			ProtoWriter.WriteInt64(num2, next);
 		}
 		// A null messages list ends the method early, so this block must stay last: a field added
@@ -483,7 +483,7 @@ public sealed partial class MySerialize7 : TypeModel
 		long num = obj.roleId;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, next);
 			ProtoWriter.WriteInt64(num, next);
 		}
 		// Null and empty strings are both omitted, so the reader cannot tell them apart. An absent
@@ -509,7 +509,7 @@ public sealed partial class MySerialize7 : TypeModel
 		int num2 = obj.Admiral_Avatar_Version;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, next);
 			ProtoWriter.WriteInt32(num2, next);
 		}
 	}
@@ -622,13 +622,13 @@ public sealed partial class MySerialize7 : TypeModel
 		int num = obj.handselType;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, next);
 			ProtoWriter.WriteInt32(num, next);
 		}
 		int num2 = obj.handselValue;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, next);
 			ProtoWriter.WriteInt32(num2, next);
 		}
 	}
@@ -695,25 +695,25 @@ public sealed partial class MySerialize7 : TypeModel
 		long num = obj.sendTime;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, next);
 			ProtoWriter.WriteInt64(num, next);
 		}
 		int num2 = obj.flashId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, next);
 			ProtoWriter.WriteInt32(num2, next);
 		}
 		long num3 = obj.talkId;
 		if (num3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, next);
 			ProtoWriter.WriteInt64(num3, next);
 		}
 		long num4 = obj.chatId;
 		if (num4 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, next);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, next);
 			ProtoWriter.WriteInt64(num4, next);
 		}
 	}

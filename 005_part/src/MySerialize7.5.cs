@@ -11,7 +11,7 @@ public sealed partial class MySerialize7 : TypeModel
     /// wire field numbers, so renumbering or reordering cases breaks every caller that has already
     /// resolved a key to a type.
     /// </summary>
-    protected internal override void Serialize(int key, object value, ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoWriter dest)
     {
 		switch(key)
 		{
@@ -336,7 +336,7 @@ public sealed partial class MySerialize7 : TypeModel
     /// hold an existing instance to merge into, or null, in which case the reader creates a new
     /// instance. The key-to-type mapping must match Serialize case for case.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
 		switch(key)
 		{

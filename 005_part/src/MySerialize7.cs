@@ -13,7 +13,7 @@ public sealed partial class MySerialize7 : TypeModel {
 		int addIngot = obj.addIngot;
 		// addIngot is always written, even when 0, so its field 1 is present on the wire every
 		// time.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(addIngot, writer);
 	}
 	private static rennotia.GS2C_Gift_First_Pay_Res ReadGS2C_Gift_First_Pay_Res(rennotia.GS2C_Gift_First_Pay_Res obj, ProtoReader reader) {
@@ -51,16 +51,16 @@ public sealed partial class MySerialize7 : TypeModel {
 		// All four Place fields are always written, including 0 and false, so a Place always
 		// carries fields 1 to 4.
 		int placeId = obj.placeId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(placeId, writer);
 		bool flag = obj.flag;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(flag, writer);
 		bool isNew = obj.isNew;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isNew, writer);
 		bool isGirlDream = obj.isGirlDream;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(isGirlDream, writer);
 	}
 	private static rennotia.GS2C_Girl_Dating_Dial_Res.Place ReadPlace(rennotia.GS2C_Girl_Dating_Dial_Res.Place obj, ProtoReader reader) {
@@ -116,7 +116,7 @@ public sealed partial class MySerialize7 : TypeModel {
 		// errorCode is always written, even when 0; girlId (field 3) follows the places list, so
 		// field numbers stay in ascending order on the wire.
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		// A null list writes nothing and an empty list also writes nothing, so a reader cannot
 		// tell them apart.
@@ -133,7 +133,7 @@ public sealed partial class MySerialize7 : TypeModel {
 			}
 		}
 		int girlId = obj.girlId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlId, writer);
 	}
 	private static rennotia.GS2C_Girl_Dating_Dial_Res ReadGS2C_Girl_Dating_Dial_Res(rennotia.GS2C_Girl_Dating_Dial_Res obj, ProtoReader reader) {
@@ -199,16 +199,16 @@ public sealed partial class MySerialize7 : TypeModel {
 		// girlId here is a 64-bit value written as field 1 every time; placeId and datingId are
 		// skipped when 0, so a reader sees 0 for them either way.
 		long girlId = obj.girlId;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt64(girlId, writer);
 		int placeId = obj.placeId;
 		if(placeId != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(placeId, writer);
 		}
 		long datingId = obj.datingId;
 		if(datingId != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(datingId, writer);
 		}
 	}
@@ -255,7 +255,7 @@ public sealed partial class MySerialize7 : TypeModel {
 		if(obj.GetType() != typeof(rennotia.GS2C_Girl_Dating_List_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Girl_Dating_List_Res), obj.GetType());
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		if(obj.girls != null) {
 			List<rennotia.GS2C_Girl_Dating_List_Res.Girl> girls = obj.girls;
@@ -314,17 +314,17 @@ public sealed partial class MySerialize7 : TypeModel {
 		if(obj.GetType() != typeof(rennotia.GS2C_Girl_Dating_Start_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Girl_Dating_Start_Res), obj.GetType());
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		// qdId is skipped when 0 while errorCode and girlId around it are always written, so a
 		// missing field 2 reads back as 0.
 		int qdId = obj.qdId;
 		if(qdId != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(qdId, writer);
 		}
 		int girlId = obj.girlId;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(girlId, writer);
 	}
 	private static rennotia.GS2C_Girl_Dating_Start_Res ReadGS2C_Girl_Dating_Start_Res(rennotia.GS2C_Girl_Dating_Start_Res obj, ProtoReader reader) {
@@ -373,22 +373,22 @@ public sealed partial class MySerialize7 : TypeModel {
 		// sub-item of length 0, which still reads back as one default element.
 		long roleGirlId = obj.roleGirlId;
 		if(roleGirlId != 0) {
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(roleGirlId, writer);
 		}
 		int dreamId = obj.dreamId;
 		if(dreamId != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(dreamId, writer);
 		}
 		int addFate = obj.addFate;
 		if(addFate != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(addFate, writer);
 		}
 		int addContact = obj.addContact;
 		if(addContact != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(addContact, writer);
 		}
 	}
@@ -443,7 +443,7 @@ public sealed partial class MySerialize7 : TypeModel {
 		if(obj.GetType() != typeof(rennotia.GS2C_Girl_Get_Dream_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Girl_Get_Dream_Res), obj.GetType());
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		if(obj.dreams != null) {
 			List<rennotia.GS2C_Girl_Get_Dream_Res.Girl_Dream> dreams = obj.dreams;
@@ -502,34 +502,34 @@ public sealed partial class MySerialize7 : TypeModel {
 		if(obj.GetType() != typeof(rennotia.GS2C_Girl_Intimacy_Add_Res))
 			TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.GS2C_Girl_Intimacy_Add_Res), obj.GetType());
 		int errorCode = obj.errorCode;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(errorCode, writer);
 		// Only errorCode is unconditional; fields 2 to 6 are left out at 0 or false and read back
 		// as those defaults.
 		int sourceId = obj.sourceId;
 		if(sourceId != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(sourceId, writer);
 		}
 		long roleGirlId = obj.roleGirlId;
 		if(roleGirlId != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt64(roleGirlId, writer);
 		}
 		int addIntimacy = obj.addIntimacy;
 		if(addIntimacy != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(addIntimacy, writer);
 		}
 		int itemId = obj.itemId;
 		if(itemId != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(itemId, writer);
 		}
 		bool isFirstGet = obj.isFirstGet;
 		// A false isFirstGet is never written, so the flag only appears on the wire when true.
 		if(isFirstGet) {
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(isFirstGet, writer);
 		}
 	}

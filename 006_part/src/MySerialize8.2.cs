@@ -16,6 +16,8 @@ public sealed partial class MySerialize8 : TypeModel
         return a == null ? ReadFallGroupTreasureType(default(rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType), c) : ReadFallGroupTreasureType((rennotia.GS2C_Random_Copy_Chest_Res.FallGroupTreasureType)a, c);
     }
 
+    private readonly System.Type[] knownTypes;
+
     /// <summary>
     /// Fills knownTypes once per instance. Its order fixes the key of every type used by
     /// Deserialize, so both lists are kept in the same order.
@@ -146,7 +148,7 @@ public sealed partial class MySerialize8 : TypeModel
     /// makes a key read data into the wrong type. For example, key 105 is the 106th entry,
     /// FallGroupTreasureType, and key 108 is the last entry, TaskDaily_Mes.
     /// </summary>
-    protected internal override object Deserialize(int key, object value, ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoReader source)
     {
         // The switch is written to be dense from 0 to 108, one case per array index, with no gaps.
         // A missing case would make its type fall through to the default branch and return null.

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-using ProtoBuf.Serializers;
 
 public sealed partial class MySerialize8 : TypeModel
 	{
@@ -518,7 +517,7 @@ public sealed partial class MySerialize8 : TypeModel
 		/// InvalidCastException if the key and value type disagree. An unlisted key, including -1,
 		/// falls to default and writes nothing, without any error.
 		/// </summary>
-		protected internal override void Serialize(int key, object value, ProtoWriter dest)
+		protected override void Serialize(int key, object value, ProtoWriter dest)
 		{
 			switch (key)
 			{

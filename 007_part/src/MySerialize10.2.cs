@@ -68,7 +68,7 @@ public sealed partial class MySerialize10 : TypeModel
         // errorCode is written even when zero: 0 costs two bytes, 08 00. A negative code is
         // sign-extended as a varint and takes ten bytes after the header.
         int num = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         long num2 = instance.roleWarshipId;
         // The early return is safe only because field 2 is the last one written. A field added
@@ -77,7 +77,7 @@ public sealed partial class MySerialize10 : TypeModel
         {
             return;
         }
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt64(num2, dest);
     }
 
@@ -138,7 +138,7 @@ public sealed partial class MySerialize10 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Send_Item_Pack), instance.GetType());
         }
         int num = instance.reasonCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Returning here is only correct while the list is the last field written. Anything
         // written after it would be dropped for a null list.
@@ -244,7 +244,7 @@ public sealed partial class MySerialize10 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Send_Player_Role), instance.GetType());
         }
         int num = instance.reasonCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         rennotia.Player_Role playerRole = instance.playerRole;
         if (playerRole == null)
@@ -327,7 +327,7 @@ public sealed partial class MySerialize10 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Send_Role_Girl), instance.GetType());
         }
         int num = instance.reasonCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // Field 2 is the last one written, which is what makes the early return below harmless.
         List<rennotia.Role_Girl> roleGirlList = instance.roleGirlList;
@@ -418,7 +418,7 @@ public sealed partial class MySerialize10 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.WarShip_Info_Res), instance.GetType());
         }
         int num = instance.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         List<rennotia.Role_WarShip> roleWarShip = instance.roleWarShip;
         if (roleWarShip == null)
@@ -508,30 +508,30 @@ public sealed partial class MySerialize10 : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Role_Formation), instance.GetType());
         }
         int num = instance.roleFormationId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // num is reused for each int field. Each value is written immediately after it is loaded,
         // so the reuse carries no state between fields.
         num = instance.formationTypeId;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = instance.formationDegree;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         num = instance.aiTacticsId;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         // The boolean is written even when false, costing two bytes: 28 00, where 0x28 = (5 << 3 |
         // 0).
         bool roleUsedFormaition = instance.roleUsedFormaition;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteBoolean(roleUsedFormaition, dest);
         // Only field 6 is skipped at zero among the scalars. A reader then keeps the initial
         // shipLimit of a new Role_Formation.
         num = instance.shipLimit;
         if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num, dest);
         }
         // Not an early return, because field 8 still has to be written after this list whether or
@@ -738,18 +738,18 @@ public sealed partial class MySerialize10 : TypeModel
         }
         // roleGirlId is written even when zero.
         long num = instance.roleGirlId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(num, dest);
         int num2 = instance.roleCurrentLife;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         num2 = instance.evolutionLevel;
         if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(num2, dest);
         }
         // -1 is the omitted value for generalListId, not 0. Skipping it saves 11 bytes: a one-byte
@@ -758,7 +758,7 @@ public sealed partial class MySerialize10 : TypeModel
         long num3 = instance.generalListId;
         if (num3 != -1)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt64(num3, dest);
         }
         // Fields 5 and 6 are single nested messages. Each is bracketed by its own

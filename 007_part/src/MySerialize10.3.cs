@@ -1,5 +1,5 @@
 using rennotia;
-using sg.Player_Role;
+using static rennotia.Player_Role;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;

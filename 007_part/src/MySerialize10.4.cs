@@ -718,7 +718,7 @@ public sealed partial class MySerialize10 : TypeModel {
 	/// if value is not the type registered at that key. A key outside 0..43 matches no case and
 	/// writes nothing, without any error.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter dest) {
+	protected override void Serialize(int key, object value, ProtoWriter dest) {
 		switch (key)
 		{
 		// Keys 0..43 must line up one-to-one with the entries of knownTypes used by GetKeyImpl.

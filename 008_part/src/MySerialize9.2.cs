@@ -74,7 +74,7 @@ public sealed partial class MySerialize9: TypeModel
         // bytes: header 0x08 then 0x00. A negative int32 is sign-extended and takes ten varint
         // bytes.
         int fieldValue = value.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(fieldValue, dest);
         List<rennotia.Item_Pack> fieldValue0 = value.itemPackList;
         if (fieldValue0 != null)
@@ -185,7 +185,7 @@ public sealed partial class MySerialize9: TypeModel
         long fieldValue0 = value.girlId;
         if (fieldValue0 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(fieldValue0, dest);
         }
     }
@@ -256,18 +256,18 @@ public sealed partial class MySerialize9: TypeModel
         	TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Give_Item_Res), value.GetType());
         }
         int fieldValue = value.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(fieldValue, dest);
         int fieldValue0 = value.girlId;
         if (fieldValue0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fieldValue0, dest);
         }
         int fieldValue1 = value.itemId;
         if (fieldValue1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fieldValue1, dest);
         }
         // Only true is sent: header (4 << 3) | 0 = 0x20, then 0x01. False and absent both read
@@ -275,7 +275,7 @@ public sealed partial class MySerialize9: TypeModel
         bool fieldValue2 = value.isFirstGet;
         if (fieldValue2)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(fieldValue2, dest);
         }
     }
@@ -419,7 +419,7 @@ public sealed partial class MySerialize9: TypeModel
         	TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Sell_Item_Res), value.GetType());
         }
         int fieldValue = value.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(fieldValue, dest);
         rennotia.Item_Pack fieldValue0 = value.itemPack;
         if (fieldValue0 != null)
@@ -505,13 +505,13 @@ public sealed partial class MySerialize9: TypeModel
         int fieldValue0 = value.generalId;
         if (fieldValue0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fieldValue0, dest);
         }
         int fieldValue1 = value.yaobaoUseType;
         if (fieldValue1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fieldValue1, dest);
         }
     }
@@ -589,12 +589,12 @@ public sealed partial class MySerialize9: TypeModel
         	TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Use_Item_Res), value.GetType());
         }
         int fieldValue = value.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(fieldValue, dest);
         int fieldValue0 = value.itemId;
         if (fieldValue0 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(fieldValue0, dest);
         }
     }
@@ -656,7 +656,7 @@ public sealed partial class MySerialize9: TypeModel
         }
         // Header 0x08 plus a varint. A 64-bit id near its upper range takes up to ten bytes.
         long fieldValue = value.roleWarshipId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(fieldValue, dest);
         List<rennotia.Item_Pack> fieldValue0 = value.itemPackList;
         if (fieldValue0 != null)
@@ -748,12 +748,12 @@ public sealed partial class MySerialize9: TypeModel
         	TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Warship_Change_Equipment_Res), value.GetType());
         }
         int fieldValue = value.errorCode;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(fieldValue, dest);
         long fieldValue0 = value.roleWarshipId;
         if (fieldValue0 != 0L)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt64(fieldValue0, dest);
         }
         List<rennotia.Item_Pack> fieldValue1 = value.itemPackList;
@@ -855,7 +855,7 @@ public sealed partial class MySerialize9: TypeModel
         	TypeModel.ThrowUnexpectedSubtype(typeof(rennotia.Pack_Warship_Get_Clothes_Req), value.GetType());
         }
         long fieldValue = value.roleGirlId;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt64(fieldValue, dest);
     }
     /// <summary>

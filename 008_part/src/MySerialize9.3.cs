@@ -704,7 +704,7 @@ public sealed partial class MySerialize9 : TypeModel
 	/// type is not listed. Because the key is an array index, reordering or inserting into
 	/// knownTypes shifts every case below and would route messages to the wrong writer.
 	/// </summary>
-	protected int GetKeyImpl(Type type)
+	protected override int GetKeyImpl(Type type)
 	{
 		return Array.IndexOf<Type>(this.knownTypes, type);
 	}
@@ -714,7 +714,7 @@ public sealed partial class MySerialize9 : TypeModel
 	/// type in knownTypes. An unlisted key falls through the switch and writes nothing, so no bytes
 	/// are produced for that value.
 	/// </summary>
-	protected internal void Serialize(int key, object value, ProtoWriter writer)
+	protected override void Serialize(int key, object value, ProtoWriter writer)
 	{
 		switch (key)
 		{

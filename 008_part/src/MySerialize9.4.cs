@@ -6,7 +6,7 @@ public sealed partial class MySerialize9 : global::ProtoBuf.Meta.TypeModel
 	/// type; a shift in either list makes every later key cast to the wrong type and throw
 	/// InvalidCastException.
 	/// </summary>
-	protected internal object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+	protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
 	{
 		// Keys run from 0 to 85 with no gaps, one per knownTypes entry. A negative key, or one of
 		// 86 or more, falls to default.
@@ -110,6 +110,7 @@ public sealed partial class MySerialize9 : global::ProtoBuf.Meta.TypeModel
 			case 85: return ReadPlayer_Item_Base((global::rennotia.Player_Item.Player_Item_Base)value, source);
 		}
 	}
+	private readonly global::System.Type[] knownTypes;
 	/// <summary>
 	/// Fixes the key for every supported type. A type's key is its index in this array, and
 	/// Deserialize switches on that same index, so the two lists must always change together.

@@ -389,7 +389,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
             // Called after rank level and feat are updated so the derived rank data is rebuilt
             // from the new values.
             PlayerData.RankData.LoadRankData();
-            Dictionary<int, GeneralData> dictGeneralData = PlayerData.GetGeneralDataList();
+            Dictionary<long, GeneralData> dictGeneralData = PlayerData.GetGeneralDataList();
             // Only the first general marked as admiral receives the stat changes; the loop stops
             // there.
             foreach (GeneralData generalData in dictGeneralData.Values)

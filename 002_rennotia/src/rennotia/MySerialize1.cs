@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf.Meta;
 using ProtoBuf;
-namespace rennotia
-{
     public sealed partial class MySerialize1 : TypeModel
     {
         /// <summary>
@@ -27,14 +25,14 @@ namespace rennotia
                 // field 1. A negative int32 is sign-extended by protobuf and takes 10 bytes on the
                 // wire; for example, -1 becomes ten bytes rather than one.
                 int val = obj.seaId;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {   //System.Int32 %portCampId (Int32) 
                 // Required field: it is written even at 0, so the reader can tell that the value
                 // was sent.
                 int val = obj.portCampId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {   //System.Int32 remainSecond (Int32) 
@@ -43,14 +41,14 @@ namespace rennotia
                 int val = obj.remainSecond;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
             {   //System.Int32 %battleStatus (Int32) 
                 // Required field: it is written unconditionally, like fields 1 and 2.
                 int val = obj.battleStatus;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {   //System.Int32 artilleryLevel (Int32) 
@@ -58,7 +56,7 @@ namespace rennotia
                 int val = obj.artilleryLevel;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -67,7 +65,7 @@ namespace rennotia
                 int val = obj.artilleryAttackAdditional;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -76,7 +74,7 @@ namespace rennotia
                 int val = obj.alliesFraction;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -85,7 +83,7 @@ namespace rennotia
                 int val = obj.axisFraction;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -455,7 +453,7 @@ namespace rennotia
                 int val = obj.topSerial;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -463,7 +461,7 @@ namespace rennotia
                 int val = obj.totalFraction;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -471,7 +469,7 @@ namespace rennotia
                 int val = obj.winNumber;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -479,7 +477,7 @@ namespace rennotia
                 int val = obj.rewardContribution;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -487,7 +485,7 @@ namespace rennotia
                 int val = obj.rewardFeat;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -495,7 +493,7 @@ namespace rennotia
                 int val = obj.rewardHonor;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -503,7 +501,7 @@ namespace rennotia
                 int val = obj.rewardIngot;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -512,7 +510,7 @@ namespace rennotia
                 bool val = obj.isSelf;
                 if (val)
                 {
-                    ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(val, dest);
                 } // end IF
             }
@@ -685,7 +683,7 @@ namespace rennotia
             {   //System.Int32 %memberID (Int32) 
                 // Required field: it is written even when 0.
                 int val = obj.memberID;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {   //System.Int64 roleID (Int64) 
@@ -694,7 +692,7 @@ namespace rennotia
                 long val = obj.roleID;
                 if (val != default(long))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(val, dest);
                 } // end IF
             }
@@ -721,7 +719,7 @@ namespace rennotia
                 bool val = obj.isTeamLeader;
                 if (val)
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteBoolean(val, dest);
                 } // end IF
             }
@@ -729,7 +727,7 @@ namespace rennotia
                 int val = obj.admiralDegree;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -865,14 +863,14 @@ namespace rennotia
             {   //System.Int32 %teamID (Int32) 
                 // Required field: it is written even when 0.
                 int val = obj.teamID;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {   //System.Int32 portID (Int32) 
                 int val = obj.portID;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -880,7 +878,7 @@ namespace rennotia
                 int val = obj.fortDegree;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -888,7 +886,7 @@ namespace rennotia
                 int val = obj.attackAddition;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -905,7 +903,7 @@ namespace rennotia
                 int val = obj.teamLeaderDegree;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -913,7 +911,7 @@ namespace rennotia
                 int val = obj.teamMemberNumber;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -921,7 +919,7 @@ namespace rennotia
                 int val = obj.teamStatus;
                 if (val != default(int))
                 {
-                    ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -1079,13 +1077,13 @@ namespace rennotia
                 // Required field: false is still written, so a removal is sent explicitly rather
                 // than inferred from a missing field.
                 bool val = obj.isAdd;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(val, dest);
             }
             {   //System.Int32 %bufferId (Int32) 
                 // Required field: it is written even when 0.
                 int val = obj.bufferId;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
             {   //System.Int32 bufferRemoveTime (Int32) 
@@ -1095,7 +1093,7 @@ namespace rennotia
                 // therefore treat a missing field 3 as -1, not 0.
                 if (val != -1)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
@@ -1104,10 +1102,9 @@ namespace rennotia
                 // Same -1 rule: a count of 0 is sent, and -1 is omitted.
                 if (val != -1)
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(val, dest);
                 } // end IF
             }
         }
     }
-}

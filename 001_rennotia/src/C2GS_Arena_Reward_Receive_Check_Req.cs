@@ -1,0 +1,12 @@
+using System;
+
+namespace rennotia
+{
+	/// <summary>
+	/// Listed in MySerialize1; no file reads or sets a field of it, so it has none.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2GS_Arena_Reward_Receive_Check_Req")]
+	public partial class C2GS_Arena_Reward_Receive_Check_Req
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using System;
+
+namespace rennotia
+{
+	/// <summary>
+	/// Sent by NetSender.RequestBeautyEnterBillBoardInfo(), which takes no arguments, so it has no
+	/// field; listed in MySerialize1.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2GS_Beauty_Enter_BillBoard_Info_Req")]
+	public partial class C2GS_Beauty_Enter_BillBoard_Info_Req
+	{
+	}
+}

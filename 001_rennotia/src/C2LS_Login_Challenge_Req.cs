@@ -1,0 +1,92 @@
+using System;
+
+namespace rennotia
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"C2LS_Login_Challenge_Req")]
+    public partial class C2LS_Login_Challenge_Req
+    {
+        public C2LS_Login_Challenge_Req() {}
+
+        private string _accountName;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"accountName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string accountName
+        {
+            get { return _accountName; }
+            set { _accountName = value; }
+        }
+
+        private string _password;
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"password", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string password
+        {
+            get { return _password; }
+            set { _password = value; }
+        }
+
+        private int _accountType;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"accountType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int accountType
+        {
+            get { return _accountType; }
+            set { _accountType = value; }
+        }
+
+        private string _deviceUniqueID;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = true, Name=@"deviceUniqueID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string deviceUniqueID
+        {
+            get { return _deviceUniqueID; }
+            set { _deviceUniqueID = value; }
+        }
+
+        private string _cooperateID;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"cooperateID", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string cooperateID
+        {
+            get { return _cooperateID; }
+            set { _cooperateID = value; }
+        }
+
+        private int _firstLogin;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = true, Name=@"firstLogin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int firstLogin
+        {
+            get { return _firstLogin; }
+            set { _firstLogin = value; }
+        }
+
+        private string _macadress;
+        [global::ProtoBuf.ProtoMember(7, IsRequired = true, Name=@"macadress", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string macadress
+        {
+            get { return _macadress; }
+            set { _macadress = value; }
+        }
+
+        private string _idaf;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = true, Name=@"idaf", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public string idaf
+        {
+            get { return _idaf; }
+            set { _idaf = value; }
+        }
+
+        private string _versionNum = "";
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"versionNum", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string versionNum
+        {
+            get { return _versionNum; }
+            set { _versionNum = value; }
+        }
+
+        private string _channelId = "";
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"channelId", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValue("")]
+        public string channelId
+        {
+            get { return _channelId; }
+            set { _channelId = value; }
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace rennotia
+{
+	/// <summary>
+	/// Listed in MySerialize5; no file reads or sets a field of it, so it has none.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"Check_Player_Name_Req")]
+	public partial class Check_Player_Name_Req
+	{
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace rennotia
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GS2C_Beauty_First_Stage_Ready_Res")]
+    public partial class GS2C_Beauty_First_Stage_Ready_Res
+    {
+        public GS2C_Beauty_First_Stage_Ready_Res() {}
+
+        private int _errorCode;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int errorCode
+        {
+            get { return _errorCode; }
+            set { _errorCode = value; }
+        }
+    }
+}

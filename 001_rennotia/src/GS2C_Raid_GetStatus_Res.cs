@@ -1,0 +1,12 @@
+using System;
+
+namespace rennotia
+{
+	/// <summary>
+	/// Listed in MySerialize8; no file reads or sets a field of it, so it has none.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GS2C_Raid_GetStatus_Res")]
+	public partial class GS2C_Raid_GetStatus_Res
+	{
+	}
+}

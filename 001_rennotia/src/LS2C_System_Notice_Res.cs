@@ -1,0 +1,12 @@
+using System;
+
+namespace rennotia
+{
+	/// <summary>
+	/// Listed in MySerialize9; no file reads or sets a field of it, so it has none.
+	/// </summary>
+	[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LS2C_System_Notice_Res")]
+	public partial class LS2C_System_Notice_Res
+	{
+	}
+}

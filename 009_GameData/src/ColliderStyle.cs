@@ -1,0 +1,7 @@
+/// <summary>
+/// The collider shape a BattleTrigger builds.
+/// </summary>
+public enum ColliderStyle
+{
+    BOX,
+}

@@ -1,0 +1,4 @@
+public enum DropType
+{
+    COPY = 1,       //副本掉落
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Where a GUIDialog's text sits.
+/// </summary>
+public enum ETextAnchor
+{
+    MiddleLeft,
+    MiddleCenter,
+}

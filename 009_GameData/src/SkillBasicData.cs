@@ -1,0 +1,28 @@
+/// <summary>
+/// A skill's logic id and the values FillDataFromConfig takes from its Girl_SkillConfig row.
+/// </summary>
+public class SkillBasicData
+{
+    public int SkillLogicID;
+    public int SkillLegendID;       //所属技能组
+    public int SkillLevel;
+    public int SkillNameID;
+    public string SkillIcon = string.Empty;
+
+    /// <summary>
+    /// SkillLogicID has to be set first; an id with no row leaves the fields as they were.
+    /// </summary>
+    public void FillDataFromConfig()
+    {
+        Girl_SkillConfig config = Singleton<Globals>.Instance.MDataTableManager.GetConfig<Girl_SkillConfig>();
+        Girl_SkillConfig.GirlSkillObject skillObject = config.GetSkillObjectByID(SkillLogicID);
+        if (skillObject == null)
+        {
+            return;
+        }
+        SkillLegendID = skillObject.GroupID;
+        SkillLevel = skillObject.Skill_Level;
+        SkillNameID = skillObject.Skill_Name;
+        SkillIcon = skillObject.Skill_Icon;
+    }
+}

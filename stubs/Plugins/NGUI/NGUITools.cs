@@ -1,0 +1,75 @@
+// Stands in for NGUI's NGUITools (SetActive, GetActive) and UICamera, which turns a touch into NGUI's OnClick
+// message to the touched object. Here the Player's console and tests touch through UICamera: Click, Type,
+// and Describe to read a widget's state.
+using System.Collections.Generic;
+using System.Globalization;
+using UnityEngine;
+
+public static class NGUITools
+{
+	public static void SetActive(GameObject go, bool state)
+	{
+		if (go != null)
+		{
+			go.SetActive(state);
+		}
+	}
+
+	public static bool GetActive(GameObject go)
+	{
+		return go != null && go.activeInHierarchy;
+	}
+}
+
+public static class UICamera
+{
+	// Sends OnClick to the object (UIEventListener.onClick, checkbox toggle, the game's own OnClick) as a tap
+	// does; an inactive object or a disabled button takes no tap.
+	public static bool Click(GameObject go)
+	{
+		if (go == null || !go.activeInHierarchy)
+		{
+			return false;
+		}
+		UIImageButton image = go.GetComponents<UIImageButton>().Length > 0 ? go.GetComponents<UIImageButton>()[0] : null;
+		UIButton button = go.GetComponents<UIButton>().Length > 0 ? go.GetComponents<UIButton>()[0] : null;
+		if ((image != null && !image.isEnabled) || (button != null && !button.isEnabled))
+		{
+			return false;
+		}
+		go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+		return true;
+	}
+
+	// Puts text into the UIInput on the object or below it.
+	public static bool Type(GameObject go, string text)
+	{
+		UIInput input = go.GetComponentInChildren<UIInput>();
+		if (input == null)
+		{
+			return false;
+		}
+		input.text = text;
+		return true;
+	}
+
+	// What the object's widgets show, e.g. `label "Hello" sprite=Btn1 checked`; empty when it has none.
+	public static string Describe(GameObject go)
+	{
+		List<string> parts = new List<string>();
+		foreach (Component c in go.GetComponents<Component>())
+		{
+			if (c is UILabel label) parts.Add("label \"" + label.text + "\"");
+			else if (c is UISprite sprite) parts.Add("sprite=" + sprite.spriteName);
+			else if (c is UITexture texture) parts.Add("texture=" + (texture.mainTexture != null ? texture.mainTexture.name : "none"));
+			else if (c is UIInput input) parts.Add("input \"" + input.text + "\"");
+			else if (c is UICheckbox checkbox) parts.Add(checkbox.isChecked ? "checked" : "unchecked");
+			else if (c is UIImageButton image && !image.isEnabled) parts.Add("disabled");
+			else if (c is UIButton button && !button.isEnabled) parts.Add("disabled");
+			else if (c is SpriteText spriteText) parts.Add("text \"" + spriteText.Text + "\"");
+			else if (c is PackedSprite packed && packed.CurrentAnim != null) parts.Add("anim=" + packed.CurrentAnim);
+			else if (c is UIEventListener listener && listener.onClick != null) parts.Add("clickable");
+		}
+		return string.Join(" ", parts);
+	}
+}

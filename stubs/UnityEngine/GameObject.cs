@@ -1,0 +1,379 @@
+// Stands in for the Unity engine: GameObject, Component and Transform, with the placeholder rules
+// that stand in for prefabs and for references set in the editor (see shared/DESIGN.md).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace UnityEngine
+{
+	public enum SendMessageOptions { RequireReceiver, DontRequireReceiver }
+
+	public sealed class GameObject : Object
+	{
+		internal static readonly List<GameObject> s_all = new List<GameObject>();
+		internal readonly List<Component> _components = new List<Component>();
+		internal bool _activeSelf = true, _placeholder, _asset, _keep;
+		internal readonly Transform _transform;
+		public int layer;
+		public string tag = "Untagged";
+
+		public GameObject() : this("New Game Object") { }
+		public GameObject(string name)
+		{
+			this.name = name;
+			_transform = new Transform { _gameObject = this };
+			_components.Add(_transform);
+			s_all.Add(this);
+		}
+		public GameObject(string name, params Type[] components) : this(name)
+		{
+			foreach (Type t in components) AddComponent(t);
+		}
+
+		public Transform transform { get { return _transform; } }
+		public GameObject gameObject { get { return this; } }
+		public bool activeSelf { get { return _activeSelf; } }
+		public bool activeInHierarchy
+		{
+			get
+			{
+				for (Transform t = _transform; t != null; t = t._parent)
+					if (!t._gameObject._activeSelf || t._gameObject._asset) return false;
+				return !_destroyed;
+			}
+		}
+		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
+
+		public void SetActive(bool value)
+		{
+			if (_activeSelf == value) return;
+			bool was = activeInHierarchy;
+			_activeSelf = value;
+			if (was != activeInHierarchy) PlayerLoop.SetActiveTree(_transform, !was);
+		}
+		public void SetActiveRecursively(bool state)
+		{
+			foreach (Transform t in _transform._children.ToArray()) t._gameObject.SetActiveRecursively(state);
+			SetActive(state);
+		}
+		public bool CompareTag(string tag) { return this.tag == tag; }
+
+		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
+		public Component AddComponent(Type componentType)
+		{
+			Component c = AddRaw(componentType);
+			FillFields(c, 0);
+			if (activeInHierarchy && c is MonoBehaviour mb) PlayerLoop.Wake(mb);
+			return c;
+		}
+		internal Component AddRaw(Type type)
+		{
+			var c = (Component)Activator.CreateInstance(type, true);
+			c._gameObject = this;
+			_components.Add(c);
+			return c;
+		}
+
+		public T GetComponent<T>() { return (T)(object)GetComponent(typeof(T)); }
+		public Component GetComponent(Type type)
+		{
+			foreach (Component c in _components) if (type.IsInstanceOfType(c)) return c;
+			return _placeholder && CanMake(type) ? AddComponent(type) : null;
+		}
+		internal static bool CanMake(Type type)
+		{
+			return typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && !type.ContainsGenericParameters
+				&& type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null;
+		}
+		public Component GetComponent(string type)
+		{
+			return _components.FirstOrDefault(c => c.GetType().Name == type);
+		}
+		public T[] GetComponents<T>() { return _components.OfType<T>().ToArray(); }
+		public Component[] GetComponents(Type type) { return _components.Where(type.IsInstanceOfType).ToArray(); }
+		public T GetComponentInChildren<T>() { return (T)(object)GetComponentInChildren(typeof(T)); }
+		public Component GetComponentInChildren(Type type)
+		{
+			return (Component)Collect(_transform, type, false).FirstOrDefault();
+		}
+		public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
+		public T[] GetComponentsInChildren<T>(bool includeInactive)
+		{
+			return Collect(_transform, typeof(T), includeInactive).Cast<T>().ToArray();
+		}
+		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false)
+		{
+			return Collect(_transform, type, includeInactive).Cast<Component>().ToArray();
+		}
+		static IEnumerable<object> Collect(Transform t, Type type, bool inactive)
+		{
+			if (!inactive && !t._gameObject.activeInHierarchy) yield break;
+			foreach (Component c in t._gameObject._components.ToArray()) if (type.IsInstanceOfType(c)) yield return c;
+			foreach (Transform ch in t._children.ToArray())
+				foreach (object c in Collect(ch, type, inactive)) yield return c;
+		}
+
+		public void SendMessage(string methodName) { SendMessage(methodName, null, SendMessageOptions.RequireReceiver); }
+		public void SendMessage(string methodName, object value) { SendMessage(methodName, value, SendMessageOptions.RequireReceiver); }
+		public void SendMessage(string methodName, SendMessageOptions options) { SendMessage(methodName, null, options); }
+		public void SendMessage(string methodName, object value, SendMessageOptions options)
+		{
+			bool found = false;
+			foreach (MonoBehaviour mb in _components.OfType<MonoBehaviour>().ToArray())
+				found |= PlayerLoop.Call(mb, methodName, value);
+			if (!found && options == SendMessageOptions.RequireReceiver)
+				Debug.LogError("SendMessage " + methodName + " has no receiver!");
+		}
+		public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
+		{
+			foreach (Transform t in _transform._children.ToArray())
+				if (t._gameObject.activeInHierarchy) t._gameObject.BroadcastMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
+			SendMessage(methodName, value, options);
+		}
+
+		public static GameObject Find(string name)
+		{
+			foreach (GameObject go in s_all.ToArray())
+			{
+				if (go._destroyed || !go.activeInHierarchy) continue;
+				string p = PathOf(go.transform);
+				if (name.IndexOf('/') < 0 ? go.name == name : name[0] == '/' ? p == name.Substring(1) : p == name || p.EndsWith("/" + name)) return go;
+			}
+			return null;
+		}
+		static string PathOf(Transform t) { return t._parent == null ? t.name : PathOf(t._parent) + "/" + t.name; }
+		public static GameObject FindWithTag(string tag) { return FindGameObjectsWithTag(tag).FirstOrDefault(); }
+		public static GameObject[] FindGameObjectsWithTag(string tag)
+		{
+			return s_all.Where(g => !g._destroyed && g.activeInHierarchy && g.tag == tag).ToArray();
+		}
+
+		internal void DestroyNow()
+		{
+			if (_destroyed) return;
+			DestroyTree(_transform);
+			if (_transform._parent != null) _transform._parent._children.Remove(_transform);
+			_transform._parent = null;
+		}
+		static void DestroyTree(Transform t)
+		{
+			foreach (Transform ch in t._children.ToArray()) DestroyTree(ch);
+			foreach (Component c in t._gameObject._components.ToArray()) c.DestroyNow();
+			t._gameObject._destroyed = t._destroyed = true;
+			s_all.Remove(t._gameObject);
+		}
+
+		// Placeholder rules: the stand-in for references set in the editor.
+		internal static GameObject Placeholder(string name, Transform parent)
+		{
+			var go = new GameObject(name) { _placeholder = true };
+			if (parent != null) { go._transform._parent = parent; parent._children.Add(go._transform); }
+			return go;
+		}
+		// Unity's serialization: public or [SerializeField] instance fields of serializable types (not delegates, not dictionaries).
+		internal static IEnumerable<FieldInfo> SerializedFields(Type t, bool engineFields)
+		{
+			for (; t != null && t != typeof(Object); t = t.BaseType)
+			{
+				if (!engineFields && t.Assembly == typeof(Object).Assembly) yield break;
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+					if (!f.IsInitOnly && !f.IsNotSerialized && (f.IsPublic || f.IsDefined(typeof(SerializeField), false)) && Serializable(f.FieldType)) yield return f;
+			}
+		}
+		static bool Serializable(Type t)
+		{
+			if (t.IsArray) return t.GetArrayRank() == 1 && Serializable(t.GetElementType());
+			if (t.IsGenericType) return t.GetGenericTypeDefinition() == typeof(List<>) && Serializable(t.GetGenericArguments()[0]);
+			return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)
+				|| (t.IsSerializable || t.Namespace == "UnityEngine" && t.IsValueType) && !typeof(Delegate).IsAssignableFrom(t);
+		}
+		static void FillFields(Component c, int depth)
+		{
+			if (depth > 3 || c.gameObject == null) return;
+			foreach (FieldInfo f in SerializedFields(c.GetType(), false))
+			{
+				Type ft = f.FieldType;
+				bool isGo = ft == typeof(GameObject);
+				if (!isGo && (!CanMake(ft) || ft.IsInstanceOfType(c))) continue;
+				if (f.GetValue(c) as Object != null) continue;
+				Transform child = c.transform.FindOnly(f.Name);
+				GameObject go = child != null ? child._gameObject : Placeholder(f.Name, c.transform);
+				if (isGo) { f.SetValue(c, go); continue; }
+				Component v = go._components.FirstOrDefault(ft.IsInstanceOfType);
+				if (v == null)
+				{
+					v = go.AddRaw(ft);
+					FillFields(v, depth + 1);
+					if (go.activeInHierarchy && v is MonoBehaviour mb) PlayerLoop.Wake(mb);
+				}
+				f.SetValue(c, v);
+			}
+		}
+
+		// Instantiate: copy the hierarchy and its components, references inside it remapped to the copies.
+		internal static GameObject CloneTree(GameObject src)
+		{
+			var map = new Dictionary<Object, Object>();
+			GameObject copy = CopyNode(src, map);
+			copy.name = src.name + "(Clone)";
+			copy._transform._lp = src._transform.position;
+			copy._transform._lr = src._transform.rotation;
+			foreach (var kv in map)
+				if (kv.Key is Component c && !(c is Transform)) CopyFields(c, kv.Value, map);
+			if (copy.activeInHierarchy) PlayerLoop.SetActiveTree(copy._transform, true);
+			return copy;
+		}
+		static GameObject CopyNode(GameObject src, Dictionary<Object, Object> map)
+		{
+			var go = new GameObject(src.name) { _activeSelf = src._activeSelf, _placeholder = src._placeholder, layer = src.layer, tag = src.tag };
+			map[src] = go;
+			Transform s = src._transform, d = go._transform;
+			map[s] = d;
+			d._lp = s._lp; d._lr = s._lr; d._ls = s._ls;
+			foreach (Component c in src._components)
+			{
+				if (c is Transform) continue;
+				Component n = go.AddRaw(c.GetType());
+				if (c is Behaviour b) ((Behaviour)n)._enabled = b._enabled;
+				map[c] = n;
+			}
+			foreach (Transform ch in s._children)
+			{
+				GameObject cc = CopyNode(ch._gameObject, map);
+				cc._transform._parent = d;
+				d._children.Add(cc._transform);
+			}
+			return go;
+		}
+		internal static void CopyFields(object src, object dst, Dictionary<Object, Object> map, int depth = 0)
+		{
+			foreach (FieldInfo f in SerializedFields(src.GetType(), true))
+				f.SetValue(dst, CopyValue(f.GetValue(src), map, depth));
+		}
+		static object CopyValue(object v, Dictionary<Object, Object> map, int depth)
+		{
+			if (v == null || v is string || v.GetType().IsPrimitive || v.GetType().IsEnum) return v;
+			if (v is Object o) return map != null && map.TryGetValue(o, out Object m) ? m : o;
+			if (v is Array a)
+			{
+				var na = (Array)a.Clone();
+				for (int i = 0; i < na.Length; i++) na.SetValue(CopyValue(na.GetValue(i), map, depth), i);
+				return na;
+			}
+			if (v is IList l && v.GetType().IsGenericType)
+			{
+				var nl = (IList)Activator.CreateInstance(v.GetType());
+				foreach (object e in l) nl.Add(CopyValue(e, map, depth));
+				return nl;
+			}
+			if (v.GetType().IsValueType && v.GetType().Namespace == "UnityEngine" || depth >= 7) return v;
+			object n = System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(v.GetType());
+			CopyFields(v, n, map, depth + 1);
+			return n;
+		}
+	}
+
+	public partial class Component : Object
+	{
+		internal GameObject _gameObject;
+		public GameObject gameObject { get { return _gameObject; } }
+		public Transform transform { get { return _gameObject?.transform; } }
+		public override string name { get { return _gameObject.name; } set { _gameObject.name = value; } }
+		public string tag { get { return _gameObject.tag; } set { _gameObject.tag = value; } }
+		public bool CompareTag(string tag) { return _gameObject.tag == tag; }
+
+		public T GetComponent<T>() { return _gameObject.GetComponent<T>(); }
+		public Component GetComponent(Type type) { return _gameObject.GetComponent(type); }
+		public Component GetComponent(string type) { return _gameObject.GetComponent(type); }
+		public T[] GetComponents<T>() { return _gameObject.GetComponents<T>(); }
+		public Component[] GetComponents(Type type) { return _gameObject.GetComponents(type); }
+		public T GetComponentInChildren<T>() { return _gameObject.GetComponentInChildren<T>(); }
+		public Component GetComponentInChildren(Type type) { return _gameObject.GetComponentInChildren(type); }
+		public T[] GetComponentsInChildren<T>() { return _gameObject.GetComponentsInChildren<T>(false); }
+		public T[] GetComponentsInChildren<T>(bool includeInactive) { return _gameObject.GetComponentsInChildren<T>(includeInactive); }
+		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) { return _gameObject.GetComponentsInChildren(type, includeInactive); }
+		public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { _gameObject.SendMessage(methodName, value, options); }
+		public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { _gameObject.BroadcastMessage(methodName, value, options); }
+
+		internal virtual void DestroyNow()
+		{
+			if (_destroyed || this is Transform) return;
+			if (this is MonoBehaviour mb) PlayerLoop.Unload(mb);
+			_gameObject._components.Remove(this);
+			_destroyed = true;
+		}
+	}
+
+	public class Transform : Component, IEnumerable
+	{
+		internal Transform _parent;
+		internal readonly List<Transform> _children = new List<Transform>();
+		internal Vector3 _lp, _ls = Vector3.one;
+		internal Quaternion _lr = Quaternion.identity;
+
+		public Vector3 localPosition { get { return _lp; } set { _lp = value; } }
+		public Quaternion localRotation { get { return _lr; } set { _lr = value; } }
+		public Vector3 localScale { get { return _ls; } set { _ls = value; } }
+		public Vector3 localEulerAngles { get { return _lr.eulerAngles; } set { _lr = Quaternion.Euler(value); } }
+		public Vector3 position
+		{
+			get { return _parent == null ? _lp : _parent.TransformPoint(_lp); }
+			set { _lp = _parent == null ? value : _parent.InverseTransformPoint(value); }
+		}
+		public Quaternion rotation
+		{
+			get { return _parent == null ? _lr : _parent.rotation * _lr; }
+			set { _lr = _parent == null ? value : Quaternion.Inverse(_parent.rotation) * value; }
+		}
+		public Vector3 eulerAngles { get { return rotation.eulerAngles; } set { rotation = Quaternion.Euler(value); } }
+		public Vector3 lossyScale { get { return _parent == null ? _ls : Vector3.Scale(_parent.lossyScale, _ls); } }
+		public Vector3 TransformPoint(Vector3 p) { return position + rotation * Vector3.Scale(lossyScale, p); }
+		public Vector3 InverseTransformPoint(Vector3 p)
+		{
+			Vector3 v = Quaternion.Inverse(rotation) * (p - position), s = lossyScale;
+			return new Vector3(Div(v.x, s.x), Div(v.y, s.y), Div(v.z, s.z));
+		}
+		static float Div(float a, float b) { return b == 0f ? 0f : a / b; }
+
+		public Transform parent { get { return _parent; } set { SetParent(value, true); } }
+		public void SetParent(Transform p) { SetParent(p, true); }
+		public void SetParent(Transform p, bool worldPositionStays)
+		{
+			Vector3 pos = position, sc = lossyScale;
+			Quaternion rot = rotation;
+			bool was = _gameObject.activeInHierarchy;
+			_parent?._children.Remove(this);
+			_parent = p;
+			p?._children.Add(this);
+			if (worldPositionStays)
+			{
+				position = pos; rotation = rot;
+				_ls = p == null ? sc : new Vector3(Div(sc.x, p.lossyScale.x), Div(sc.y, p.lossyScale.y), Div(sc.z, p.lossyScale.z));
+			}
+			if (was != _gameObject.activeInHierarchy) PlayerLoop.SetActiveTree(this, !was);
+		}
+		public Transform root { get { return _parent == null ? this : _parent.root; } }
+		public int childCount { get { return _children.Count; } }
+		public Transform GetChild(int index) { return _children[index]; }
+		public bool IsChildOf(Transform p) { return this == p || (_parent != null && _parent.IsChildOf(p)); }
+		public void DetachChildren() { foreach (Transform t in _children.ToArray()) t.parent = null; }
+		public IEnumerator GetEnumerator() { return _children.ToList().GetEnumerator(); }
+
+		public Transform FindChild(string name) { return Find(name); }
+		public Transform Find(string name)
+		{
+			Transform t = this;
+			foreach (string part in name.Split('/'))
+			{
+				Transform next = t.FindOnly(part);
+				if (next == null && t._gameObject._placeholder) next = GameObject.Placeholder(part, t)._transform;
+				if (next == null) return null;
+				t = next;
+			}
+			return t;
+		}
+		internal Transform FindOnly(string name) { return _children.FirstOrDefault(c => c.name == name); }
+	}
+}
