@@ -588,7 +588,7 @@ public sealed partial class MySerialize6 : global::ProtoBuf.Meta.TypeModel {
   }
   
   /// <summary>
-  /// OutcomeResult maps Draw to 0, which is also the default value of a Variant int field.
+  /// OutcomeResult maps ATTACKER_WIN to 0, which is also the default value of a Variant int field.
   /// </summary>
   private static void WriteOutcomeResult(rennotia.GS2C_Battle_Res.OutcomeResult value, global::ProtoBuf.ProtoWriter dest)
   

@@ -1,53 +1,61 @@
 using UnityEngine;
 
 /// <summary>
-/// The running sweep (automatic replay) of a copy: which copy, how many runs are done, and the
-/// seconds left, counted down while the timer runs.
+/// The running stage sweep (raid): which stage, how many runs are done, the seconds left (counted
+/// down here while the timer runs) and the results so far.
 /// </summary>
 public class CopySweepManager : MonoBehaviour
 {
-    public CopySweepData _copySweepData = new CopySweepData();
-
     public int CopyID;
-    public int AlreadyNumber;
     public long BeginTime;
-    public int TimeLeft;
+    public int TimeLeft;            //剩余秒数
+    public int AlreadyNumber;       //已扫荡次数
     public int ConsumeIngot;
     public bool IsSweepNormalFinish;
     public bool IsSweeping;
     public bool ShowSweepUI;
+    public CopySweepData _copySweepData = new CopySweepData();
 
-    private bool _mTimerRunning;
-    private float _mSecond;
+    private bool _mIsTiming;
+    private float _mSecondTime;
 
     public void TimerStart()
     {
         IsSweeping = true;
-        _mTimerRunning = true;
-        _mSecond = 0f;
+        _mIsTiming = true;
+        _mSecondTime = 0f;
     }
 
-    // Counts on from the TimeLeft a reply has just set.
+    /// <summary>
+    /// Counts on from the TimeLeft just set by the server.
+    /// </summary>
     public void TimerRefresh()
     {
-        TimerStart();
+        _mIsTiming = TimeLeft > 0;
+        _mSecondTime = 0f;
     }
 
     public void TimerEnd()
     {
         IsSweeping = false;
-        _mTimerRunning = false;
+        _mIsTiming = false;
     }
 
     void Update()
     {
-        if (!_mTimerRunning || TimeLeft <= 0)
-            return;
-        _mSecond += Time.deltaTime;
-        if (_mSecond >= 1f)
+        if (!_mIsTiming)
         {
-            _mSecond -= 1f;
+            return;
+        }
+        _mSecondTime += Time.deltaTime;
+        while (_mSecondTime >= 1f && TimeLeft > 0)
+        {
+            _mSecondTime -= 1f;
             TimeLeft--;
+        }
+        if (TimeLeft <= 0)
+        {
+            _mIsTiming = false;
         }
     }
 }

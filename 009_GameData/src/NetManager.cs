@@ -440,7 +440,7 @@ public abstract class NetManager : MonoBehaviour
 			}
 			else
 			{
-				yield return 0;
+				RuntimeTypeModel.Default.Serialize(ms, pak.m_object);
 			}
 			// The frame length is a 16-bit short, so a serialized body plus header above 32767
 			// bytes wraps around and the length written no longer matches the buffer.

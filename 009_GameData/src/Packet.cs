@@ -18,18 +18,18 @@ public class Packet
 
 	/// <summary>
 	/// Reads a frame's body as the reply type registered for its opcode, through the serializer that knows
-	/// that type. An opcode with no handler, or a reply type no serializer knows, gives null. An empty body
-	/// is a message with every field at its default.
+	/// that type, or protobuf-net's own runtime model when none does. An opcode with no handler gives null.
+	/// An empty body is a message with every field at its default.
 	/// </summary>
 	public static Packet Parse(PacketOpcode packetType, MemoryStream stream)
 	{
 		Type replyType = Singleton<PacketManager>.Instance.GetReplyType(packetType);
 		Type serializerType = replyType == null ? null : Singleton<PacketManager>.Instance.GetSerializerType(replyType);
-		if (serializerType == null)
+		if (replyType == null)
 		{
 			return null;
 		}
-		TypeModel model = (TypeModel)Activator.CreateInstance(serializerType);
+		TypeModel model = serializerType == null ? RuntimeTypeModel.Default : (TypeModel)Activator.CreateInstance(serializerType);
 		return new Packet(packetType, model.Deserialize(stream, null, replyType) ?? Activator.CreateInstance(replyType));
 	}
 }

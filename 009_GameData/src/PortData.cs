@@ -85,3 +85,84 @@ public class PortBuildingChangeData
     public int DestroyBuildingLogicID = -1;
     public long BuildingChangeTime = -1L;
 }
+
+/// <summary>
+/// The port of a sea area: its config data (BasicData), its flourish and the investors, fighters
+/// and winners the server reports (rennotia.Sea_Port).
+/// </summary>
+public class PortData
+{
+    public int PortID;
+    public PortBasicData BasicData = new PortBasicData();
+    public PortFlourishData FlourishData = new PortFlourishData();
+    public PortInvestArrayData InvestArrayData = new PortInvestArrayData();
+    public PortFightArrayData FightArrayData = new PortFightArrayData();
+    public PortBuildingChangeData BuildingChangeData = new PortBuildingChangeData();
+
+    /// <summary>
+    /// The port config is keyed by the same id as the sea area, so PortID has to be set first.
+    /// </summary>
+    public void FillDataFromConfig()
+    {
+        BasicData.LogicID = PortID;
+        BasicData.FillDataFromConfig();
+    }
+
+    /// <summary>
+    /// Each section is applied only when the reply carries it.
+    /// </summary>
+    public void UpdateFromServerData(Sea_Port source)
+    {
+        PortID = source.seaId;
+        if (source.seaPortBase != null)
+        {
+            BasicData.CountryID = source.seaPortBase.countryId;
+            BasicData.PortName = source.seaPortBase.portName;
+            BasicData.CampID = source.seaPortBase.campId;
+            BasicData.IsCanContest = source.seaPortBase.campChange;
+            BasicData.LevelRequire = source.seaPortBase.levelRequire;
+            BasicData.FeatRequire = source.seaPortBase.featRequire;
+            BasicData.TaskRequire = source.seaPortBase.taskRequire;
+            BasicData.CampRequire = source.seaPortBase.campRequire;
+        }
+        if (source.seaPortFlourish != null)
+        {
+            FlourishData.FlourishValue = source.seaPortFlourish.flourishValue;
+            FlourishData.FlourishLevel = source.seaPortFlourish.flourishLevel;
+            FlourishData.FlourishValueNext = source.seaPortFlourish.nextLevelFlourishValue;
+            FlourishData.AlliesReputation = source.seaPortFlourish.alliesReputation;
+            FlourishData.AxisReputation = source.seaPortFlourish.axisReputation;
+            FlourishData.NeutralReputation = source.seaPortFlourish.neutralReputation;
+            FlourishData.InvestCount = source.seaPortFlourish.flourishMoneyCount;
+        }
+        // The investor list is replaced by the reply's.
+        InvestArrayData.listAllPortInvest.Clear();
+        foreach (Sea_Port.Sea_Port_Flourish_Money money in source.seaPortFlourishMoneyList)
+        {
+            PortInvestArrayData.AllPortInvest invest = new PortInvestArrayData.AllPortInvest();
+            invest.RoleName = money.admiralName;
+            invest.money = (int)money.flourishMoney;
+            invest.Flourish = (int)money.contribution;
+            InvestArrayData.listAllPortInvest.Add(invest);
+        }
+        if (source.roleFlourishMoney != null)
+        {
+            InvestArrayData.rolePortInvest = new PortInvestArrayData.RolePortInvest();
+            InvestArrayData.rolePortInvest.RoleInvest = source.roleFlourishMoney.flourishMoney;
+            InvestArrayData.rolePortInvest.RoleReputation = source.roleFlourishMoney.Contribution;
+        }
+        if (source.seaPortChangeBuild != null)
+        {
+            BuildingChangeData.IsBuildingChange = true;
+            BuildingChangeData.CreateBuildingLogicID = source.seaPortChangeBuild.isCreate ? source.seaPortChangeBuild.changeBuildId : -1;
+            BuildingChangeData.DestroyBuildingLogicID = source.seaPortChangeBuild.isCreate ? -1 : source.seaPortChangeBuild.changeBuildId;
+            BuildingChangeData.BuildingChangeTime = source.seaPortChangeBuild.changeBuildTime;
+        }
+        // The latest winner is the occupier.
+        foreach (Sea_Port.Sea_Port_Winner winner in source.seaPortWinnerList)
+        {
+            BasicData.OccupierName = winner.winnerPlayerName;
+            BasicData.CaptureTime = winner.winnerTime;
+        }
+    }
+}

@@ -1,0 +1,217 @@
+// Stand-in for the game's login and game servers: not the real server, only what lets the client run.
+// It reads the client's frames (2-byte little-endian length including the 4-byte header, 2-byte opcode,
+// protobuf body), decodes them with the project's own serializers, and answers each request with the
+// reply type that the client registers for that opcode: errorCode 10000, the rest filled from
+// <data folder>/<ReplyType>.json (which may set its own errorCode), then the request's same-named fields.
+using System;
+using System.Collections;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text.Json;
+using System.Text.Json.Serialization;
+using System.Threading;
+using System.Threading.Tasks;
+using ProtoBuf.Meta;
+
+public class GameServer : IDisposable
+{
+	private static readonly JsonSerializerOptions JsonOptions = new JsonSerializerOptions
+	{
+		PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate,
+		PropertyNameCaseInsensitive = true,
+		ReadCommentHandling = JsonCommentHandling.Skip
+	};
+
+	private readonly string m_dataFolder;
+	private readonly TcpListener[] m_listeners;
+
+	public int LoginPort { get { return ((IPEndPoint)m_listeners[0].LocalEndpoint).Port; } }
+	public int GamePort { get { return ((IPEndPoint)m_listeners[1].LocalEndpoint).Port; } }
+
+	// Port 0 takes a free port.
+	public GameServer(string dataFolder, int loginPort, int gamePort)
+	{
+		m_dataFolder = dataFolder;
+		m_listeners = new TcpListener[] { new TcpListener(IPAddress.Loopback, loginPort), new TcpListener(IPAddress.Loopback, gamePort) };
+		foreach (TcpListener listener in m_listeners)
+		{
+			listener.Start();
+			TcpListener l = listener;
+			Task.Run(() => AcceptLoop(l));
+		}
+	}
+
+	private async Task AcceptLoop(TcpListener listener)
+	{
+		while (true)
+		{
+			TcpClient client;
+			try
+			{
+				client = await listener.AcceptTcpClientAsync();
+			}
+			catch (Exception)
+			{
+				return;
+			}
+			Task.Run(() => Serve(client));
+		}
+	}
+
+	private void Serve(TcpClient client)
+	{
+		using (client)
+		{
+			NetworkStream stream = client.GetStream();
+			byte[] header = new byte[4];
+			try
+			{
+				while (ReadFully(stream, header))
+				{
+					int size = (header[0] | header[1] << 8) - 4;
+					int opcode = header[2] | header[3] << 8;
+					byte[] body = new byte[Math.Max(size, 0)];
+					if (!ReadFully(stream, body))
+					{
+						return;
+					}
+					byte[] frame = Answer((PacketOpcode)opcode, body);
+					if (frame != null)
+					{
+						stream.Write(frame, 0, frame.Length);
+					}
+				}
+			}
+			catch (IOException)
+			{
+			}
+		}
+	}
+
+	private static bool ReadFully(Stream stream, byte[] buffer)
+	{
+		int read = 0;
+		while (read < buffer.Length)
+		{
+			int n = stream.Read(buffer, read, buffer.Length - read);
+			if (n <= 0)
+			{
+				return false;
+			}
+			read += n;
+		}
+		return true;
+	}
+
+	// The reply frame for one request, or null when the client registers no reply for the opcode.
+	public byte[] Answer(PacketOpcode opcode, byte[] body)
+	{
+		Type replyType = Singleton<PacketManager>.Instance.GetReplyType(opcode);
+		if (replyType == null)
+		{
+			Console.Error.WriteLine("server: no reply registered for " + opcode);
+			return null;
+		}
+		object reply = Activator.CreateInstance(replyType);
+		SetMember(reply, "errorCode", 10000);
+		string file = Path.Combine(m_dataFolder, replyType.FullName.Replace("rennotia.", "").Replace('+', '.') + ".json");
+		if (File.Exists(file))
+		{
+			reply = JsonSerializer.Deserialize(File.ReadAllText(file), replyType, JsonOptions) ?? reply;
+			if (!File.ReadAllText(file).Contains("\"errorCode\""))
+			{
+				SetMember(reply, "errorCode", 10000);
+			}
+		}
+		object request = ReadRequest(replyType, body);
+		if (request != null)
+		{
+			CopySameNamed(request, reply);
+		}
+		MemoryStream ms = new MemoryStream();
+		ModelFor(replyType).Serialize(ms, reply);
+		byte[] frame = new byte[ms.Length + 4];
+		frame[0] = (byte)frame.Length;
+		frame[1] = (byte)(frame.Length >> 8);
+		frame[2] = (byte)(int)opcode;
+		frame[3] = (byte)((int)opcode >> 8);
+		ms.Position = 0;
+		ms.Read(frame, 4, (int)ms.Length);
+		return frame;
+	}
+
+	// The request that goes with a reply is named like it: GS2C_X_Res / C2GS_X_Req, LS2C_X_Res / C2LS_X_Req.
+	private static object ReadRequest(Type replyType, byte[] body)
+	{
+		string name = replyType.Name;
+		if (!name.EndsWith("_Res") || replyType.IsNested)
+		{
+			return null;
+		}
+		name = name.Substring(0, name.Length - 4).Replace("GS2C_", "C2GS_").Replace("LS2C_", "C2LS_") + "_Req";
+		Type requestType = replyType.Assembly.GetType("rennotia." + name);
+		if (requestType == null)
+		{
+			return null;
+		}
+		try
+		{
+			return ModelFor(requestType).Deserialize(new MemoryStream(body), null, requestType);
+		}
+		catch (Exception)
+		{
+			return null;
+		}
+	}
+
+	private static TypeModel ModelFor(Type type)
+	{
+		Type model = Singleton<PacketManager>.Instance.GetSerializerType(type);
+		return model == null ? RuntimeTypeModel.Default : (TypeModel)Activator.CreateInstance(model);
+	}
+
+	private static void CopySameNamed(object from, object to)
+	{
+		foreach (PropertyInfo source in from.GetType().GetProperties())
+		{
+			PropertyInfo target = to.GetType().GetProperty(source.Name);
+			if (target == null || target.PropertyType != source.PropertyType || source.Name == "errorCode")
+			{
+				continue;
+			}
+			object value = source.GetValue(from);
+			if (target.CanWrite)
+			{
+				target.SetValue(to, value);
+			}
+			else if (value is IList items && items.Count > 0)
+			{
+				IList list = (IList)target.GetValue(to);
+				list.Clear();
+				foreach (object item in items)
+				{
+					list.Add(item);
+				}
+			}
+		}
+	}
+
+	private static void SetMember(object obj, string name, int value)
+	{
+		PropertyInfo prop = obj.GetType().GetProperty(name);
+		if (prop != null && prop.CanWrite && prop.PropertyType == typeof(int))
+		{
+			prop.SetValue(obj, value);
+		}
+	}
+
+	public void Dispose()
+	{
+		foreach (TcpListener listener in m_listeners)
+		{
+			listener.Stop();
+		}
+	}
+}
