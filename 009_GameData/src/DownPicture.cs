@@ -17,7 +17,7 @@ public class DownPicture : MonoBehaviour {
         
         if (File.Exists(filePath))
         {
-            Debug.Log("the picture Existed:", "file:///" + filePath);
+            Debug.Log("the picture Existed:"+ "file:///" + filePath);
             // The cached copy is also read through WWW as a file URL, so both branches yield
             // before the texture is set.
             WWW w = new WWW("file:///" + filePath);
@@ -27,7 +27,7 @@ public class DownPicture : MonoBehaviour {
         }
         else
         {
-            Debug.Log("File to download", "file:///" + filePath);
+            Debug.Log("File to download"+ "file:///" + filePath);
             WWW www = new WWW(url);
             yield return www;
             newTexture = www.texture;
@@ -38,7 +38,7 @@ public class DownPicture : MonoBehaviour {
 		    if (!Directory.Exists(urlPath)) {
 			    Directory.CreateDirectory (urlPath);
 	        }
-            Debug.Log("urlpath:", urlPath);
+            Debug.Log("urlpath:"+ urlPath);
             // The saved file is the texture re-encoded as PNG, whatever format was downloaded.
             File.WriteAllBytes (filePath, pngData);
             
@@ -61,7 +61,7 @@ public class DownPicture : MonoBehaviour {
 		if (!Directory.Exists(urlPath)) {
 			Directory.CreateDirectory (urlPath);
 	    }
-        Debug.Log("urlpath:", urlPath);
+        Debug.Log("urlpath:"+ urlPath);
         // Writes to the path last set by LoadPicture; filePath stays null until LoadPicture has
         // run.
         File.WriteAllBytes (filePath, pngData);

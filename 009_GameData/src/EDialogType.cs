@@ -49,4 +49,6 @@ public enum EDialogType
     SAVE_CLOTHES,
     ND_FORCE_UPDATE,
     ND_NORMAL_UPDATE,
+    // A prompt whose text the caller sets (SetText) and whose OK action is its confirm callback.
+    CommonType,
 }

@@ -4,8 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using Mathf = UnityEngine.Mathf;
 using rennotia;
-using sg.Role;
-using sg.Role_Girl;
+using static rennotia.Role_Girl;
 
 
 /// <summary>

@@ -43,7 +43,7 @@ public class GUIGeneralInfo : GUIWindowForm
 
     protected override void Awake()
     {
-        Debug.Log("LoadLeve GUIRoleRelInfo Awake......" + UnityEngine.Time.realtimeSinceStartup);
+        UnityEngine.Debug.Log("LoadLeve GUIRoleRelInfo Awake......" + UnityEngine.Time.realtimeSinceStartup);
         base.Awake();
         UnityEngine.Transform trans = _CustomRoot;
         // Child object names must match exactly; a missing child makes GetComponent fail here.
@@ -134,7 +134,7 @@ public class GUIGeneralInfo : GUIWindowForm
             }
             if (equip == null || item == null)
             {
-                Debug.Log("[GUIRoleRelInfo]: Change equip is error...");
+                UnityEngine.Debug.Log("[GUIRoleRelInfo]: Change equip is error...");
                 return;
             }
 

@@ -290,7 +290,7 @@ public class GUIGirlAttribute : GUIWindowForm
             return;
 
         _mIsLoaded = true;
-        GUILevel = 10.0f;
+        GUILevel = 10;
 
         gWealthGroup.showJingLi();
 
@@ -458,7 +458,7 @@ public class GUIGirlAttribute : GUIWindowForm
     {
         Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
         {
-            gui.SetTextAnchor(ETextAnchor.MiddleLeft);
+            gui.SetTextAnchor(ETextAnchor.MiddleLeft, false);
             gui.SetDialogType(EDialogType.CommonType);
             string temp = Singleton<Globals>.Instance.MDataTableManager.GetWordText(6014);
             gui.SetText(temp);
@@ -525,7 +525,7 @@ public class GUIGirlAttribute : GUIWindowForm
 
         Globals.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
         {
-            gui.SetTextAnchor(ETextAnchor.MiddleLeft);
+            gui.SetTextAnchor(ETextAnchor.MiddleLeft, false);
             gui.SetDialogType(EDialogType.CommonType);
             string temp = Singleton<Globals>.Instance.MDataTableManager.GetWordText(6019);
             // The shortfall is Need_Item_Num minus hasItemNum, both set by the last UpdatePropNum

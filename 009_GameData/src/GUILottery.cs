@@ -5,6 +5,18 @@ using UnityEngine;
 
 public class GUILottery : GUIWindowForm {
 
+    /// <summary>
+    /// The chest kinds of the chest list request, as GUIMain.LotteryType numbers them.
+    /// </summary>
+    public class sgGameProto
+    {
+        public enum ChestType
+        {
+            Chest_Normal = 2,
+            Chest_Special = 3,
+        }
+    }
+
     public UIImageButton mBtnLotteryOne;
     public UIImageButton mBtnLotteryTen;
     public UIImageButton mBtnLotteryOneEX;

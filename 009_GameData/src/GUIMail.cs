@@ -311,7 +311,7 @@ public class GUIMail : GUIWindowForm
 
             if (att.type == (byte)AttatchmentType.ITEM)
             {
-                if (!itemDate.GetItemElement(att.goodsId, out itemElement))
+                if (!itemDate.GetItemElement((int)att.goodsId, out itemElement))
                 {
                     // An item id missing from ItemConfig skips the slot without counting it. The
                     // object already created is neither tracked nor destroyed, and it stays under

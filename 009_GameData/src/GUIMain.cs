@@ -2047,7 +2047,7 @@ public class GUIMain : GUIWindow
 
     private void UpdateRechargeRewardPackage()
     {
-        NewPalyerPakeageData packageData = Singleton<Globals>.Instance.MGUIDataManager.mNewPalyerPakeageData;
+        NewPlayerPackageData packageData = Singleton<Globals>.Instance.MGUIDataManager.mNewPalyerPakeageData;
 
         if (packageData.diamonReward != null)
         {
@@ -2097,7 +2097,7 @@ public class GUIMain : GUIWindow
 
     private void PerformRewardState()
     {
-        NewPalyerPakeageData packageData = Singleton<Globals>.Instance.MGUIDataManager.mNewPalyerPakeageData;
+        NewPlayerPackageData packageData = Singleton<Globals>.Instance.MGUIDataManager.mNewPalyerPakeageData;
     }
 
     private void OnClickRewardBtn(GameObject obj)

@@ -67,11 +67,12 @@ public class GUIManager : MonoBehaviour
         }
     }
 
+    // Windows are told apart by their own class (a GUIShopMass is not a GUIShop window).
     public T GetGUIWindow<T>() where T : GUIWindow
     {
         foreach (GUIWindow window in _mWindowList)
         {
-            if (window != null && window is T)
+            if (window != null && window.GetType() == typeof(T))
                 return (T)window;
         }
         return null;

@@ -145,6 +145,19 @@ public class GUIPageantEnd : GUIWindowForm
     {
     }
 
+    // Opened by the final ranking's handler with an audition number: the reward is the one that handler
+    // stored in PageantManager.
+    public void ShowWnd(int auditionNum)
+    {
+        rennotia.GS2C_Beauty_Second_Reward_Res res = new rennotia.GS2C_Beauty_Second_Reward_Res();
+        res.rewardType = 2;
+        res.auditionNum = auditionNum;
+        res.rank = Globals.Instance.MPageantManager.nRank2;
+        res.rewardIngot = Globals.Instance.MPageantManager.nAwardDiamond;
+        res.rewardMoney = Globals.Instance.MPageantManager.nAwardMoney;
+        ShowWnd(res);
+    }
+
     public void ShowWnd(rennotia.GS2C_Beauty_Second_Reward_Res res)
     {
         if (res.rewardType == 1)

@@ -4,6 +4,13 @@ using System.Collections.Generic;
 
 public class GUIPageantJoin : GUIWindowForm
 {
+	/// <summary>
+	/// A judge's step (SetDyJudgeIndexMap) once he has been used: TSHOW greys him out as spent.
+	/// </summary>
+	public enum UseType
+	{
+		TSHOW = 3,
+	}
 	// 试衣间按钮---------------------------------------------------------------------
 	public  CharacterCustomizeOne	GCharacterCustomizeOne ;
 	public  CharacterCustomizeOne   GCharacterCustomizeTShow;
@@ -1141,7 +1148,7 @@ public class GUIPageantJoin : GUIWindowForm
         int nFrendNum = Singleton<Globals>.Instance.MPageantManager.nNumFrend ;
 		Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog( delegate(GUIDialog gui)
 		{
-			gui.SetTextAnchor(ETextAnchor.MiddleLeft);
+			gui.SetTextAnchor(ETextAnchor.MiddleLeft, false);
 			gui.SetDialogType(EDialogType.PAGEANT_TSHOW_FRENDHELP);
 			
 			string sDesc = string.Empty ;
@@ -1771,7 +1778,7 @@ public class GUIPageantJoin : GUIWindowForm
 		
 		Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog( delegate(GUIDialog gui)
 		{
-			gui.SetTextAnchor(ETextAnchor.MiddleLeft);
+			gui.SetTextAnchor(ETextAnchor.MiddleLeft, false);
 			gui.SetDialogType(EDialogType.PAGEANT_TSHOW_GOTOPAY);
 			
 			string sDesc = string.Empty ;

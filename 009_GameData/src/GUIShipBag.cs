@@ -880,7 +880,7 @@ public class GUIShipBag : GUIWindowForm
                     bool isHead = Singleton<Globals>.Instance.MPushDataManager.GetItemData(Push_Tpye.BAG_PUSH, itemSlot.LocationID) != null;
                     if (isHead)
                     {
-                        UISprite NewItemPushData = ((GameObject)UnityEngine.Object.Instantiate(Singleton<Globals>.Instance.MPushDataManager.NewTips) as UISprite);
+                        UISprite NewItemPushData = (UnityEngine.Object.Instantiate(Singleton<Globals>.Instance.MPushDataManager.NewTips) as UISprite);
                         NewItemPushData.transform.parent = ShipBagItem.transform;
                         NewItemPushData.name = "PushDataUISprite";
                         NewItemPushData.transform.localPosition = new Vector3(332, 73, -8);
@@ -1367,7 +1367,7 @@ public class GUIShipBag : GUIWindowForm
                     bool isPush = Singleton<Globals>.Instance.MPushDataManager.GetItemData(Push_Tpye.Gift_BAG_PUSH, itemSlot.LocationID) != null;
                     if (isPush)
                     {
-                        UISprite NewItemPushData = ((GameObject)UnityEngine.Object.Instantiate(Singleton<Globals>.Instance.MPushDataManager.NewTips) as UISprite);
+                        UISprite NewItemPushData = (UnityEngine.Object.Instantiate(Singleton<Globals>.Instance.MPushDataManager.NewTips) as UISprite);
                         NewItemPushData.transform.parent = ShipBagItem.transform;
                         NewItemPushData.name = "PushDataUISprite";
                         NewItemPushData.transform.localPosition = new Vector3(332, 73, -8);
@@ -1684,7 +1684,7 @@ public class GUIShipBag : GUIWindowForm
 	{
 		Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
 		{
-		gui.SetTextAnchor(ETextAnchor.MiddleCenter);
+		gui.SetTextAnchor(ETextAnchor.MiddleCenter, false);
 		
 		gui.SetDialogType(EDialogType.CommonType);
 		

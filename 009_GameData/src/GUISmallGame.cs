@@ -1110,6 +1110,11 @@ public class GUISmallGame : GUIWindowForm
 		temp.TweenFinishedEvents -= OnTweenGroupFinishedEvent;
 		DestroyObject(Obj);
 	}
+
+	void DestroyObject(GameObject obj)
+	{
+		Destroy(obj);
+	}
 	
 	#region 游戏模块
 	

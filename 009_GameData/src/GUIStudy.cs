@@ -301,7 +301,7 @@ public class GUIStudy : GUIWindowForm
         {
             Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
             {
-                gui.SetTextAnchor(ETextAnchor.MiddleLeft);
+                gui.SetTextAnchor(ETextAnchor.MiddleLeft, false);
                 gui.SetDialogType(EDialogType.JumpStudyFlash);
                 string text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(9050);
                 gui.SetText(text);
@@ -2224,7 +2224,7 @@ public class GUIStudy : GUIWindowForm
         {
             Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
             {
-                gui.SetTextAnchor(ETextAnchor.MiddleLeft);
+                gui.SetTextAnchor(ETextAnchor.MiddleLeft, false);
                 string text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(18018);
                 gui.SetText(text);
             }, EDialogStyle.DialogOkCancel, delegate()

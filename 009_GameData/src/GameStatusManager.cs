@@ -1,6 +1,8 @@
 /// <summary>
 /// Holds the current game state and its status. MGameNextState is the state the next scene change
-/// enters (SceneManager applies it once the scene has loaded).
+/// enters (SceneManager applies it once the scene has loaded). Entering the game closes the login
+/// window and opens the state's own window: role creation, the main window in port, the dormitory
+/// at home.
 /// </summary>
 public class GameStatusManager : Singleton<GameStatusManager>
 {
@@ -34,6 +36,30 @@ public class GameStatusManager : Singleton<GameStatusManager>
         case GameState.GAME_STATE_HOME: MCurrentGameStatus = MHomeStatus; break;
         case GameState.GAME_STATE_PLAYER_DOCK: MCurrentGameStatus = MPlayerDockStatus; break;
         default: MCurrentGameStatus = null; break;
+        }
+        OpenStateWindow(state);
+    }
+
+    private void OpenStateWindow(GameState state)
+    {
+        GUIManager gui = Globals.Instance.MGUIManager;
+        GUIPreLogin login = gui.GetGUIWindow<GUIPreLogin>();
+        if (login != null)
+        {
+            login.Close();
+        }
+        if (state == GameState.GAME_STATE_PORT && gui.GetGUIWindow<GUIMain>() == null)
+        {
+            gui.CreateWindow<GUIMain>(delegate(GUIMain main) { main.InitDownListButton(); });
+        }
+        else if (state == GameState.GAME_STATE_ROLE_CREATE)
+        {
+            // The first step shows once the window has started (its Start loads the name lists).
+            gui.CreateWindow<GUICreateRole>(delegate(GUICreateRole create) { create.Invoke("UpdateFirstStep", 0.1f); });
+        }
+        else if (state == GameState.GAME_STATE_HOME)
+        {
+            gui.CreateWindow<GUIDormitory>(null);
         }
     }
 }

@@ -14,15 +14,12 @@ public class GeneralData
         public int Level;
         public int CurrentExp;
         public bool IsAdmiral;
-        public bool IsNpc;
         public EGeneralProfession Profession;
         public int QualityStar;
-        public int RarityLevel;
     }
 
     public class GeneralPropertyData
     {
-        public int Level;
         public int Life;
         public int MaxLife;
         public int SeaAttack;

@@ -23,7 +23,6 @@ public class GirlData
         public int Level;
         public int IntimateLevel;       //羁绊等级
         public int Intimacy;            //亲密度
-        public int NextIntimacy;
         public bool IntimacyLock;
         public int Knowledge;           //见识
         public int Charm;               //魅力
@@ -32,7 +31,6 @@ public class GirlData
         public int AddContact;
         public int Fate;                //缘分
         public int PreFate;
-        public int AddFate;
         public int Need;                //女神的需求
         public int Life;
         public int MaxLife;
@@ -121,7 +119,6 @@ public class GirlData
             PropertyData.Level = source.roleGirlBase.GirlRank;
             PropertyData.IntimateLevel = source.roleGirlBase.GirlRank;
             PropertyData.Intimacy = source.roleGirlBase.GirlExp;
-            PropertyData.NextIntimacy = source.roleGirlBase.GirlNextExp;
             PropertyData.IntimacyLock = source.roleGirlBase.ExpLock;
 
             WarshipConfig config = Singleton<Globals>.Instance.MDataTableManager.GetConfig<WarshipConfig>();
@@ -137,7 +134,6 @@ public class GirlData
             PropertyData.Contact = source.roleGirlProperty.contact;
             PropertyData.AddContact = source.roleGirlProperty.addContact;
             PropertyData.Fate = source.roleGirlProperty.fate;
-            PropertyData.AddFate = source.roleGirlProperty.addFate;
             PropertyData.Need = source.roleGirlProperty.dreamId;
             if (isFirst)
             {

@@ -10,10 +10,8 @@ public class ItemBasicData
     public int NameID;
     public string Name = string.Empty;
     public string Description = string.Empty;
-    public string Icon = string.Empty;
     public ItemMajorType MajorType;
     public int JuniorType;              //小类
-    public int RarityLevel;
     public int RoleNature;              //性格
     public int nItemMaterial;           //材质
     public int nBeautyScore;            //美丽度
@@ -35,10 +33,8 @@ public class ItemBasicData
         NameID = element.NameID;
         Name = Singleton<Globals>.Instance.MDataTableManager.GetWordText(element.NameID);
         Description = Singleton<Globals>.Instance.MDataTableManager.GetWordText(element.DescriptionID);
-        Icon = element.Icon;
         MajorType = (ItemMajorType)element.ItemCategory;
         JuniorType = element.ItemSmallCategory;
-        RarityLevel = element.RarityLevel;
         RoleNature = element.ItemNature;
         nItemMaterial = element.nItemMaterial;
         nBeautyScore = element.GirlCharm;

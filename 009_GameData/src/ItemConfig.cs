@@ -38,6 +38,7 @@ public class ItemConfig : ConfigBase
         public int GirlCharm;
         public int Girl_ID;
         public int Param_Extend;
+        public int SellPrice;
         /// <summary>
         /// '|'-separated way codes, null when the item has none.
         /// </summary>
@@ -79,6 +80,7 @@ public class ItemConfig : ConfigBase
             obj.GirlCharm = StrParser.ParseDecInt(StrParser.ParseStr(item.Attribute("GirlCharm"), string.Empty), 0);
             obj.Girl_ID = StrParser.ParseDecInt(StrParser.ParseStr(item.Attribute("Girl_ID"), string.Empty), 0);
             obj.Param_Extend = StrParser.ParseDecInt(StrParser.ParseStr(item.Attribute("Param_Extend"), string.Empty), 0);
+            obj.SellPrice = StrParser.ParseDecInt(StrParser.ParseStr(item.Attribute("SellPrice"), string.Empty), 0);
             obj.Get_Ways = item.Attribute("Get_Ways");
             obj.IsGive = StrParser.ParseDecInt(StrParser.ParseStr(item.Attribute("IsGive"), string.Empty), 0) == 1;
             obj.IsUse = StrParser.ParseDecInt(StrParser.ParseStr(item.Attribute("IsUse"), string.Empty), 0) == 1;

@@ -19,7 +19,7 @@ public class ItemSlotData
     }
 
     /// <summary>
-    /// A pack with no item, or with an amount of 0, is an empty slot.
+    /// A pack with no item is an empty slot.
     /// </summary>
     public void UpdateFromServerData(rennotia.Item_Pack source)
     {
@@ -28,7 +28,7 @@ public class ItemSlotData
         _mIsUnLock = true;
 
         rennotia.Player_Item item = source.playerItem;
-        if (item == null || item.playerItemBase == null || item.playerItemBase.amount <= 0)
+        if (item == null || item.playerItemBase == null)
         {
             MItemData = null;
             return;

@@ -176,7 +176,7 @@ public class LSNetManager : NetManager
             Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
             {
                 gui.SetDialogType(EDialogType.CHECK_VERSION);
-                gui.SetTextAnchor(ETextAnchor.MiddleCenter);
+                gui.SetTextAnchor(ETextAnchor.MiddleCenter, false);
             }, EDialogStyle.DialogOkCancel);
         }
     }

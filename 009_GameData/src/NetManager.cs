@@ -273,7 +273,7 @@ public abstract class NetManager : MonoBehaviour
 		}
 		Debug.Log("StartConnect state is step is 2 !!!!!!!!!!!");
 		this.m_socket.SetSocketOption(SocketOptionLevel.Tcp, SocketOptionName.NoDelay, true);
-		this.m_socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.DontLinger, true);
+		this.m_socket.LingerState = new LingerOption(false, 0);
 		Debug.Log("StartConnect state is step is 3 !!!!!!!!!!!");
 		IAsyncResult ar = null;
 		try

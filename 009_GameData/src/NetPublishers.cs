@@ -48,7 +48,7 @@ public class NetReceiverPublisher : EventManager.Publisher
         Notify(EVENT_SWAP_ITEM, errorcode, src, dest);
     }
 
-    public void NotifyUpdatePackageItem(int errorcode, ItemSlotData data)
+    public void NotifyUpdatePackageItem(int errorcode, ItemSlotData data = null)
     {
 
         Notify(EVENT_UPDATE_PACKAGE_ITEM, errorcode, data);
@@ -66,7 +66,7 @@ public class NetReceiverPublisher : EventManager.Publisher
     /// <summary>
     /// As with equip slots, only the error code is sent, and the data argument is dropped.
     /// </summary>
-    public void NotifyOpenPackageSlot(int errorcode, ItemSlotData data)
+    public void NotifyOpenPackageSlot(int errorcode, ItemSlotData data = null)
     {
 
         Notify(EVENT_OPEN_PACKAGE_SLOT, errorcode);

@@ -1,3 +1,4 @@
+using UnityEngine;
 using rennotia;
 using System.Collections.Generic;
 
@@ -470,7 +471,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
         GS2C_Rank_Package_Send_Res rankPackageSendRes = (GS2C_Rank_Package_Send_Res)pak.m_object;
         if (rankPackageSendRes.errorCode == 10000)
         {
-            NewPalyerPakeageData mNewPalyerPakeageData = Singleton<Globals>.Instance.MGUIDataManager.mNewPalyerPakeageData;
+            NewPlayerPackageData mNewPalyerPakeageData = Singleton<Globals>.Instance.MGUIDataManager.mNewPalyerPakeageData;
             if (rankPackageSendRes.rankPackageCanReceive)
             {
                 // Each flagged reply adds another entry with empty texts, so the list grows by one

@@ -21,14 +21,14 @@ public partial class NetReceiver : Singleton<NetReceiver>
             PlayerData PlayerData = Singleton<Globals>.Instance.MGameDataManager.MActorData;
             switch ((GS2C_Random_Copy_Chest_Res.FallGroupTreasureType)res.fallGroupTreasureType)
             {
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasureNothing:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Nothing:
                     GUISingleDrop.DropItem nothingResPara = new GUISingleDrop.DropItem();
                     nothingResPara.type = GUISingleDrop.ItemType.ITEM_TEXT;
                     nothingResPara.obj = GUISingleDrop.GetPrName
                         (GUISingleDrop.TextItemName.NOTHING);
                     GUISingleDrop.dropItemList.Add(nothingResPara);
                     break;
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasureResource:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroup:
                     // Each resource is shown only when positive, so a zero or negative amount adds
                     // no row. Money uses an icon row with its amount in num; the other resources
                     // are text rows with the amount appended to the label, for example the
@@ -115,7 +115,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
                     break;
                 // The server sends the resulting health of each ship, not the amount healed, so
                 // the client value is replaced rather than increased.
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasureHPRecovery50:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Repair:
                     int HPRecovery50 = 0;
                     foreach (GS2C_Random_Copy_Chest_Res.RoleWarShip partnerShip in res.roleWarShip)
                     {
@@ -141,7 +141,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
                     Singleton<Globals>.Instance.MGameDataManager.MActorData.NotifyWarshipUpdate();
 
                     break;
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasureHPRecovery20:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.Mines:
                     int HPRecovery20 = 0;
                     foreach (GS2C_Random_Copy_Chest_Res.RoleWarShip partnerShip in res.roleWarShip)
                     {
@@ -160,15 +160,15 @@ public partial class NetReceiver : Singleton<NetReceiver>
                     break;
                 // These chest kinds add no rows, so the drop window shows only what earlier
                 // replies left in the shared list.
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasurePractice:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.MoneyBuffer:
                     break;
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasureSpirit:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FeatBuffer:
                     break;
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasureBook:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.ExpBuffer:
                     break;
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasureJade:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.CodeBreaking:
                     break;
-                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroupTreasureWeapon:
+                case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.RepairShip:
                     break;
             }
             

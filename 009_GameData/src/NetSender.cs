@@ -247,6 +247,31 @@ public class NetSender : Singleton<NetSender>
 
 	#region Shop, pay and wealth
 
+	public void RequestGrantReceiveMoney()
+	{
+		SendGS(PacketOpcode.C2GS_GRANT_RECEIVE_MONEY_REQ, new C2GS_Grant_ReceiveMoney_Req());
+	}
+
+	public void RequestGrantReceiveOil()
+	{
+		SendGS(PacketOpcode.C2GS_GRANT_RECEIVE_OIL_REQ, new C2GS_Grant_ReceiveOil_Req());
+	}
+
+	public void RequestReceiveRankPackage()
+	{
+		SendGS(PacketOpcode.C2GS_RECEIVE_RANK_PACKAGE_REQ, new C2GS_Receive_Rank_Package_Req());
+	}
+
+	public void RequestReadPush(int pushType, long itemKey)
+	{
+		SendGS(PacketOpcode.C2GS_PUSH_READ_REQ, new C2GS_Read_Push_Req { pushType = pushType, itemKey = itemKey });
+	}
+
+	public void RequestPayAppStoreReceiptStatus(string orderId)
+	{
+		SendGS(PacketOpcode.PAY_GET_APPSTORE_RECEIPT_STATUS_REQ, new C2GS_Pay_Get_Appstore_Receipt_Status_Req { orderId = orderId, appOrderId = string.Empty });
+	}
+
 	public void C2GSRequestShopItems(int shopId, long girlId)
 	{
 		SendGS(PacketOpcode.SHOP_GET_GOODS_REQ, new C2GS_Shop_Get_Goods_Req { shopId = shopId, girlId = girlId });

@@ -69,6 +69,14 @@ public class PageantManager : MonoBehaviour
         JueSaiRank = 4,
         MyVoteRank = 5,
     }
+    /// <summary>
+    /// The chart type (nchartType) of vote rank requests: everyone, or friends only.
+    /// </summary>
+    public enum PageantType
+    {
+        VOTE_RANK = 1,
+        VOTE_RANK_FRIEND = 2,
+    }
 
     public int nSession = 1;
     public int nRound = 1;

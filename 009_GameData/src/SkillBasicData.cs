@@ -5,9 +5,6 @@ public class SkillBasicData
 {
     public int SkillLogicID;
     public int SkillLegendID;       //所属技能组
-    public int SkillLevel;
-    public int SkillNameID;
-    public string SkillIcon = string.Empty;
 
     /// <summary>
     /// SkillLogicID has to be set first; an id with no row leaves the fields as they were.
@@ -21,8 +18,5 @@ public class SkillBasicData
             return;
         }
         SkillLegendID = skillObject.GroupID;
-        SkillLevel = skillObject.Skill_Level;
-        SkillNameID = skillObject.Skill_Name;
-        SkillIcon = skillObject.Skill_Icon;
     }
 }

@@ -70,7 +70,6 @@ public class TaskManager
     /// The task being talked about, -1 for none.
     /// </summary>
     public int mCurTaskId = -1;
-    public TALKSTATE mCurTalkState = TALKSTATE.BEFORE;
     public bool identityProcessing;
     public int mReqTaskChoiceNewId;
     public int mReqTaskNameNewId;
@@ -103,7 +102,7 @@ public class TaskManager
 
     /// <summary>
     /// Starts the opening talk of the acceptable task at that index of _mCanAcceptList; the
-    /// callback runs once the talk window is up. An index with no task does nothing.
+    /// callback runs when the talk ends. An index with no task does nothing.
     /// </summary>
     public void GoToTalk(int acceptIndex, TaskTalkDelegate callback)
     {
@@ -111,7 +110,7 @@ public class TaskManager
         {
             return;
         }
-        StartTalk(_mCanAcceptList[acceptIndex], TALKSTATE.BEFORE, callback);
+        StartTalk(_mCanAcceptList[acceptIndex], callback);
     }
 
     /// <summary>
@@ -132,7 +131,7 @@ public class TaskManager
             if (task.State == TALKSTATE.MIDDLE && !task.IsCompletedMidTalk)
             {
                 task.IsCompletedMidTalk = true;
-                StartTalk(task.Task_ID, TALKSTATE.MIDDLE, null);
+                StartTalk(task.Task_ID, null);
                 return;
             }
         }
@@ -153,18 +152,20 @@ public class TaskManager
     }
 
     /// <summary>
-    /// The talk window reads the task and talk state from mCurTaskId and mCurTalkState.
+    /// Shows the task's talk in the talk window; the callback runs when the talk ends.
     /// </summary>
-    private void StartTalk(int taskID, TALKSTATE talkState, TaskTalkDelegate callback)
+    private void StartTalk(int taskID, TaskTalkDelegate callback)
     {
         mCurTaskId = taskID;
-        mCurTalkState = talkState;
         Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUITaskTalkView>(delegate(GUITaskTalkView gui)
         {
-            if (callback != null)
+            gui.UpdateData(taskID, delegate(int callBackType)
             {
-                callback();
-            }
+                if (callback != null)
+                {
+                    callback();
+                }
+            });
         });
     }
 }

@@ -12,6 +12,7 @@ public static class AndroidSDKAgent
 		UnityEngine.Debug.Log("[AndroidSDKAgent] " + call);
 	}
 
+	public static void CloseSDK() { Record("CloseSDK"); }
 	public static void Login() { Record("Login"); }
 	public static void LoginKTPlay(string userId, string userName) { Record("LoginKTPlay " + userId + " " + userName); }
 	public static void OpenKTPlay() { Record("OpenKTPlay"); }

@@ -14,6 +14,8 @@ public static class U3dAppStoreSender
 		UnityEngine.Debug.Log("[U3dAppStoreSender] " + call);
 	}
 
+	// A purchase is only recorded: the store never answers, so nothing is paid for.
+	public static void BuyProduct(string productId, string orderId) { Record("BuyProduct " + productId + " " + orderId); }
 	public static void AppSavePhoth(string path) { Record("AppSavePhoth " + path); }
 	public static void CYAppLogin(bool switchAccount) { Record("CYAppLogin " + switchAccount); }
 	public static void ShareMyPhoto(string path) { Record("ShareMyPhoto " + path); }

@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: Application (paths, levels, log), SystemInfo, Screen, PlayerPrefs (in memory) and Input.
+// Stands in for the Unity engine: Application (paths, levels, log), SystemInfo, Screen and Input.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -6,8 +6,6 @@ using System.Linq;
 
 namespace UnityEngine
 {
-	public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11, LinuxPlayer = 13 }
-
 	public static class Application
 	{
 		public delegate void LogCallback(string condition, string stackTrace, LogType type);
@@ -15,13 +13,10 @@ namespace UnityEngine
 		public static TextWriter logWriter = Console.Error;
 
 		static string s_persistent;
-		internal static float s_levelTime;
 		static readonly List<KeyValuePair<string, AsyncOperation>> s_pendingLevels = new List<KeyValuePair<string, AsyncOperation>>();
 
-		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 		public static bool isEditor { get { return false; } }
 		public static bool isPlaying { get { return true; } }
-		public static bool isMobilePlatform { get { return false; } }
 		public static string dataPath { get { return AppContext.BaseDirectory.TrimEnd('/', '\\'); } }
 		public static string streamingAssetsPath { get { return Path.Combine(dataPath, "StreamingAssets"); } }
 		public static string persistentDataPath
@@ -33,7 +28,6 @@ namespace UnityEngine
 			}
 			set { Directory.CreateDirectory(s_persistent = value); }
 		}
-		public static string temporaryCachePath { get { return Path.GetTempPath(); } }
 		public static string loadedLevelName { get; private set; } = "";
 		public static bool isQuitting { get; private set; }
 		public static readonly List<string> openedURLs = new List<string>();
@@ -44,8 +38,6 @@ namespace UnityEngine
 
 		// Scenes are not written: a level loads at the end of the frame as a placeholder root named after it;
 		// a non-additive load first unloads the old scene (every root but the DontDestroyOnLoad ones).
-		public static void LoadLevel(string name) { LoadLevelAsync(name); }
-		public static void LoadLevelAdditive(string name) { LoadLevelAdditiveAsync(name); }
 		public static AsyncOperation LoadLevelAsync(string name) { return Queue(name, false); }
 		public static AsyncOperation LoadLevelAdditiveAsync(string name) { return Queue(name, true); }
 		static AsyncOperation Queue(string name, bool additive)
@@ -63,7 +55,6 @@ namespace UnityEngine
 				if (!kv.Value._additive)
 				{
 					loadedLevelName = kv.Key;
-					s_levelTime = Time.time;
 					foreach (GameObject go in GameObject.s_all.ToArray())
 						if (go.transform._parent == null && !go._keep && !go._asset) Object.DestroyImmediate(go);
 				}
@@ -71,7 +62,7 @@ namespace UnityEngine
 				kv.Value._readyFrame = 0;
 			}
 		}
-		internal static void Reset() { s_pendingLevels.Clear(); loadedLevelName = ""; s_levelTime = 0f; isQuitting = false; }
+		internal static void Reset() { s_pendingLevels.Clear(); loadedLevelName = ""; isQuitting = false; }
 
 		internal static void Log(string text, string trace, LogType type)
 		{
@@ -91,38 +82,16 @@ namespace UnityEngine
 			}
 		}
 		public static string operatingSystem { get { return System.Runtime.InteropServices.RuntimeInformation.OSDescription; } }
-		public static string deviceModel { get { return "PC"; } }
-		public static string deviceName { get { return Environment.MachineName; } }
 	}
 
 	public static class Screen
 	{
 		public static int width { get; private set; } = 960;
 		public static int height { get; private set; } = 640;
-		public static bool fullScreen;
-		public static int sleepTimeout;
-		public static float dpi { get { return 96f; } }
 		public static void SetResolution(int width, int height, bool fullscreen)
 		{
-			Screen.width = width; Screen.height = height; fullScreen = fullscreen;
+			Screen.width = width; Screen.height = height;
 		}
-	}
-
-	// Prefs are kept in memory for the run.
-	public static class PlayerPrefs
-	{
-		internal static readonly Dictionary<string, object> s_prefs = new Dictionary<string, object>();
-		static T Get<T>(string key, T defaultValue) { return s_prefs.TryGetValue(key, out object v) && v is T t ? t : defaultValue; }
-		public static int GetInt(string key, int defaultValue = 0) { return Get(key, defaultValue); }
-		public static float GetFloat(string key, float defaultValue = 0f) { return Get(key, defaultValue); }
-		public static string GetString(string key, string defaultValue = "") { return Get(key, defaultValue); }
-		public static void SetInt(string key, int value) { s_prefs[key] = value; }
-		public static void SetFloat(string key, float value) { s_prefs[key] = value; }
-		public static void SetString(string key, string value) { s_prefs[key] = value; }
-		public static bool HasKey(string key) { return s_prefs.ContainsKey(key); }
-		public static void DeleteKey(string key) { s_prefs.Remove(key); }
-		public static void DeleteAll() { s_prefs.Clear(); }
-		public static void Save() { }
 	}
 
 	// Mouse state set by the host (SetMousePosition / SetMouseButton) and read by the game a frame at a time.
@@ -130,14 +99,11 @@ namespace UnityEngine
 	{
 		static Vector3 s_pos, s_prevPos;
 		static readonly bool[] s_held = new bool[3];
-		static readonly int[] s_downFrame = { -1, -1, -1 }, s_upFrame = { -1, -1, -1 };
+		static readonly int[] s_downFrame = { -1, -1, -1 };
 
 		public static Vector3 mousePosition { get { return s_pos; } }
-		public static int touchCount { get { return 0; } }
-		public static bool anyKey { get { return s_held.Any(h => h); } }
 		public static bool GetMouseButton(int button) { return s_held[button]; }
 		public static bool GetMouseButtonDown(int button) { return s_downFrame[button] == Time.frameCount; }
-		public static bool GetMouseButtonUp(int button) { return s_upFrame[button] == Time.frameCount; }
 		public static float GetAxis(string axisName)
 		{
 			return axisName == "Mouse X" ? (s_pos.x - s_prevPos.x) * 0.1f : axisName == "Mouse Y" ? (s_pos.y - s_prevPos.y) * 0.1f : 0f;
@@ -148,13 +114,13 @@ namespace UnityEngine
 		{
 			if (s_held[button] == down) return;
 			s_held[button] = down;
-			(down ? s_downFrame : s_upFrame)[button] = Time.frameCount + 1;
+			if (down) s_downFrame[button] = Time.frameCount + 1;
 		}
 		internal static void EndFrame() { s_prevPos = s_pos; }
 		internal static void Reset()
 		{
 			s_pos = s_prevPos = Vector3.zero;
-			for (int i = 0; i < 3; i++) { s_held[i] = false; s_downFrame[i] = s_upFrame[i] = -1; }
+			for (int i = 0; i < 3; i++) { s_held[i] = false; s_downFrame[i] = -1; }
 		}
 	}
 }

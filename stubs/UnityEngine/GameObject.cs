@@ -17,7 +17,6 @@ namespace UnityEngine
 		internal bool _activeSelf = true, _placeholder, _asset, _keep;
 		internal readonly Transform _transform;
 		public int layer;
-		public string tag = "Untagged";
 
 		public GameObject() : this("New Game Object") { }
 		public GameObject(string name)
@@ -26,10 +25,6 @@ namespace UnityEngine
 			_transform = new Transform { _gameObject = this };
 			_components.Add(_transform);
 			s_all.Add(this);
-		}
-		public GameObject(string name, params Type[] components) : this(name)
-		{
-			foreach (Type t in components) AddComponent(t);
 		}
 
 		public Transform transform { get { return _transform; } }
@@ -58,7 +53,6 @@ namespace UnityEngine
 			foreach (Transform t in _transform._children.ToArray()) t._gameObject.SetActiveRecursively(state);
 			SetActive(state);
 		}
-		public bool CompareTag(string tag) { return this.tag == tag; }
 
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 		public Component AddComponent(Type componentType)
@@ -87,12 +81,7 @@ namespace UnityEngine
 			return typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && !type.ContainsGenericParameters
 				&& type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null;
 		}
-		public Component GetComponent(string type)
-		{
-			return _components.FirstOrDefault(c => c.GetType().Name == type);
-		}
 		public T[] GetComponents<T>() { return _components.OfType<T>().ToArray(); }
-		public Component[] GetComponents(Type type) { return _components.Where(type.IsInstanceOfType).ToArray(); }
 		public T GetComponentInChildren<T>() { return (T)(object)GetComponentInChildren(typeof(T)); }
 		public Component GetComponentInChildren(Type type)
 		{
@@ -102,10 +91,6 @@ namespace UnityEngine
 		public T[] GetComponentsInChildren<T>(bool includeInactive)
 		{
 			return Collect(_transform, typeof(T), includeInactive).Cast<T>().ToArray();
-		}
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false)
-		{
-			return Collect(_transform, type, includeInactive).Cast<Component>().ToArray();
 		}
 		static IEnumerable<object> Collect(Transform t, Type type, bool inactive)
 		{
@@ -126,12 +111,6 @@ namespace UnityEngine
 			if (!found && options == SendMessageOptions.RequireReceiver)
 				Debug.LogError("SendMessage " + methodName + " has no receiver!");
 		}
-		public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver)
-		{
-			foreach (Transform t in _transform._children.ToArray())
-				if (t._gameObject.activeInHierarchy) t._gameObject.BroadcastMessage(methodName, value, SendMessageOptions.DontRequireReceiver);
-			SendMessage(methodName, value, options);
-		}
 
 		public static GameObject Find(string name)
 		{
@@ -144,11 +123,6 @@ namespace UnityEngine
 			return null;
 		}
 		static string PathOf(Transform t) { return t._parent == null ? t.name : PathOf(t._parent) + "/" + t.name; }
-		public static GameObject FindWithTag(string tag) { return FindGameObjectsWithTag(tag).FirstOrDefault(); }
-		public static GameObject[] FindGameObjectsWithTag(string tag)
-		{
-			return s_all.Where(g => !g._destroyed && g.activeInHierarchy && g.tag == tag).ToArray();
-		}
 
 		internal void DestroyNow()
 		{
@@ -186,8 +160,8 @@ namespace UnityEngine
 		{
 			if (t.IsArray) return t.GetArrayRank() == 1 && Serializable(t.GetElementType());
 			if (t.IsGenericType) return t.GetGenericTypeDefinition() == typeof(List<>) && Serializable(t.GetGenericArguments()[0]);
-			return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t)
-				|| (t.IsSerializable || t.Namespace == "UnityEngine" && t.IsValueType) && !typeof(Delegate).IsAssignableFrom(t);
+			return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || t.Namespace == "UnityEngine" && t.IsValueType
+				|| t.IsSerializable && t != typeof(object) && !t.IsAbstract && !typeof(Delegate).IsAssignableFrom(t);
 		}
 		static void FillFields(Component c, int depth)
 		{
@@ -227,7 +201,7 @@ namespace UnityEngine
 		}
 		static GameObject CopyNode(GameObject src, Dictionary<Object, Object> map)
 		{
-			var go = new GameObject(src.name) { _activeSelf = src._activeSelf, _placeholder = src._placeholder, layer = src.layer, tag = src.tag };
+			var go = new GameObject(src.name) { _activeSelf = src._activeSelf, _placeholder = src._placeholder, layer = src.layer };
 			map[src] = go;
 			Transform s = src._transform, d = go._transform;
 			map[s] = d;
@@ -254,7 +228,7 @@ namespace UnityEngine
 		}
 		static object CopyValue(object v, Dictionary<Object, Object> map, int depth)
 		{
-			if (v == null || v is string || v.GetType().IsPrimitive || v.GetType().IsEnum) return v;
+			if (v == null || v is string || v.GetType().IsValueType) return v;
 			if (v is Object o) return map != null && map.TryGetValue(o, out Object m) ? m : o;
 			if (v is Array a)
 			{
@@ -268,7 +242,7 @@ namespace UnityEngine
 				foreach (object e in l) nl.Add(CopyValue(e, map, depth));
 				return nl;
 			}
-			if (v.GetType().IsValueType && v.GetType().Namespace == "UnityEngine" || depth >= 7) return v;
+			if (depth >= 7) return v;
 			object n = System.Runtime.CompilerServices.RuntimeHelpers.GetUninitializedObject(v.GetType());
 			CopyFields(v, n, map, depth + 1);
 			return n;
@@ -281,21 +255,16 @@ namespace UnityEngine
 		public GameObject gameObject { get { return _gameObject; } }
 		public Transform transform { get { return _gameObject?.transform; } }
 		public override string name { get { return _gameObject.name; } set { _gameObject.name = value; } }
-		public string tag { get { return _gameObject.tag; } set { _gameObject.tag = value; } }
-		public bool CompareTag(string tag) { return _gameObject.tag == tag; }
+		public bool active { get { return _gameObject.active; } set { _gameObject.active = value; } }
 
 		public T GetComponent<T>() { return _gameObject.GetComponent<T>(); }
 		public Component GetComponent(Type type) { return _gameObject.GetComponent(type); }
-		public Component GetComponent(string type) { return _gameObject.GetComponent(type); }
 		public T[] GetComponents<T>() { return _gameObject.GetComponents<T>(); }
-		public Component[] GetComponents(Type type) { return _gameObject.GetComponents(type); }
 		public T GetComponentInChildren<T>() { return _gameObject.GetComponentInChildren<T>(); }
 		public Component GetComponentInChildren(Type type) { return _gameObject.GetComponentInChildren(type); }
 		public T[] GetComponentsInChildren<T>() { return _gameObject.GetComponentsInChildren<T>(false); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) { return _gameObject.GetComponentsInChildren<T>(includeInactive); }
-		public Component[] GetComponentsInChildren(Type type, bool includeInactive = false) { return _gameObject.GetComponentsInChildren(type, includeInactive); }
 		public void SendMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { _gameObject.SendMessage(methodName, value, options); }
-		public void BroadcastMessage(string methodName, object value = null, SendMessageOptions options = SendMessageOptions.RequireReceiver) { _gameObject.BroadcastMessage(methodName, value, options); }
 
 		internal virtual void DestroyNow()
 		{
@@ -357,8 +326,6 @@ namespace UnityEngine
 		public Transform root { get { return _parent == null ? this : _parent.root; } }
 		public int childCount { get { return _children.Count; } }
 		public Transform GetChild(int index) { return _children[index]; }
-		public bool IsChildOf(Transform p) { return this == p || (_parent != null && _parent.IsChildOf(p)); }
-		public void DetachChildren() { foreach (Transform t in _children.ToArray()) t.parent = null; }
 		public IEnumerator GetEnumerator() { return _children.ToList().GetEnumerator(); }
 
 		public Transform FindChild(string name) { return Find(name); }

@@ -16,52 +16,41 @@ namespace UnityEngine
 		public Animation animation { get { return GetComponent<Animation>(); } }
 		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
-		public ParticleSystem particleSystem { get { return GetComponent<ParticleSystem>(); } }
 		public GUIText guiText { get { return GetComponent<GUIText>(); } }
 	}
 
-	public enum TextureFormat { Alpha8 = 1, RGB24 = 3, RGBA32 = 4, ARGB32 = 5 }
-	public enum TextureWrapMode { Repeat, Clamp }
-	public enum FilterMode { Point, Bilinear, Trilinear }
+	public enum TextureFormat { RGB24 = 3 }
 
 	public class Texture : Object
 	{
 		internal int _width, _height;
-		public virtual int width { get { return _width; } set { _width = value; } }
-		public virtual int height { get { return _height; } set { _height = value; } }
-		public TextureWrapMode wrapMode;
-		public FilterMode filterMode = FilterMode.Bilinear;
+		public int width { get { return _width; } }
+		public int height { get { return _height; } }
 	}
 
 	public class Texture2D : Texture
 	{
-		Color32[] _pixels;
+		Color[] _pixels;
 		byte[] _encoded;
-		public TextureFormat format = TextureFormat.RGBA32;
 
 		public Texture2D() : this(2, 2) { }
 		public Texture2D(int width, int height) { Resize(width, height); }
-		public Texture2D(int width, int height, TextureFormat format, bool mipmap) : this(width, height) { this.format = format; }
+		public Texture2D(int width, int height, TextureFormat format, bool mipmap) : this(width, height) { }
 
-		public bool Resize(int width, int height)
+		void Resize(int width, int height)
 		{
 			_width = width; _height = height;
-			_pixels = new Color32[width * height];
-			return true;
+			_pixels = new Color[width * height];
+			_encoded = null;
 		}
-		public Color GetPixel(int x, int y) { return _pixels[Mathf.Clamp(y, 0, _height - 1) * _width + Mathf.Clamp(x, 0, _width - 1)]; }
-		public void SetPixel(int x, int y, Color color) { if (x >= 0 && y >= 0 && x < _width && y < _height) { _pixels[y * _width + x] = color; _encoded = null; } }
-		public Color[] GetPixels() { return _pixels.Select(p => (Color)p).ToArray(); }
-		public void SetPixels(Color[] colors) { _pixels = colors.Select(c => (Color32)c).ToArray(); _encoded = null; }
-		public Color32[] GetPixels32() { return (Color32[])_pixels.Clone(); }
-		public void SetPixels32(Color32[] colors) { _pixels = (Color32[])colors.Clone(); _encoded = null; }
 		public void Apply() { }
-		public void Apply(bool updateMipmaps) { }
 		// Reads from the active render target; nothing is rendered here, so the pixels read are clear.
 		public void ReadPixels(Rect source, int destX, int destY)
 		{
 			for (int y = 0; y < (int)source.height; y++)
-				for (int x = 0; x < (int)source.width; x++) SetPixel(destX + x, destY + y, Color.clear);
+				for (int x = 0; x < (int)source.width; x++)
+					if (destX + x < _width && destY + y < _height) _pixels[(destY + y) * _width + destX + x] = Color.clear;
+			_encoded = null;
 		}
 
 		// Keeps the encoded image as loaded (PNG and JPEG sizes are read from their headers).
@@ -92,7 +81,11 @@ namespace UnityEngine
 				for (int y = _height - 1; y >= 0; y--)
 				{
 					z.WriteByte(0);
-					for (int x = 0; x < _width; x++) { Color32 p = _pixels[y * _width + x]; z.Write(new[] { p.r, p.g, p.b, p.a }, 0, 4); }
+					for (int x = 0; x < _width; x++)
+					{
+						Color p = _pixels[y * _width + x];
+						foreach (float c in new[] { p.r, p.g, p.b, p.a }) z.WriteByte((byte)Mathf.Round(Mathf.Clamp01(c) * 255f));
+					}
 				}
 			var png = new MemoryStream();
 			png.Write(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A }, 0, 8);
@@ -105,11 +98,15 @@ namespace UnityEngine
 		static void Chunk(Stream s, string type, byte[] data)
 		{
 			byte[] td = type.Select(c => (byte)c).Concat(data).ToArray();
-			uint crc = 0xFFFFFFFF;
-			foreach (byte b in td) { crc ^= b; for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1; }
 			s.Write(BE(data.Length), 0, 4);
 			s.Write(td, 0, td.Length);
-			s.Write(BE((int)~crc), 0, 4);
+			s.Write(BE((int)Crc32(td)), 0, 4);
+		}
+		internal static uint Crc32(byte[] bytes)
+		{
+			uint crc = 0xFFFFFFFF;
+			foreach (byte b in bytes) { crc ^= b; for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1; }
+			return ~crc;
 		}
 	}
 
@@ -119,39 +116,17 @@ namespace UnityEngine
 		public int depth;
 		public RenderTexture() : this(256, 256, 24) { }
 		public RenderTexture(int width, int height, int depth) { _width = width; _height = height; this.depth = depth; }
-		public bool Create() { return true; }
-		public void Release() { }
-	}
-
-	public class Shader : Object
-	{
-		public static Shader Find(string name) { return new Shader { name = name }; }
 	}
 
 	public class Material : Object
 	{
-		readonly Dictionary<string, object> _props = new Dictionary<string, object>();
-		public Shader shader;
-		public Material(Shader shader) { this.shader = shader; }
-		public Material(Material source) { shader = source.shader; _props = new Dictionary<string, object>(source._props); }
-		public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
-		public Color color { get { return GetColor("_Color"); } set { SetColor("_Color", value); } }
-		public void SetTexture(string name, Texture t) { _props[name] = t; }
-		public Texture GetTexture(string name) { return _props.TryGetValue(name, out object v) ? v as Texture : null; }
-		public void SetColor(string name, Color c) { _props[name] = c; }
-		public Color GetColor(string name) { return _props.TryGetValue(name, out object v) ? (Color)v : Color.white; }
-		public void SetFloat(string name, float f) { _props[name] = f; }
-		public float GetFloat(string name) { return _props.TryGetValue(name, out object v) ? (float)v : 0f; }
-		public bool HasProperty(string name) { return _props.ContainsKey(name); }
+		public Texture mainTexture;
 	}
 
 	public class Renderer : Component
 	{
 		public bool enabled = true;
-		public Material sharedMaterial;
-		public Material material { get { return sharedMaterial ?? (sharedMaterial = new Material((Shader)null)); } set { sharedMaterial = value; } }
-		public Material[] materials { get { return new[] { material }; } set { sharedMaterial = value.FirstOrDefault(); } }
-		public bool isVisible { get { return enabled && gameObject.activeInHierarchy; } }
+		public Material[] materials = { new Material() };
 	}
 	public class MeshRenderer : Renderer { }
 
@@ -160,28 +135,24 @@ namespace UnityEngine
 		public string text;
 	}
 
-	public enum CameraClearFlags { Skybox = 1, Color = 2, SolidColor = 2, Depth = 3, Nothing = 4 }
+	public enum CameraClearFlags { Skybox = 1, Depth = 3 }
 
 	public class Camera : Behaviour
 	{
-		public float fieldOfView = 60f, nearClipPlane = 0.3f, farClipPlane = 1000f, orthographicSize = 5f, depth;
+		public float fieldOfView = 60f, nearClipPlane = 0.3f, orthographicSize = 5f, depth;
 		public bool orthographic;
 		public CameraClearFlags clearFlags = CameraClearFlags.Skybox;
-		public Color backgroundColor = new Color(0.19f, 0.3f, 0.47f, 0f);
 		public int cullingMask = -1;
 		public Rect rect = new Rect(0f, 0f, 1f, 1f);
 		public RenderTexture targetTexture;
-
-		public static Camera current;
-		public static Camera main { get { return allCameras.FirstOrDefault(c => c.CompareTag("MainCamera")); } }
-		public static Camera[] allCameras { get { return Object.FindObjectsOfType<Camera>().Where(c => c.enabled).ToArray(); } }
 
 		public float pixelWidth { get { return (targetTexture != null ? targetTexture.width : Screen.width) * rect.width; } }
 		public float pixelHeight { get { return (targetTexture != null ? targetTexture.height : Screen.height) * rect.height; } }
 		public Rect pixelRect { get { return new Rect(rect.x * Screen.width, rect.y * Screen.height, pixelWidth, pixelHeight); } }
 		public float aspect { get { return pixelHeight == 0f ? 1f : pixelWidth / pixelHeight; } }
 
-		public void Render() { current = this; RenderTexture.active = targetTexture; }
+		// Nothing is drawn here: the scene has no meshes, so a render leaves its target as it was.
+		public void Render() { }
 
 		// View space: the camera looks along its +z; viewport (0,0) is the bottom left, z the distance.
 		public Vector3 WorldToViewportPoint(Vector3 p)
@@ -198,7 +169,6 @@ namespace UnityEngine
 			return transform.position + transform.rotation * l;
 		}
 		public Vector3 WorldToScreenPoint(Vector3 p) { return ViewportToScreenPoint(WorldToViewportPoint(p)); }
-		public Vector3 ScreenToWorldPoint(Vector3 s) { return ViewportToWorldPoint(ScreenToViewportPoint(s)); }
 		public Vector3 ViewportToScreenPoint(Vector3 v) { Rect r = pixelRect; return new Vector3(r.x + v.x * r.width, r.y + v.y * r.height, v.z); }
 		public Vector3 ScreenToViewportPoint(Vector3 s) { Rect r = pixelRect; return new Vector3((s.x - r.x) / r.width, (s.y - r.y) / r.height, s.z); }
 		public Ray ScreenPointToRay(Vector3 s) { return ViewportPointToRay(ScreenToViewportPoint(s)); }
@@ -259,14 +229,11 @@ namespace UnityEngine
 	public class Rigidbody : Component
 	{
 		public bool isKinematic, useGravity = true;
-		public float mass = 1f, drag, angularDrag = 0.05f;
-		public Vector3 velocity;
 	}
 
 	public static class Physics
 	{
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo) { return Raycast(ray, out hitInfo, float.PositiveInfinity, -1); }
-		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance) { return Raycast(ray, out hitInfo, distance, -1); }
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance, int layerMask)
 		{
 			hitInfo = default(RaycastHit);
@@ -279,17 +246,13 @@ namespace UnityEngine
 			}
 			return hitInfo.collider != null;
 		}
-		public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float distance = float.PositiveInfinity, int layerMask = -1)
-		{
-			return Raycast(new Ray(origin, direction), out hitInfo, distance, layerMask);
-		}
 	}
 
-	public enum WrapMode { Default = 0, Once = 1, Clamp = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
+	public enum WrapMode { Default = 0, Once = 1, Loop = 2 }
 
 	public class AnimationClip : Object
 	{
-		public float length = 1f, frameRate = 30f;
+		public float length = 1f;
 		public WrapMode wrapMode;
 	}
 
@@ -315,7 +278,7 @@ namespace UnityEngine
 		internal bool IsPlaying(WrapMode mode)
 		{
 			Sync();
-			return _playing && ((wrapMode != WrapMode.Default ? wrapMode : mode) == WrapMode.Loop || (wrapMode != WrapMode.Default ? wrapMode : mode) == WrapMode.PingPong || _time < length);
+			return _playing && ((wrapMode != WrapMode.Default ? wrapMode : mode) == WrapMode.Loop || _time < length);
 		}
 	}
 
@@ -335,7 +298,6 @@ namespace UnityEngine
 		}
 		public void RemoveClip(string clipName) { _states.RemoveAll(s => s.name == clipName); }
 		public void RemoveClip(AnimationClip clip) { _states.RemoveAll(s => s.clip == clip); }
-		public int GetClipCount() { return _states.Count; }
 		public bool Play() { return clip != null ? Play(_states.FirstOrDefault(s => s.clip == clip)?.name ?? clip.name) : _states.Count > 0 && Play(_states[0].name); }
 		public bool Play(string animation)
 		{
@@ -346,12 +308,8 @@ namespace UnityEngine
 			st.enabled = true;
 			return true;
 		}
-		public void CrossFade(string animation) { Play(animation); }
-		public void CrossFade(string animation, float fadeLength) { Play(animation); }
 		public void Stop() { foreach (AnimationState s in _states) { s.enabled = false; s.time = 0f; } }
-		public void Stop(string name) { AnimationState s = this[name]; if (s != null) { s.enabled = false; s.time = 0f; } }
 		public bool isPlaying { get { return _states.Any(s => s.IsPlaying(wrapMode)); } }
-		public bool IsPlaying(string name) { return this[name]?.IsPlaying(wrapMode) ?? false; }
 	}
 
 	public class RuntimeAnimatorController : Object { }
@@ -360,11 +318,9 @@ namespace UnityEngine
 	{
 		public int nameHash;
 		public float normalizedTime, length;
-		public bool loop;
-		public bool IsName(string name) { return Animator.StringToHash(name) == nameHash; }
 	}
 
-	// No state machines here: the current state is the one last played ("Base Layer.<name>"), timed in game time.
+	// No controller state machines here: one unnamed state plays on, timed in game time; parameters are kept.
 	public class Animator : Behaviour
 	{
 		readonly Dictionary<string, object> _params = new Dictionary<string, object>();
@@ -374,35 +330,21 @@ namespace UnityEngine
 
 		public static int StringToHash(string name)
 		{
-			uint crc = 0xFFFFFFFF;
-			foreach (byte b in System.Text.Encoding.UTF8.GetBytes(name)) { crc ^= b; for (int k = 0; k < 8; k++) crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1; }
-			return (int)~crc;
+			return (int)Texture2D.Crc32(System.Text.Encoding.UTF8.GetBytes(name));
 		}
-		public void Play(string stateName, int layer = -1, float normalizedTime = 0f)
-		{
-			_state.name = stateName.Contains(".") ? stateName : "Base Layer." + stateName;
-			_state.time = normalizedTime * _state.length;
-		}
-		public void CrossFade(string stateName, float transitionDuration, int layer = -1) { Play(stateName, layer); }
 		public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
 		{
-			return new AnimatorStateInfo { nameHash = StringToHash(_state.name), normalizedTime = _state.normalizedTime, length = _state.length, loop = true };
+			return new AnimatorStateInfo { nameHash = StringToHash(_state.name), normalizedTime = _state.normalizedTime, length = _state.length };
 		}
 		T Get<T>(string name) { return _params.TryGetValue(name, out object v) ? (T)v : default(T); }
 		public int GetInteger(string name) { return Get<int>(name); }
 		public void SetInteger(string name, int value) { _params[name] = value; }
-		public float GetFloat(string name) { return Get<float>(name); }
-		public void SetFloat(string name, float value) { _params[name] = value; }
-		public bool GetBool(string name) { return Get<bool>(name); }
 		public void SetBool(string name, bool value) { _params[name] = value; }
-		public void SetTrigger(string name) { _params[name] = true; }
-		public void ResetTrigger(string name) { _params.Remove(name); }
 	}
 
 	public class AudioClip : Object
 	{
 		public float length;
-		public int frequency = 44100, channels = 2;
 		public bool isReadyToPlay { get { return true; } }
 	}
 
@@ -410,39 +352,26 @@ namespace UnityEngine
 	{
 		float _startedAt = -1f, _pausedAt = -1f;
 		public AudioClip clip;
-		public bool loop, mute, playOnAwake = true;
-		public float volume = 1f, pitch = 1f;
+		public bool loop, playOnAwake = true;
 
 		public void Play() { _startedAt = _pausedAt >= 0f ? Time.time - (_pausedAt - _startedAt) : Time.time; _pausedAt = -1f; }
 		public void Pause() { if (isPlaying) _pausedAt = Time.time; }
 		public void Stop() { _startedAt = _pausedAt = -1f; }
-		public void PlayOneShot(AudioClip clip) { PlayOneShot(clip, 1f); }
-		public void PlayOneShot(AudioClip clip, float volumeScale) { }
 		public float time { get { return _startedAt < 0f ? 0f : (_pausedAt >= 0f ? _pausedAt : Time.time) - _startedAt; } }
 		public bool isPlaying { get { return _startedAt >= 0f && _pausedAt < 0f && clip != null && (loop || time < clip.length); } }
-	}
-
-	public class AudioListener : Behaviour
-	{
-		public static float volume = 1f;
-		public static bool pause;
 	}
 
 	public class ParticleSystem : Component
 	{
 		float _startedAt = -1f;
-		public float duration = 5f, startDelay, playbackSpeed = 1f;
-		public bool loop = true, playOnAwake = true;
+		public float duration = 5f;
+		public bool loop = true;
 
 		public void Play() { Play(true); }
 		public void Play(bool withChildren) { ForAll(withChildren, p => p._startedAt = Time.time); }
 		public void Stop() { Stop(true); }
 		public void Stop(bool withChildren) { ForAll(withChildren, p => p._startedAt = -1f); }
-		public void Pause(bool withChildren = true) { Stop(withChildren); }
-		public void Clear(bool withChildren = true) { }
-		public bool isPlaying { get { return _startedAt >= 0f && (loop || Time.time - _startedAt < startDelay + duration / playbackSpeed); } }
-		public bool isStopped { get { return !isPlaying; } }
-		public float time { get { return isPlaying ? (Time.time - _startedAt) % duration : 0f; } }
+		public bool isPlaying { get { return _startedAt >= 0f && (loop || Time.time - _startedAt < duration); } }
 		void ForAll(bool withChildren, Action<ParticleSystem> a)
 		{
 			foreach (ParticleSystem p in withChildren ? GetComponentsInChildren<ParticleSystem>(true) : new[] { this }) a(p);

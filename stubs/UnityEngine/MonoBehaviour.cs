@@ -22,15 +22,12 @@ namespace UnityEngine
 					PlayerLoop.Call(mb, value ? "OnEnable" : "OnDisable", null);
 			}
 		}
-		public bool isActiveAndEnabled { get { return _enabled && _gameObject.activeInHierarchy; } }
 	}
 
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool _awoken, _started;
 		internal readonly List<Coroutine> _coroutines = new List<Coroutine>();
-
-		public static void print(object message) { Debug.Log(message); }
 
 		public Coroutine StartCoroutine(IEnumerator routine)
 		{
@@ -61,7 +58,6 @@ namespace UnityEngine
 		public void InvokeRepeating(string methodName, float time, float repeatRate) { PlayerLoop.s_invokes.Add(new PlayerLoop.Invocation { owner = this, method = methodName, at = Time.time + time, rate = repeatRate }); }
 		public void CancelInvoke() { PlayerLoop.s_invokes.RemoveAll(i => i.owner == (object)this); }
 		public void CancelInvoke(string methodName) { PlayerLoop.s_invokes.RemoveAll(i => i.owner == (object)this && i.method == methodName); }
-		public bool IsInvoking(string methodName) { return PlayerLoop.s_invokes.Any(i => i.owner == (object)this && i.method == methodName); }
 	}
 
 	public class YieldInstruction
@@ -73,8 +69,6 @@ namespace UnityEngine
 		internal float m_Seconds;
 		public WaitForSeconds(float seconds) { m_Seconds = seconds; }
 	}
-	public sealed class WaitForEndOfFrame : YieldInstruction { }
-	public sealed class WaitForFixedUpdate : YieldInstruction { }
 
 	public sealed class Coroutine : YieldInstruction
 	{
@@ -146,7 +140,6 @@ namespace UnityEngine
 			Application.Reset();
 			Random.Reset();
 			Input.Reset();
-			PlayerPrefs.DeleteAll();
 		}
 
 		static void Frame()

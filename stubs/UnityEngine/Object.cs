@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: Object, the attributes and the engine's exceptions.
+// Stands in for the Unity engine: Object (null when destroyed, Destroy, Instantiate), the attributes, MissingReferenceException.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,11 +11,8 @@ namespace UnityEngine
 	{
 		internal bool _destroyed;
 		string _name = "";
-		static int s_nextId;
-		readonly int _id = ++s_nextId;
 
 		public virtual string name { get { return _name; } set { _name = value; } }
-		public int GetInstanceID() { return _id; }
 		public override string ToString() { return name + " (" + GetType().FullName + ")"; }
 
 		public static bool operator ==(Object x, Object y)
@@ -32,8 +29,7 @@ namespace UnityEngine
 			if (obj == null) return;
 			PlayerLoop.s_destroyQueue.Add(new KeyValuePair<Object, float>(obj, Time.time + t));
 		}
-		public static void DestroyImmediate(Object obj) { DestroyImmediate(obj, false); }
-		public static void DestroyImmediate(Object obj, bool allowDestroyingAssets)
+		public static void DestroyImmediate(Object obj)
 		{
 			if (obj == null) return;
 			if (obj is GameObject go) go.DestroyNow();
@@ -54,7 +50,6 @@ namespace UnityEngine
 			if (t != null) { t.position = position; t.rotation = rotation; }
 			return o;
 		}
-		public static T Instantiate<T>(T original) where T : Object { return (T)Clone(original); }
 
 		static Object Clone(Object original)
 		{
@@ -70,8 +65,6 @@ namespace UnityEngine
 			return o;
 		}
 
-		public static T FindObjectOfType<T>() where T : Object { return (T)FindObjectOfType(typeof(T)); }
-		public static Object FindObjectOfType(Type type) { return FindObjectsOfType(type).FirstOrDefault(); }
 		public static T[] FindObjectsOfType<T>() where T : Object { return FindObjectsOfType(typeof(T)).Cast<T>().ToArray(); }
 		public static Object[] FindObjectsOfType(Type type)
 		{
@@ -90,11 +83,6 @@ namespace UnityEngine
 	public sealed class SerializeField : Attribute { }
 	public sealed class HideInInspector : Attribute { }
 	public sealed class ExecuteInEditMode : Attribute { }
-	public class UnityException : Exception
-	{
-		public UnityException() { }
-		public UnityException(string message) : base(message) { }
-	}
 	public class MissingReferenceException : Exception
 	{
 		public MissingReferenceException() { }

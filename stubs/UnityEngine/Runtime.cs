@@ -11,11 +11,7 @@ namespace UnityEngine
 	public static class Time
 	{
 		public static float deltaTime { get; private set; } = PlayerLoop.FixedStep;
-		public static float unscaledDeltaTime { get { return PlayerLoop.FixedStep; } }
-		public static float fixedDeltaTime { get { return PlayerLoop.FixedStep; } set { } }
 		public static float time { get; private set; }
-		public static float unscaledTime { get { return realtimeSinceStartup; } }
-		public static float timeSinceLevelLoad { get { return time - Application.s_levelTime; } }
 		public static float realtimeSinceStartup { get; private set; }
 		public static int frameCount { get; private set; }
 		public static float timeScale { get; set; } = 1f;
@@ -38,20 +34,16 @@ namespace UnityEngine
 
 	public static class Debug
 	{
-		public static bool isDebugBuild { get { return true; } }
 		public static void Log(object message) { Write(LogType.Log, message); }
-		public static void Log(object message, Object context) { Write(LogType.Log, message); }
 		public static void LogWarning(object message) { Write(LogType.Warning, message); }
-		public static void LogWarning(object message, Object context) { Write(LogType.Warning, message); }
 		public static void LogError(object message) { Write(LogType.Error, message); }
-		public static void LogError(object message, Object context) { Write(LogType.Error, message); }
 		public static void LogException(Exception exception) { Write(LogType.Exception, exception); }
-		public static void Break() { }
 
 		static void Write(LogType type, object message)
 		{
-			string text = message == null ? "Null" : message.ToString();
-			string trace = type == LogType.Exception ? ((Exception)message).StackTrace ?? "" : "";
+			var ex = message as Exception;
+			string text = ex != null ? ex.GetType().Name + ": " + ex.Message : message == null ? "Null" : message.ToString();
+			string trace = ex != null ? ex.StackTrace ?? "" : "";
 			Application.Log(text, trace, type);
 		}
 	}
@@ -59,7 +51,6 @@ namespace UnityEngine
 	public class TextAsset : Object
 	{
 		readonly byte[] _bytes;
-		public TextAsset() : this(new byte[0]) { }
 		internal TextAsset(byte[] bytes) { _bytes = bytes; }
 		public string text { get { return new UTF8Encoding(false).GetString(_bytes).TrimStart('\uFEFF'); } }
 		public byte[] bytes { get { return _bytes; } }
@@ -71,7 +62,7 @@ namespace UnityEngine
 		internal static readonly Dictionary<string, Object> s_loaded = new Dictionary<string, Object>();
 		static readonly string[] s_textExts = { "", ".xml", ".txt", ".bytes", ".json", ".csv" };
 
-		public static string Folder { get { return Path.Combine(AppContext.BaseDirectory, "Resources"); } }
+		internal static string Folder { get { return Path.Combine(AppContext.BaseDirectory, "Resources"); } }
 
 		public static Object Load(string path) { return Load(path, typeof(Object)); }
 		public static T Load<T>(string path) where T : Object { return Load(path, typeof(T)) as T; }
@@ -96,24 +87,12 @@ namespace UnityEngine
 			{
 				GameObject go = GameObject.Placeholder(name, null);
 				go._asset = true;
-				return type == typeof(Object) || type == typeof(GameObject) ? go : type.IsAbstract ? null : go.GetComponent(type);
+				return type == typeof(Object) || type == typeof(GameObject) ? go : go.GetComponent(type);
 			}
 			if (type.IsAbstract) return null;
 			var asset = (Object)Activator.CreateInstance(type, true);
 			asset.name = name;
 			return asset;
-		}
-		public static T[] LoadAll<T>(string path) where T : Object { return LoadAll(path, typeof(T)).Cast<T>().ToArray(); }
-		public static Object[] LoadAll(string path, Type type)
-		{
-			string dir = Path.Combine(Folder, path);
-			if (!Directory.Exists(dir)) return new Object[0];
-			return Directory.GetFiles(dir).Select(f => Load(Path.Combine(path, Path.GetFileNameWithoutExtension(f)).Replace('\\', '/'), type))
-				.Where(x => x != null).Distinct().ToArray();
-		}
-		public static void UnloadAsset(Object assetToUnload)
-		{
-			foreach (var kv in s_loaded.Where(kv => kv.Value == assetToUnload).ToArray()) s_loaded.Remove(kv.Key);
 		}
 		public static AsyncOperation UnloadUnusedAssets() { return new AsyncOperation(); }
 	}
@@ -125,8 +104,6 @@ namespace UnityEngine
 		public AsyncOperation() { _readyFrame = Time.frameCount + 1; }
 		public bool isDone { get { return Time.frameCount >= _readyFrame; } }
 		public float progress { get { return isDone ? 1f : 0f; } }
-		public bool allowSceneActivation { get; set; } = true;
-		public int priority { get; set; }
 		internal override bool keepWaiting { get { return !isDone; } }
 	}
 }

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-	public class WWW : YieldInstruction, IDisposable
+	public class WWW : YieldInstruction
 	{
 		static readonly HttpClient s_http = new HttpClient { Timeout = TimeSpan.FromSeconds(30) };
 		readonly Task<byte[]> _task;
@@ -50,7 +50,5 @@ namespace UnityEngine
 				return _texture;
 			}
 		}
-		public void LoadImageIntoTexture(Texture2D tex) { tex.LoadImage(bytes); }
-		public void Dispose() { }
 	}
 }

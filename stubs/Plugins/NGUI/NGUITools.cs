@@ -2,7 +2,6 @@
 // message to the touched object. Here the Player's console and tests touch through UICamera: Click, Type,
 // and Describe to read a widget's state.
 using System.Collections.Generic;
-using System.Globalization;
 using UnityEngine;
 
 public static class NGUITools
@@ -31,11 +30,12 @@ public static class UICamera
 		{
 			return false;
 		}
-		UIImageButton image = go.GetComponents<UIImageButton>().Length > 0 ? go.GetComponents<UIImageButton>()[0] : null;
-		UIButton button = go.GetComponents<UIButton>().Length > 0 ? go.GetComponents<UIButton>()[0] : null;
-		if ((image != null && !image.isEnabled) || (button != null && !button.isEnabled))
+		foreach (UIImageButton image in go.GetComponents<UIImageButton>())
 		{
-			return false;
+			if (!image.isEnabled)
+			{
+				return false;
+			}
 		}
 		go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
 		return true;
@@ -65,7 +65,6 @@ public static class UICamera
 			else if (c is UIInput input) parts.Add("input \"" + input.text + "\"");
 			else if (c is UICheckbox checkbox) parts.Add(checkbox.isChecked ? "checked" : "unchecked");
 			else if (c is UIImageButton image && !image.isEnabled) parts.Add("disabled");
-			else if (c is UIButton button && !button.isEnabled) parts.Add("disabled");
 			else if (c is SpriteText spriteText) parts.Add("text \"" + spriteText.Text + "\"");
 			else if (c is PackedSprite packed && packed.CurrentAnim != null) parts.Add("anim=" + packed.CurrentAnim);
 			else if (c is UIEventListener listener && listener.onClick != null) parts.Add("clickable");

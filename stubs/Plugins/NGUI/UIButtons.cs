@@ -1,6 +1,5 @@
 // Stands in for NGUI's input widgets: UIEventListener, UIButton, UIImageButton, UICheckbox (radio groups),
 // UIInput. A click reaches them as NGUI's OnClick message (sent by UICamera.Click from the console or a test).
-using System.Collections.Generic;
 using UnityEngine;
 
 public class UIEventListener : MonoBehaviour
@@ -31,7 +30,6 @@ public class UIEventListener : MonoBehaviour
 public class UIButton : MonoBehaviour
 {
 	public object data;
-	public bool isEnabled = true;
 
 	public object Data
 	{

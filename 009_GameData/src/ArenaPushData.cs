@@ -1,0 +1,6 @@
+/// <summary>
+/// An arena opponent suggested to the player, held in PlayerData.MHoldArenaPushDataList.
+/// </summary>
+public class ArenaPushData
+{
+}

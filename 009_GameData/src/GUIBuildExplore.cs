@@ -1,0 +1,52 @@
+using UnityEngine;
+
+/// <summary>
+/// A building's explore panel: the place being explored and how far (TaskManager's explore
+/// fields). The explore button completes the place's explore task; the reply shows the rewards
+/// and refreshes this panel.
+/// </summary>
+public class GUIBuildExplore : GUIWindow
+{
+    public UILabel _mPlaceName;
+    public UILabel _mExploreCount;
+    public UILabel _mFinishedText;
+    public UIImageButton _mExploreBtn;
+
+    // Set once the panel is closed (it may still be found until it is gone).
+    public bool gIsClosed;
+
+    public override void InitializeGUI()
+    {
+        if (_mIsLoaded)
+            return;
+        _mIsLoaded = true;
+        GUILevel = 5;
+        UIEventListener.Get(_mCloseBtn.gameObject).onClick += delegate(GameObject obj) { Close(); };
+        UIEventListener.Get(_mExploreBtn.gameObject).onClick += OnClickExploreBtn;
+    }
+
+    public void updateBuildingPlaceInfo()
+    {
+        TaskManager task = Globals.Instance.MTaskManager;
+        _mPlaceName.text = task.currentTaskExploreName;
+        _mExploreCount.text = task.exploreCount + "/" + task.exploreTotalCount;
+        _mFinishedText.text = task.exploreFinished ? Globals.Instance.MDataTableManager.GetWordText(task.exploreErrorCode) : string.Empty;
+        _mExploreBtn.isEnabled = !task.exploreFinished;
+    }
+
+    private void OnClickExploreBtn(GameObject obj)
+    {
+        TaskManager task = Globals.Instance.MTaskManager;
+        if (task.exploreFinished || task.requestTasking)
+            return;
+        task.requestTasking = true;
+        GUIRadarScan.Show();
+        NetSender.Instance.RequestTaskComplete(task.currentExploreTaskID);
+    }
+
+    public override void Close()
+    {
+        gIsClosed = true;
+        base.Close();
+    }
+}
