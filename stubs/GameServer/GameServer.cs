@@ -84,8 +84,9 @@ public class GameServer : IDisposable
 					}
 				}
 			}
-			catch (IOException)
+			catch (Exception e)
 			{
+				Console.Error.WriteLine("server: connection closed: " + e.Message);
 			}
 		}
 	}

@@ -163,27 +163,35 @@ namespace UnityEngine
 			return t.IsPrimitive || t.IsEnum || t == typeof(string) || typeof(Object).IsAssignableFrom(t) || t.Namespace == "UnityEngine" && t.IsValueType
 				|| t.IsSerializable && t != typeof(object) && !t.IsAbstract && !typeof(Delegate).IsAssignableFrom(t);
 		}
+		// An array set in the editor gets this many placeholder entries, named after the field and the index.
+		public static int PlaceholderArrayLength = 8;
 		static void FillFields(Component c, int depth)
 		{
 			if (depth > 3 || c.gameObject == null) return;
 			foreach (FieldInfo f in SerializedFields(c.GetType(), false))
 			{
-				Type ft = f.FieldType;
-				bool isGo = ft == typeof(GameObject);
-				if (!isGo && (!CanMake(ft) || ft.IsInstanceOfType(c))) continue;
-				if (f.GetValue(c) as Object != null) continue;
-				Transform child = c.transform.FindOnly(f.Name);
-				GameObject go = child != null ? child._gameObject : Placeholder(f.Name, c.transform);
-				if (isGo) { f.SetValue(c, go); continue; }
-				Component v = go._components.FirstOrDefault(ft.IsInstanceOfType);
-				if (v == null)
-				{
-					v = go.AddRaw(ft);
-					FillFields(v, depth + 1);
-					if (go.activeInHierarchy && v is MonoBehaviour mb) PlayerLoop.Wake(mb);
-				}
-				f.SetValue(c, v);
+				Type ft = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
+				if (ft != typeof(GameObject) && (!CanMake(ft) || ft.IsInstanceOfType(c))) continue;
+				if (f.GetValue(c) is Object o && o != null || f.FieldType.IsArray && f.GetValue(c) != null) continue;
+				if (!f.FieldType.IsArray) { f.SetValue(c, Reference(c, f.Name, ft, depth)); continue; }
+				Array a = Array.CreateInstance(ft, PlaceholderArrayLength);
+				for (int i = 0; i < a.Length; i++) a.SetValue(Reference(c, f.Name + i, ft, depth), i);
+				f.SetValue(c, a);
 			}
+		}
+		static Object Reference(Component c, string name, Type ft, int depth)
+		{
+			Transform child = c.transform.FindOnly(name);
+			GameObject go = child != null ? child._gameObject : Placeholder(name, c.transform);
+			if (ft == typeof(GameObject)) return go;
+			Component v = go._components.FirstOrDefault(ft.IsInstanceOfType);
+			if (v == null)
+			{
+				v = go.AddRaw(ft);
+				FillFields(v, depth + 1);
+				if (go.activeInHierarchy && v is MonoBehaviour mb) PlayerLoop.Wake(mb);
+			}
+			return v;
 		}
 
 		// Instantiate: copy the hierarchy and its components, references inside it remapped to the copies.
