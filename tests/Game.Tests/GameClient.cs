@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Runs the client in-process as stubs/Player does (a GameObject carrying Globals, frames stepped by the
+/// engine stand-in) against the server stand-in on free loopback ports, with a copy of the shipped data
+/// folder that a test may change.
+/// </summary>
+public class GameClient : IDisposable
+{
+	public readonly GameServer Server;
+	public readonly string DataFolder;
+
+	public GameClient()
+	{
+		DataFolder = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(DataFolder);
+		foreach (string file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
+		{
+			File.Copy(file, Path.Combine(DataFolder, Path.GetFileName(file)));
+		}
+		Server = new GameServer(DataFolder, 0, 0);
+		string servers = Path.Combine(DataFolder, "LS2C_Login_Get_Server_Res.json");
+		File.WriteAllText(servers, File.ReadAllText(servers).Replace("7001", Server.GamePort.ToString()));
+		string settings = Path.Combine(DataFolder, "GameSettings.txt");
+		File.WriteAllText(settings, "LoginServerHost=127.0.0.1\nLoginServerPort=" + Server.LoginPort + "\n");
+		Environment.SetEnvironmentVariable("GAME_SETTINGS", settings);
+		Application.logWriter = TextWriter.Null;
+		PlayerLoop.Reset();
+		new GameObject("Globals").AddComponent<Globals>();
+	}
+
+	// Writes the server's data for one reply type: <data folder>/<ReplyType>.json.
+	public void SetData(string replyType, string json)
+	{
+		File.WriteAllText(Path.Combine(DataFolder, replyType + ".json"), json);
+	}
+
+	public bool RunUntil(Func<bool> done, int maxFrames = 900)
+	{
+		for (int i = 0; i < maxFrames && !done(); i++)
+		{
+			PlayerLoop.Step();
+			Thread.Sleep(1);
+		}
+		return done();
+	}
+
+	public void Run(int frames)
+	{
+		RunUntil(() => false, frames);
+	}
+
+	public T Window<T>() where T : GUIWindow
+	{
+		return Globals.Instance.MGUIManager.GetGUIWindow<T>();
+	}
+
+	public T WaitWindow<T>() where T : GUIWindow
+	{
+		Assert.True(RunUntil(() => Window<T>() != null && Window<T>().gameObject.activeInHierarchy), typeof(T).Name + " did not open");
+		return Window<T>();
+	}
+
+	public void Click(Component widget)
+	{
+		Assert.True(UICamera.Click(widget.gameObject), widget.name + " cannot be clicked");
+	}
+
+	// The centre tips on screen now.
+	public List<string> Tips()
+	{
+		return UnityEngine.Object.FindObjectsOfType<UILabel>().Where(l => l.name == "SimpleCenterTips").Select(l => l.text).ToList();
+	}
+
+	public string Word(int id)
+	{
+		return Globals.Instance.MDataTableManager.GetWordText(id);
+	}
+
+	// From the start to the main screen, the way a player logs in as a guest.
+	public GUIMain LoginAsGuest()
+	{
+		Click(WaitWindow<GUIPreLogin>()._mGuestBtn);
+		return WaitWindow<GUIMain>();
+	}
+
+	public void Dispose()
+	{
+		PlayerLoop.Reset();
+		Server.Dispose();
+		Directory.Delete(DataFolder, true);
+	}
+}
