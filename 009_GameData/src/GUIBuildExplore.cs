@@ -3,7 +3,8 @@ using UnityEngine;
 /// <summary>
 /// A building's explore panel: the place being explored and how far (TaskManager's explore
 /// fields). The explore button completes the place's explore task; the reply shows the rewards
-/// and refreshes this panel.
+/// and refreshes this panel. The job centre (building 110) offers its part-time jobs and the school
+/// (building 102) its subjects.
 /// </summary>
 public class GUIBuildExplore : GUIWindow
 {
@@ -11,6 +12,11 @@ public class GUIBuildExplore : GUIWindow
     public UILabel _mExploreCount;
     public UILabel _mFinishedText;
     public UIImageButton _mExploreBtn;
+    public UIImageButton _mJobBtn;
+    public UIImageButton _mStudyBtn;
+
+    public const int JOB_BUILDING = 110;
+    public const int STUDY_BUILDING = 102;
 
     // Set once the panel is closed (it may still be found until it is gone).
     public bool gIsClosed;
@@ -23,6 +29,16 @@ public class GUIBuildExplore : GUIWindow
         GUILevel = 5;
         UIEventListener.Get(_mCloseBtn.gameObject).onClick += delegate(GameObject obj) { Close(); };
         UIEventListener.Get(_mExploreBtn.gameObject).onClick += OnClickExploreBtn;
+        UIEventListener.Get(_mJobBtn.gameObject).onClick += delegate(GameObject obj)
+        {
+            GUIRadarScan.Show();
+            NetSender.Instance.C2GSRequestIndustryList(JOB_BUILDING);
+        };
+        UIEventListener.Get(_mStudyBtn.gameObject).onClick += delegate(GameObject obj)
+        {
+            GUIRadarScan.Show();
+            NetSender.Instance.C2GSRequestStudySubjectList(Globals.Instance.mShopDataManager.InStudy);
+        };
     }
 
     public void updateBuildingPlaceInfo()
@@ -32,6 +48,9 @@ public class GUIBuildExplore : GUIWindow
         _mExploreCount.text = task.exploreCount + "/" + task.exploreTotalCount;
         _mFinishedText.text = task.exploreFinished ? Globals.Instance.MDataTableManager.GetWordText(task.exploreErrorCode) : string.Empty;
         _mExploreBtn.isEnabled = !task.exploreFinished;
+        int build = Globals.Instance.MGameDataManager.MActorData.BuildID;
+        NGUITools.SetActive(_mJobBtn.gameObject, build == JOB_BUILDING);
+        NGUITools.SetActive(_mStudyBtn.gameObject, build == STUDY_BUILDING);
     }
 
     private void OnClickExploreBtn(GameObject obj)

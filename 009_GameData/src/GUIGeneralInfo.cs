@@ -277,7 +277,8 @@ public class GUIGeneralInfo : GUIWindowForm
 
     public bool IsChildPanelVisible(ChildPanelType type)
     {
-        return childPanels[type].gameObject.active;
+        // GLPotion has no panel registered: it is never visible.
+        return childPanels.ContainsKey(type) && childPanels[type].gameObject.active;
     }
 
     public void SetChildPanelVisible(ChildPanelType type, bool visible)

@@ -40,7 +40,7 @@ public class GUIManager : MonoBehaviour
 
     void Awake()
     {
-        GameObject cameraObj = new GameObject("GUICamera");
+        GameObject cameraObj = new GameObject("UICamera");
         cameraObj.transform.parent = transform;
         cameraObj.layer = LayerMaskDefine.GUI;
         MGUICamera = cameraObj.AddComponent<Camera>();

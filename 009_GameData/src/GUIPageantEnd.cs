@@ -155,6 +155,10 @@ public class GUIPageantEnd : GUIWindowForm
         res.rank = Globals.Instance.MPageantManager.nRank2;
         res.rewardIngot = Globals.Instance.MPageantManager.nAwardDiamond;
         res.rewardMoney = Globals.Instance.MPageantManager.nAwardMoney;
+        res.score = Globals.Instance.MPageantManager.AwardStageScore;
+        res.girlName = Globals.Instance.MPageantManager.AwardStagegirlName;
+        // The claim sends the audition number of the reward on show.
+        Globals.Instance.MPageantManager.auditionNum = auditionNum;
         ShowWnd(res);
     }
 

@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// The login window, opened with the server list. It shows the chosen server (the server button
 /// steps through the list) and the saved account. Login sends the typed account, or logs in as a
-/// guest when the account is left empty; the guest button always logs in as a guest. Either way
+/// guest when the account is left empty; the guest button always logs in as a guest; register makes
+/// the typed account first and its reply logs in with it. Either way
 /// the server is first asked whether it can be entered (LSNetManager.RequestCheckCanEnter), and its
 /// reply goes on with the login challenge.
 /// </summary>
@@ -21,6 +22,7 @@ public class GUIPreLogin : GUIWindow
     public UIImageButton _mGuestBtn;
     public UIImageButton _mServerBtn;
     public UIImageButton _mNoticeBtn;
+    public UIImageButton _mRegisterBtn;
 
     // Set when the notice button is clicked before the notices have arrived: they show on arrival.
     public bool isOpenOnLogin;
@@ -35,6 +37,7 @@ public class GUIPreLogin : GUIWindow
         UIEventListener.Get(_mGuestBtn.gameObject).onClick += OnClickGuestBtn;
         UIEventListener.Get(_mServerBtn.gameObject).onClick += OnClickServerBtn;
         UIEventListener.Get(_mNoticeBtn.gameObject).onClick += OnClickNoticeBtn;
+        UIEventListener.Get(_mRegisterBtn.gameObject).onClick += OnClickRegisterBtn;
     }
 
     public void enterAccountGUI()
@@ -75,15 +78,27 @@ public class GUIPreLogin : GUIWindow
         Login(string.Empty, string.Empty);
     }
 
+    // The register reply (NetReceiver.ReceiveRegisterResponse) logs in with the Temp account.
+    private void OnClickRegisterBtn(GameObject obj)
+    {
+        SetTempAccount(_mAccountInput.text, _mPasswordInput.text);
+        NetSender.Instance.RequestRegister(_mAccountInput.text, _mPasswordInput.text);
+    }
+
     private void Login(string account, string password)
     {
         GameDefines.Setting_IsGuest = string.IsNullOrEmpty(account);
-        GameDefines.TempSetting_IsGuest = GameDefines.Setting_IsGuest;
+        SetTempAccount(account, password);
+        GUIRadarScan.Show();
+        RequestCheckCanEnter();
+    }
+
+    private void SetTempAccount(string account, string password)
+    {
+        GameDefines.TempSetting_IsGuest = string.IsNullOrEmpty(account);
         GameDefines.TempSetting_LoginName = account;
         GameDefines.TempSetting_LoginPass = password;
         _mErrorText.text = string.Empty;
-        GUIRadarScan.Show();
-        RequestCheckCanEnter();
     }
 
     private void RequestCheckCanEnter()

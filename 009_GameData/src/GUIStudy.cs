@@ -234,6 +234,7 @@ public class GUIStudy : GUIWindowForm
         NGUITools.SetActive(JumpFreeButton.gameObject, false);
         NGUITools.SetActive(CountDownShow.gameObject, true);
         UIEventListener.Get(JumpFreeButton.gameObject).onClick += this.OnClickJumpOverButton;
+        UIEventListener.Get(JumpOverButton.gameObject).onClick += this.OnClickJumpOverButton;
     }
 
 

@@ -244,9 +244,17 @@ public abstract class NetManager : MonoBehaviour
 
 	private void OnEndConnect(IAsyncResult ar)
 	{
-		if (this.m_socket != null)
+		// A refused connect throws here, on a pool thread: it is logged, and StartConnect reports the failure.
+		try
 		{
-			this.m_socket.EndConnect(ar);
+			if (this.m_socket != null)
+			{
+				this.m_socket.EndConnect(ar);
+			}
+		}
+		catch (Exception ex)
+		{
+			Debug.LogError("m_socket.EndConnect Exception:" + ex.Message);
 		}
 	}
 

@@ -79,6 +79,12 @@ public class NetSender : Singleton<NetSender>
 		SendLS(PacketOpcode.C2LS_ACCOUNT_UNBIND_REQ, new C2LS_Account_Unbind_Req { accountName = accountName });
 	}
 
+	// A new account; the reply (LS2C_Account_Register_Res) comes under ACCOUNT_LOGIN_REQ.
+	public void RequestRegister(string accountName, string password)
+	{
+		SendLS(PacketOpcode.ACCOUNT_LOGIN_REQ, new C2LS_Create_Account_Req { accountName = accountName, password = password, imei = GameDefines.systemUDID });
+	}
+
 	#endregion
 
 	#region Player, port and map
@@ -708,14 +714,16 @@ public class NetSender : Singleton<NetSender>
 		SendGS(PacketOpcode.C2GS_GOTSHOW_REQ, new C2GS_Beauty_Go_TShow_Req { themeNumber = themeNumber, isAgain = isAgain, roleGirlId = roleGirlId });
 	}
 
+	// The runway's state comes back as the show's reply.
 	public void RequestGoTShowExtra(int contestNumber, int themeNumber, int judgerId, int extraType, bool isAgain)
 	{
-		SendGS(PacketOpcode.C2GS_BEAUTY_TSHOW_USEEXTRA_REQ, new C2GS_Beauty_TShow_UseExtra_Req { contestNumber = contestNumber, themeNumber = themeNumber, judgerId = judgerId, extraType = extraType, isAgain = isAgain });
+		SendGS(PacketOpcode.C2GS_GOTSHOW_REQ, new C2GS_Beauty_TShow_UseExtra_Req { contestNumber = contestNumber, themeNumber = themeNumber, judgerId = judgerId, extraType = extraType, isAgain = isAgain });
 	}
 
+	// The round's result comes back as the join reply, read while the runway is open.
 	public void RequestExitTShow(int themeNumber, bool isAgain)
 	{
-		SendGS(PacketOpcode.C2GS_BEAUTY_TSHOW_EXIT_REQ, new C2GS_Beauty_TShow_Exit_Req { themeNumber = themeNumber, isAgain = isAgain });
+		SendGS(PacketOpcode.C2GS_AUDITIONS_JOIN_REQ, new C2GS_Beauty_TShow_Exit_Req { themeNumber = themeNumber, isAgain = isAgain });
 	}
 
 	public void RequestBeautyBuyTcount(int round)

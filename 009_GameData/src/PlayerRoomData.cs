@@ -11,6 +11,7 @@ public class PlayerRoomData
         public int RoomLevel;
     }
 
-    public int GCurrentRoomID;
+    // Home 1 is the starting room, never bought: the player is in it until going to another home.
+    public int GCurrentRoomID = 1;
     public Dictionary<int, DetailData> MRoomDetailDataList = new Dictionary<int, DetailData>();
 }

@@ -29,6 +29,7 @@ public class SceneManager : MonoBehaviour
     {
         mMainCamera = CreateCamera("Main Camera");
         mTaskCamera = CreateCamera("TaskCamera");
+        mTaskCamera.gameObject.AddComponent<Animation>();
         mTaskCamera.enabled = false;
     }
 

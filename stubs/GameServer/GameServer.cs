@@ -3,8 +3,10 @@
 // protobuf body), decodes them with the project's own serializers, and answers each request with the
 // reply type that the client registers for that opcode: errorCode 10000, the rest filled from
 // <data folder>/<ReplyType>.json (which may set its own errorCode), then the request's same-named fields.
+// Replies listed in <data folder>/Pushes.json follow a request unasked, as the server's own pushes.
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -56,7 +58,8 @@ public class GameServer : IDisposable
 			{
 				return;
 			}
-			Task.Run(() => Serve(client));
+			// Each connection reads on a thread of its own, so blocked reads leave the pool free.
+			Task.Factory.StartNew(() => Serve(client), TaskCreationOptions.LongRunning);
 		}
 	}
 
@@ -81,6 +84,14 @@ public class GameServer : IDisposable
 					if (frame != null)
 					{
 						stream.Write(frame, 0, frame.Length);
+					}
+					foreach (PacketOpcode push in Pushes((PacketOpcode)opcode))
+					{
+						frame = Answer(push, null);
+						if (frame != null)
+						{
+							stream.Write(frame, 0, frame.Length);
+						}
 					}
 				}
 			}
@@ -126,7 +137,8 @@ public class GameServer : IDisposable
 				SetMember(reply, "errorCode", 10000);
 			}
 		}
-		object request = ReadRequest(replyType, body);
+		// A push (body null) answers no request, so nothing is copied from one.
+		object request = body == null ? null : ReadRequest(replyType, body);
 		if (request != null)
 		{
 			CopySameNamed(request, reply);
@@ -142,6 +154,18 @@ public class GameServer : IDisposable
 		ms.Read(frame, 4, (int)ms.Length);
 		return frame;
 	}
+
+	// What the server sends unasked after answering a request (the role's girls and bags after entering the
+	// game): <data folder>/Pushes.json maps a request opcode to the opcodes whose replies follow it.
+	private PacketOpcode[] Pushes(PacketOpcode opcode)
+	{
+		string file = Path.Combine(m_dataFolder, "Pushes.json");
+		Dictionary<string, PacketOpcode[]> pushes = File.Exists(file) ? JsonSerializer.Deserialize<Dictionary<string, PacketOpcode[]>>(File.ReadAllText(file), PushOptions) : null;
+		PacketOpcode[] list;
+		return pushes != null && pushes.TryGetValue(opcode.ToString(), out list) ? list : new PacketOpcode[0];
+	}
+
+	private static readonly JsonSerializerOptions PushOptions = new JsonSerializerOptions { Converters = { new JsonStringEnumConverter() } };
 
 	// The request that goes with a reply is named like it: GS2C_X_Res / C2GS_X_Req, LS2C_X_Res / C2LS_X_Req.
 	private static object ReadRequest(Type replyType, byte[] body)
@@ -183,6 +207,11 @@ public class GameServer : IDisposable
 				continue;
 			}
 			object value = source.GetValue(from);
+			// A request's -1 or empty text asks for the server's own value (e.g. the current outfit): the data's stands.
+			if (value is string text && text.Length == 0 || value is int i && i == -1 || value is long l && l == -1)
+			{
+				continue;
+			}
 			if (target.CanWrite)
 			{
 				target.SetValue(to, value);

@@ -170,11 +170,26 @@ namespace UnityEngine
 			if (depth > 3 || c.gameObject == null) return;
 			foreach (FieldInfo f in SerializedFields(c.GetType(), false))
 			{
+				// A field of a plain serializable class is never null after Unity's deserialization.
+				if (f.FieldType.IsClass && !f.FieldType.IsArray && !f.FieldType.IsGenericType && f.FieldType != typeof(string) && !typeof(Object).IsAssignableFrom(f.FieldType)
+					&& f.GetValue(c) == null && f.FieldType.GetConstructor(Type.EmptyTypes) != null) { f.SetValue(c, Activator.CreateInstance(f.FieldType)); continue; }
+				// A list of references set in the editor (one the script leaves null) gets entries as an array does.
+				if (f.FieldType.IsGenericType && f.GetValue(c) == null)
+				{
+					Type et = f.FieldType.GetGenericArguments()[0];
+					if (et != typeof(GameObject) && (!CanMake(et) || et.IsInstanceOfType(c))) continue;
+					IList l = (IList)Activator.CreateInstance(f.FieldType);
+					for (int i = 0; i < PlaceholderArrayLength; i++) l.Add(Reference(c, f.Name + i, et, depth));
+					f.SetValue(c, l);
+					continue;
+				}
 				Type ft = f.FieldType.IsArray ? f.FieldType.GetElementType() : f.FieldType;
 				if (ft != typeof(GameObject) && (!CanMake(ft) || ft.IsInstanceOfType(c))) continue;
-				if (f.GetValue(c) is Object o && o != null || f.FieldType.IsArray && f.GetValue(c) != null) continue;
+				// An array the script sized with empty entries (new GameObject[4]) gets its entries from the editor too.
+				Array old = f.FieldType.IsArray ? (Array)f.GetValue(c) : null;
+				if (f.GetValue(c) is Object o && o != null || old != null && (old.Length == 0 || Array.IndexOf(old, null) < 0)) continue;
 				if (!f.FieldType.IsArray) { f.SetValue(c, Reference(c, f.Name, ft, depth)); continue; }
-				Array a = Array.CreateInstance(ft, PlaceholderArrayLength);
+				Array a = Array.CreateInstance(ft, old != null ? old.Length : PlaceholderArrayLength);
 				for (int i = 0; i < a.Length; i++) a.SetValue(Reference(c, f.Name + i, ft, depth), i);
 				f.SetValue(c, a);
 			}

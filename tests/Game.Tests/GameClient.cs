@@ -94,6 +94,11 @@ public class GameClient : IDisposable
 
 	public void Dispose()
 	{
+		// Closed connections end the server's reading threads, which would otherwise starve the pool.
+		Globals.Instance.MLSNetManager.Disconnect();
+		Globals.Instance.MGSNetManager.Disconnect();
+		// The send queue is static: what is left in it would go out on the next test's connection.
+		Globals.Instance.MLSNetManager.clearPendingQueue();
 		PlayerLoop.Reset();
 		Server.Dispose();
 		Directory.Delete(DataFolder, true);

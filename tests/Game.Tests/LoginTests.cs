@@ -1,7 +1,18 @@
+using System;
+using System.IO;
+using System.Text.Json.Nodes;
+using UnityEngine;
 using Xunit;
 
-public class LoginTests
+public class LoginTests : IDisposable
 {
+	// The saved login lives in GameDefines' statics: each test starts as a new install would.
+	public void Dispose()
+	{
+		GameDefines.Setting_LoginName = GameDefines.Setting_LoginPass = string.Empty;
+		GameDefines.Setting_IsGuest = true;
+	}
+
 	[Fact]
 	public void GuestLoginReachesTheMainScreenWithTheRolesData()
 	{
@@ -28,6 +39,157 @@ public class LoginTests
 			Assert.True(client.RunUntil(() => login._mErrorText.text != string.Empty));
 			Assert.Equal(client.Word(10001), login._mErrorText.text);
 			Assert.Null(client.Window<GUIMain>());
+		}
+	}
+
+	private static GUIPreLogin TypeAccount(GameClient client, string name, string password)
+	{
+		GUIPreLogin login = client.WaitWindow<GUIPreLogin>();
+		UICamera.Type(login._mAccountInput.gameObject, name);
+		UICamera.Type(login._mPasswordInput.gameObject, password);
+		return login;
+	}
+
+	private static GUIMain LoginWithAccount(GameClient client)
+	{
+		client.Click(TypeAccount(client, "alice", "secret")._mLoginBtn);
+		return client.WaitWindow<GUIMain>();
+	}
+
+	[Fact]
+	public void AccountLoginKeepsTheAccount()
+	{
+		using (GameClient client = new GameClient())
+		{
+			LoginWithAccount(client);
+			Assert.Equal("alice", GameDefines.Setting_LoginName);
+			Assert.False(GameDefines.Setting_IsGuest);
+		}
+	}
+
+	[Fact]
+	public void RegisterLogsInWithTheNewAccount()
+	{
+		using (GameClient client = new GameClient())
+		{
+			client.Click(TypeAccount(client, "carol", "pw")._mRegisterBtn);
+			client.WaitWindow<GUIMain>();
+			Assert.Equal("carol", GameDefines.Setting_LoginName);
+		}
+	}
+
+	[Fact]
+	public void LostLoginConnectionAsksToStartOver()
+	{
+		using (GameClient client = new GameClient())
+		{
+			client.Server.Dispose();
+			GUIDialog dialog = client.WaitWindow<GUIDialog>();
+			Assert.Equal(client.Word(1016), dialog._mTipsTextST.text);
+			Globals before = Globals.Instance;
+			client.Click(dialog._mOkBTN);
+			Assert.NotSame(before, Globals.Instance);
+		}
+	}
+
+	private static GUIAccountMgr OpenAccountWindow(GameClient client, GUIMain main)
+	{
+		client.Click(main.ButtonSheZhi);
+		client.Click(client.WaitWindow<GUISystemSetUp>()._mAccountBtn);
+		return client.WaitWindow<GUIAccountMgr>();
+	}
+
+	// The password change (D4) has no body in the first commit; unbinding (D3) gets no reply.
+	[Fact]
+	public void AccountWindowShowsTheAccount()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIAccountMgr account = OpenAccountWindow(client, LoginWithAccount(client));
+			Assert.Equal("alice", account.accountText.Text);
+			Assert.Equal("secret", account.passwordText.Text);
+			client.Click(account.changePwdBtn);
+			Assert.Equal("alice", account.chaAccText.Text);
+		}
+	}
+
+	[Fact]
+	public void GuestBindsAnAccount()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIAccountMgr account = OpenAccountWindow(client, client.LoginAsGuest());
+			client.Click(account.gtBindAccBtn);
+			UICamera.Type(account.bindAccInput.gameObject, "bob");
+			UICamera.Type(account.bindPwdInput.gameObject, "pw");
+			UICamera.Type(account.bindPwdConfirmInput.gameObject, "pw");
+			client.Click(account.bindAccBtn);
+			Assert.True(client.RunUntil(() => client.Window<GUISystemSetUp>() == null));
+			Assert.True(client.Window<GUIMain>().gameObject.activeInHierarchy);
+		}
+	}
+
+	[Fact]
+	public void NewAccountNamesSchoolAndCharacter()
+	{
+		using (GameClient client = new GameClient())
+		{
+			JsonNode enter = JsonNode.Parse(File.ReadAllText(Path.Combine(client.DataFolder, "Enter_Game_Res.json")));
+			enter["isFirst"] = true;
+			enter["playerRole"]["playerRoleGirl"]["School_Name"] = "";
+			client.SetData("Enter_Game_Res", enter.ToJsonString());
+			client.Click(client.WaitWindow<GUIPreLogin>()._mGuestBtn);
+			GUICreateRole create = client.WaitWindow<GUICreateRole>();
+			Assert.True(client.RunUntil(() => create.mInputLableSchool.text != string.Empty));
+			string school = create.mInputLableSchool.text;
+			client.Click(create.mImgBtnSchoolOK);
+			Assert.True(client.RunUntil(() => create.mRoleNamed.activeInHierarchy));
+			Assert.Equal(school, Globals.Instance.MGameDataManager.MActorData.RoleGirl.SchoolName);
+			string name = create.mInputLableNamed.text;
+			client.Click(create.mImgBtnNamedOK);
+			Assert.True(client.RunUntil(() => Globals.Instance.MGameDataManager.MActorData.BasicData.Name == name));
+			Assert.Null(client.Window<GUICreateRole>());
+		}
+	}
+
+	[Fact]
+	public void LoginServerRefusalsShowTheGamesTips()
+	{
+		using (GameClient client = new GameClient())
+		{
+			client.SetData("LS2C_Check_Server_Can_Enter_Res", "{ \"errorCode\": 10062, \"tip\": \"Closed for upkeep\" }");
+			GUIPreLogin login = client.WaitWindow<GUIPreLogin>();
+			client.Click(login._mGuestBtn);
+			Assert.True(client.RunUntil(() => client.Tips().Contains("Closed for upkeep") && client.Tips().Contains(client.Word(10062))));
+			client.SetData("LS2C_Check_Server_Can_Enter_Res", "{ }");
+			client.SetData("LS2C_Confirm_Server_Res", "{ \"errorCode\": 10015, \"endBlackLisTime\": 1893456000000 }");
+			string banned = string.Format(client.Word(22022), HelpUtil.JsTime2CSharp(1893456000000));
+			Assert.True(client.RunUntil(() => client.Tips().Contains(banned)), "the full server is asked again");
+			Assert.Null(client.Window<GUIMain>());
+			client.SetData("LS2C_Account_Register_Res", "{ \"errorCode\": 10030 }");
+			client.Click(TypeAccount(client, "alice", "pw")._mRegisterBtn);
+			Assert.True(client.RunUntil(() => login._mErrorText.text == client.Word(10030)));
+		}
+	}
+
+	[Fact]
+	public void BindingChecksItsInputAndShowsTheRefusal()
+	{
+		using (GameClient client = new GameClient())
+		{
+			client.SetData("LS2C_Account_Register_Bind_Res", "{ \"errorCode\": 10030 }");
+			GUIAccountMgr account = OpenAccountWindow(client, client.LoginAsGuest());
+			client.Click(account.gtBindAccBtn);
+			UICamera.Type(account.bindAccInput.gameObject, "bob");
+			UICamera.Type(account.bindPwdInput.gameObject, "pw");
+			UICamera.Type(account.bindPwdConfirmInput.gameObject, "other");
+			client.Click(account.bindAccBtn);
+			client.Run(60);
+			Assert.DoesNotContain(client.Word(10030), client.Tips());
+			UICamera.Type(account.bindPwdConfirmInput.gameObject, "pw");
+			client.Click(account.bindAccBtn);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(10030))));
+			Assert.NotNull(client.Window<GUISystemSetUp>());
 		}
 	}
 }

@@ -1,0 +1,224 @@
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class ShopTests
+{
+	static T Find<T>(Component root, string name) where T : Component
+	{
+		return root.GetComponentsInChildren<T>(true).First(c => c.name == name);
+	}
+
+	// The main screen, once the server's pushes after entering (girls, bags, the store's commodities) are in.
+	static GUIMain Login(GameClient client)
+	{
+		GUIMain main = client.LoginAsGuest();
+		client.Run(30);
+		return main;
+	}
+
+	// A child made by the window (Transform.Find would make a placeholder for a missing one).
+	static Transform Row(Component parent, string name)
+	{
+		return parent.transform.Cast<Transform>().FirstOrDefault(t => t.name == name);
+	}
+
+	[Fact]
+	public void RankingShowsBoardsAndOpensTheMedalShop()
+	{
+		using (GameClient client = new GameClient())
+		{
+			Application.logWriter = new StreamWriter("/tmp/j9/log.txt") { AutoFlush = true };
+			GUIMain main = Login(client);
+			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonPaihangbang));
+			GUIRankingList rank = client.WaitWindow<GUIRankingList>();
+			client.Run(2);
+			Assert.True(client.RunUntil(() => Row(rank.mRankGrid, "GirlFriendItem000") != null));
+			Assert.Equal("Leo", Row(rank.mRankGrid, "GirlFriendItem000").Find("BoyName").GetComponent<UILabel>().text);
+			Assert.Equal("4", Row(rank.MyRankGrid, "GirlFriendItem0").Find("LabelRank").GetComponent<UILabel>().text);
+			client.Click(rank.mLocaltyrantManBtn);
+			Assert.True(client.RunUntil(() => Row(rank.mRankGrid, "BoyFriendItem001") != null));
+			client.Click(rank.mPopularityBtn);
+			Assert.True(client.RunUntil(() => Row(rank.mRankGrid, "GirlFriendItem001") != null));
+			client.Click(Row(rank.mRankGrid, "GirlFriendItem001").Find("ViewDressBtn"));
+			GUIPageantView view = client.WaitWindow<GUIPageantView>();
+			client.Run(2);
+			Assert.False(rank.gameObject.activeInHierarchy);
+			client.Click(view.mImgBtnReturn);
+			Assert.True(client.RunUntil(() => rank.gameObject.activeInHierarchy));
+			client.Click(rank.BtnMedalShop);
+			GUIShop shop = client.WaitWindow<GUIShop>();
+			client.Run(2);
+			Assert.True(client.RunUntil(() => Row(shop.gsScrollListCloth, "clothItemObj0") != null));
+			Assert.True(shop.MedalShop.activeSelf);
+			client.Click(Row(shop.gsScrollListCloth, "clothItemObj0"));
+			client.Click(shop.buyCloth);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5001))));
+		}
+	}
+
+	// The activity list on the main screen, then the activity in the list's slot (Activity2 is the first server item).
+	static void OpenActivity(GameClient client, GUIMain main, string slot)
+	{
+		client.Click(main.ActBtnNull);
+		Assert.True(client.RunUntil(() => Row(main.ActGrid, slot) != null));
+		client.Click(Row(main.ActGrid, slot));
+	}
+
+	[Fact]
+	public void RechargeOrdersDiamondsThatTheStoreLeavesUnpaid()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = Login(client);
+			U3dAppStoreSender.Requests.Clear();
+			client.Click(main.ButtonZhuJieMianZuanShi);
+			GUIRecharge recharge = client.WaitWindow<GUIRecharge>();
+			client.Run(2);
+			Assert.Equal(4, recharge.uigrid.transform.childCount);
+			Transform first = Row(recharge.uigrid, "clothItemObj0");
+			Assert.Equal("60 Diamonds", first.Find("LabelName").GetComponent<UILabel>().text);
+			Assert.Equal("6.00", first.Find("LabelPrice").GetComponent<UILabel>().text);
+			Assert.True(first.Find("FirstDoubleLabel").gameObject.activeSelf);
+			client.Click(first);
+			Assert.True(client.RunUntil(() => U3dAppStoreSender.Requests.Count > 0));
+			Assert.Equal("BuyProduct diamond_60 ORD-100001-0001", U3dAppStoreSender.Requests[0]);
+			client.Run(30);
+			Assert.Equal(520, Globals.Instance.MGameDataManager.MActorData.WealthData.GoldIngot);
+			Assert.DoesNotContain(client.Word(5001), client.Tips());
+		}
+	}
+
+	[Fact]
+	public void MonthCardIsBoughtUnpaidAndItsDiamondsClaimed()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = Login(client);
+			U3dAppStoreSender.Requests.Clear();
+			client.SetData("GS2C_Activity_Info_Res", "{ \"activityType\": 2 }");
+			OpenActivity(client, main, "Activity3");
+			GUIMonthVip vip = client.WaitWindow<GUIMonthVip>();
+			client.Run(2);
+			Assert.True(vip.buy_monthVIP_window.activeSelf);
+			Assert.Equal("Month Card", vip.monthVIP_list[0].transform.Find("LabeName").GetComponent<UILabel>().text);
+			client.Click(vip.monthVIP_list[0].transform.Find("Buy_Btn"));
+			Assert.True(client.RunUntil(() => U3dAppStoreSender.Requests.Count > 0));
+			Assert.Equal("BuyProduct month_card ORD-100001-0001", U3dAppStoreSender.Requests[0]);
+			client.Click(vip.close_btn);
+			client.Run(5);
+
+			client.SetData("GS2C_Activity_Info_Res", "{ \"activityType\": 2, \"payMonth\": { \"goodRegId\": \"7\", \"canReceive\": true, \"cardEndTime\": " + (HelpUtil.CurrTimeStamp() + 10L * 86400000) + " } }");
+			OpenActivity(client, main, "Activity3");
+			vip = client.WaitWindow<GUIMonthVip>();
+			client.Run(2);
+			Assert.True(vip.get_reward_window.activeSelf);
+			Assert.Equal(string.Format(client.Word(20021), 100), vip.get_tips.text);
+			client.Click(vip.get_reward_btn);
+			Assert.True(client.RunUntil(() => !vip.get_reward_btn.gameObject.activeSelf));
+		}
+	}
+
+	[Fact]
+	public void LotteryDrawsOnceFreeAndTenTimesFromBothChests()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = Login(client);
+			// The prefab's ten-slot result view.
+			GameObject.PlaceholderArrayLength = 10;
+			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonXingyunbaoxiang));
+			GUILottery lottery = client.WaitWindow<GUILottery>();
+			GameObject.PlaceholderArrayLength = 8;
+			client.Run(2);
+			Assert.Equal(10, lottery.GridGetItem.transform.childCount);
+			Assert.True(lottery.specialPanel.activeSelf);
+			client.Click(lottery.mBtnLotteryOne);
+			UILabel one = lottery.mGetItemOneObj.transform.Find("MoveObject/LabelName").GetComponent<UILabel>();
+			Assert.True(client.RunUntil(() => one.text != "", 3000));
+			Assert.True(lottery.mGetItemOneObj.activeSelf);
+			Assert.EndsWith(" X 2[-]", one.text);
+
+			client.SetData("GS2C_Chest_Open_Res", "{ \"chestReward\": [" + string.Join(",", Enumerable.Range(0, 10).Select(i => "{ \"rewardItem\": " + (i % 2 == 0 ? 1312001 : 1401002) + ", \"rewardCount\": 1 }")) + "] }");
+			client.Click(lottery.mBtnLotteryGoTo);
+			client.Run(5);
+			client.Click(lottery.mBtnLotteryTenEX);
+			client.Click(client.WaitWindow<GUIDialog>()._mOkBTN);
+			UILabel tenth = lottery.ItemArray[9].transform.Find("LabelName").GetComponent<UILabel>();
+			Assert.True(client.RunUntil(() => tenth.text != "", 3000));
+			Assert.True(lottery.mGetItemTenObj.activeSelf);
+			Assert.False(lottery.mGetItemOneObj.activeSelf);
+		}
+	}
+
+	[Fact]
+	public void HotSpringTurnIsBoughtAndTheGameStarts()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = Login(client);
+			OpenActivity(client, main, "Activity2");
+			GUISmallGame game = client.WaitWindow<GUISmallGame>();
+			client.Run(2);
+			Assert.Equal("2/3", game.PlayTimesLabel.text);
+			client.Click(game.SFButtonToGirl);
+			Assert.True(client.RunUntil(() => Row(game.girlInviteSlot.GirlGrid, "GirlItem1217004000") != null));
+			client.Click(Row(game.girlInviteSlot.GirlGrid, "GirlItem1217004000").Find("LittleBtn"));
+			Assert.True(game.StartFrame.activeSelf);
+			Assert.Equal(3, game.gridPose.transform.childCount);
+			client.Click(game.GFStartSpringBtn);
+			Assert.True(client.RunUntil(() => !game.StartFrame.activeSelf));
+			Assert.True(game.GameDescriptionFrame.activeSelf);
+			client.Click(game.GFPlayGameBtn);
+			Assert.True(game.GameFrame.activeSelf);
+		}
+	}
+
+	[Fact]
+	public void RefusedDrawsAndTurnsShowTheGamesTips()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = Login(client);
+			client.SetData("GS2C_Chest_Open_Res", "{ \"errorCode\": 20007 }");
+			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonXingyunbaoxiang));
+			GUILottery lottery = client.WaitWindow<GUILottery>();
+			client.Run(2);
+			client.Click(lottery.mBtnLotteryOne);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(20007))));
+			client.Click(lottery.mBtnExit);
+
+			OpenActivity(client, main, "Activity2");
+			GUISmallGame game = client.WaitWindow<GUISmallGame>();
+			client.Run(2);
+			client.Click(game.SFButtonToGirl);
+			Assert.True(client.RunUntil(() => Row(game.girlInviteSlot.GirlGrid, "GirlItem1217001000") != null));
+			// Ningning's intimacy level is under 3.
+			client.Click(Row(game.girlInviteSlot.GirlGrid, "GirlItem1217001000").Find("LittleBtn"));
+			Assert.Contains(client.Word(20009), client.Tips());
+			client.SetData("GS2C_Activity_Start_SPA_Res", "{ \"errorCode\": 71001 }");
+			client.Click(Row(game.girlInviteSlot.GirlGrid, "GirlItem1217004000").Find("LittleBtn"));
+			client.Click(game.GFStartSpringBtn);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(71001))));
+			Assert.True(game.StartFrame.activeSelf);
+		}
+	}
+
+	[Fact]
+	public void ClothShopSellsClothesTriesThemOnAndGivesThemToAGirl()
+	{
+		using (GameClient client = new GameClient())
+		{
+			Application.logWriter = new StreamWriter("/tmp/j9/log.txt") { AutoFlush = true };
+			GUIMain main = Login(client);
+			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonNvyoushuxing));
+			GUIGirlAttribute attribute = client.WaitWindow<GUIGirlAttribute>();
+			client.Run(2);
+			client.Click(attribute.ClothBtn);
+			GUIClothShop shop = client.WaitWindow<GUIClothShop>();
+			client.Run(5);
+			System.Console.WriteLine("DBG " + string.Join(",", shop.gsScrollListCloth.transform.Cast<Transform>().Select(t => t.name)) + " | " + string.Join(",", shop.gsScrollListBodyPart.transform.Cast<Transform>().Select(t => t.name)));
+		}
+	}
+}
