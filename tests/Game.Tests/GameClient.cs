@@ -63,9 +63,9 @@ public class GameClient : IDisposable
 		return Globals.Instance.MGUIManager.GetGUIWindow<T>();
 	}
 
-	public T WaitWindow<T>() where T : GUIWindow
+	public T WaitWindow<T>(int maxFrames = 900) where T : GUIWindow
 	{
-		Assert.True(RunUntil(() => Window<T>() != null && Window<T>().gameObject.activeInHierarchy), typeof(T).Name + " did not open");
+		Assert.True(RunUntil(() => Window<T>() != null && Window<T>().gameObject.activeInHierarchy, maxFrames), typeof(T).Name + " did not open");
 		return Window<T>();
 	}
 
@@ -88,8 +88,9 @@ public class GameClient : IDisposable
 	// From the start to the main screen, the way a player logs in as a guest.
 	public GUIMain LoginAsGuest()
 	{
-		Click(WaitWindow<GUIPreLogin>()._mGuestBtn);
-		return WaitWindow<GUIMain>();
+		// A cold start (the first login of a run) takes longer than a window's reply.
+		Click(WaitWindow<GUIPreLogin>(6000)._mGuestBtn);
+		return WaitWindow<GUIMain>(6000);
 	}
 
 	public void Dispose()
@@ -99,6 +100,9 @@ public class GameClient : IDisposable
 		Globals.Instance.MGSNetManager.Disconnect();
 		// The send queue is static: what is left in it would go out on the next test's connection.
 		Globals.Instance.MLSNetManager.clearPendingQueue();
+		// What Globals.Restart clears, and the item bags, which also outlive the scene.
+		Singleton<GameStatusManager>.Instance = null;
+		Singleton<ItemDataManager>.Instance = null;
 		PlayerLoop.Reset();
 		Server.Dispose();
 		Directory.Delete(DataFolder, true);

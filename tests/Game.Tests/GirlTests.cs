@@ -6,13 +6,9 @@ using Xunit;
 
 public class GirlTests : IDisposable
 {
-	// The saved login lives in GameDefines' statics, requests not yet sent in NetManager's static
-	// queue (Globals.Restart clears it too) and the bags in ItemDataManager's: each test starts as a
-	// new install would.
+	// The saved login lives in GameDefines' statics: each test starts as a new install would.
 	public void Dispose()
 	{
-		Globals.Instance.MLSNetManager.clearPendingQueue();
-		Singleton<ItemDataManager>.Instance = null;
 		GameDefines.Setting_LoginName = GameDefines.Setting_LoginPass = string.Empty;
 		GameDefines.Setting_IsGuest = true;
 	}
@@ -28,6 +24,12 @@ public class GirlTests : IDisposable
 		GUIMain main = client.LoginAsGuest();
 		Assert.True(client.RunUntil(() => Globals.Instance.MGameDataManager.MActorData.GetWarshipDataList().Count == 3));
 		return main;
+	}
+
+	// The gift bag, which the server sends after the girls.
+	static void WaitForBag(GameClient client)
+	{
+		Assert.True(client.RunUntil(() => ItemDataManager.Instance.GetItemDataList(ItemSlotType.GIFT_MASS_BAG).Count > 0));
 	}
 
 	static GUIGirlAttribute OpenGirlAttribute(GameClient client)
@@ -86,6 +88,7 @@ public class GirlTests : IDisposable
 	static GUIShipBag OpenLocker(GameClient client)
 	{
 		GUIMain main = LoginWithGirls(client);
+		WaitForBag(client);
 		client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonWupin));
 		GUIShipBag bag = client.WaitWindow<GUIShipBag>();
 		// In the prefab the "no such items" note sits in a panel of its own, which the list shows or
@@ -165,6 +168,7 @@ public class GirlTests : IDisposable
 		using (GameClient client = new GameClient())
 		{
 			GUIGirlAttribute gui = OpenGirlAttribute(client);
+			WaitForBag(client);
 			client.Click(gui.getGirlTransformFromLogicID(1217003000));
 			Assert.Equal("Xiaoyu", gui.MyGirlName.text);
 			Assert.True(gui.Qinmidu.activeSelf);
@@ -227,6 +231,7 @@ public class GirlTests : IDisposable
 	static GUIChangeCloth OpenWardrobe(GameClient client)
 	{
 		GUIMain main = LoginWithGirls(client);
+		WaitForBag(client);
 		client.Click(Find<Transform>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonJingjichang));
 		client.Click(client.WaitWindow<GUIArenaReady>().ChangeCloth);
 		GUIChangeCloth cloth = client.WaitWindow<GUIChangeCloth>();

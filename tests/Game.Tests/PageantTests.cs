@@ -17,7 +17,10 @@ public class PageantTests
 	// From the main screen: the activity list, then its pageant item, which asks where the contest stands.
 	private static void OpenPageant(GameClient client)
 	{
-		GUIMain main = client.LoginAsGuest();
+		// As LoginAsGuest, with more frames: the first login of a run also waits for the code to be compiled.
+		client.Click(client.WaitWindow<GUIPreLogin>()._mGuestBtn);
+		Assert.True(client.RunUntil(() => client.Window<GUIMain>() != null && client.Window<GUIMain>().gameObject.activeInHierarchy, 6000));
+		GUIMain main = client.Window<GUIMain>();
 		client.Click(main.ActBtnNull);
 		Assert.True(client.RunUntil(() => main.ActGrid.transform.childCount >= 2));
 		client.Click(main.ActGrid.transform.Find("Activity1"));

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -25,11 +24,40 @@ public class ShopTests
 	}
 
 	[Fact]
+	public void FlowerShopSellsAGoodAndRefreshesItsStock()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = Login(client);
+			client.Click(main.PottingBtn);
+			GUIPotting potting = client.WaitWindow<GUIPotting>();
+			client.Run(2);
+			client.Click(potting.FlowerShop);
+			GUIShop shop = client.WaitWindow<GUIShop>();
+			client.Run(2);
+			Assert.True(client.RunUntil(() => Row(shop.gsScrollListCloth, "clothItemObj8") != null));
+			Transform gift = Row(shop.gsScrollListCloth, "clothItemObj0");
+			Assert.Equal("500", gift.Find("UILablePrice").GetComponent<UILabel>().text);
+			Assert.Equal(client.Word(5034) + " 4", gift.Find("UILableNum").GetComponent<UILabel>().text);
+			client.Click(gift);
+			client.Click(shop.buyCloth);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5001))));
+			Assert.Equal(client.Word(5034) + " 3", gift.Find("UILableNum").GetComponent<UILabel>().text);
+
+			client.Click(shop.refreshBtn);
+			GUIDialog dialog = client.WaitWindow<GUIDialog>();
+			client.Click(dialog._mOkBTN);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5011))));
+			client.Click(shop.exitBtn);
+			Assert.NotNull(client.WaitWindow<GUIPotting>());
+		}
+	}
+
+	[Fact]
 	public void RankingShowsBoardsAndOpensTheMedalShop()
 	{
 		using (GameClient client = new GameClient())
 		{
-			Application.logWriter = new StreamWriter("/tmp/j9/log.txt") { AutoFlush = true };
 			GUIMain main = Login(client);
 			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonPaihangbang));
 			GUIRankingList rank = client.WaitWindow<GUIRankingList>();
@@ -55,6 +83,10 @@ public class ShopTests
 			client.Click(Row(shop.gsScrollListCloth, "clothItemObj0"));
 			client.Click(shop.buyCloth);
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5001))));
+
+			// Leaving the medal shop lists the ranking again.
+			client.Click(shop.exitBtn);
+			Assert.True(client.RunUntil(() => client.Window<GUIRankingList>() != null && client.Window<GUIRankingList>() != rank));
 		}
 	}
 
@@ -210,7 +242,6 @@ public class ShopTests
 	{
 		using (GameClient client = new GameClient())
 		{
-			Application.logWriter = new StreamWriter("/tmp/j9/log.txt") { AutoFlush = true };
 			GUIMain main = Login(client);
 			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonNvyoushuxing));
 			GUIGirlAttribute attribute = client.WaitWindow<GUIGirlAttribute>();
@@ -218,7 +249,25 @@ public class ShopTests
 			client.Click(attribute.ClothBtn);
 			GUIClothShop shop = client.WaitWindow<GUIClothShop>();
 			client.Run(5);
-			System.Console.WriteLine("DBG " + string.Join(",", shop.gsScrollListCloth.transform.Cast<Transform>().Select(t => t.name)) + " | " + string.Join(",", shop.gsScrollListBodyPart.transform.Cast<Transform>().Select(t => t.name)));
+			// The suit tab comes first: the swimsuit alone.
+			Assert.True(client.RunUntil(() => shop.gsScrollListCloth.transform.childCount > 0));
+			Assert.Equal("clothItemObj8", shop.gsScrollListCloth.transform.GetChild(0).name);
+			client.Click(shop.InviteGirlBtn);
+			client.Click(Row(shop.mGirlInviteSlot.GirlGrid, "GirlItem1217004000"));
+			Assert.True(shop.GiveBtn.gameObject.activeSelf);
+			client.Run(30);
+			client.Click(Row(shop.gsScrollListCloth, "clothItemObj8"));
+			Assert.Equal(client.Word(40005), shop.ItemNameLabel.text);
+			client.SetData("GS2C_Shop_Buy_Res", "{ \"itemId\": 1312001, \"limitCount\": 1, \"haveBuyCount\": 1, \"itemNum\": 1 }");
+			client.Click(shop.GiveBtn);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5001))));
+			Assert.True(client.RunUntil(() => client.Window<GUISingleDrop>() != null));
+			Assert.Equal(client.Word(5034) + " 0", Row(shop.gsScrollListCloth, "clothItemObj8").Find("UILableNum").GetComponent<UILabel>().text);
+
+			client.Click(shop.refreshBtn);
+			GUIDialog dialog = client.WaitWindow<GUIDialog>();
+			client.Click(dialog._mOkBTN);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5011))));
 		}
 	}
 }
