@@ -72,7 +72,7 @@ public static class Player
 		for (int i = 0; i < frames; i++)
 		{
 			PlayerLoop.Step();
-			Thread.Sleep(2);
+			Thread.Sleep(5);
 		}
 	}
 

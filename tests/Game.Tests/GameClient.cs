@@ -18,6 +18,25 @@ public class GameClient : IDisposable
 	public readonly GameServer Server;
 	public readonly string DataFolder;
 
+	// The first use of each precompiled serializer compiles its large switch methods. Done here once, so that a
+	// cold start's first replies do not come after the client's own reply timeout (a few seconds of game time,
+	// which fast test frames run through quickly).
+	static GameClient()
+	{
+		foreach (PacketOpcode opcode in Enum.GetValues(typeof(PacketOpcode)))
+		{
+			Type reply = Singleton<PacketManager>.Instance.GetReplyType(opcode);
+			Type model = reply == null ? null : Singleton<PacketManager>.Instance.GetSerializerType(reply);
+			if (model != null)
+			{
+				MemoryStream body = new MemoryStream();
+				((ProtoBuf.Meta.TypeModel)Activator.CreateInstance(model)).Serialize(body, Activator.CreateInstance(reply));
+				body.Position = 0;
+				Packet.Parse(opcode, body);
+			}
+		}
+	}
+
 	public GameClient()
 	{
 		DataFolder = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
@@ -32,7 +51,8 @@ public class GameClient : IDisposable
 		string settings = Path.Combine(DataFolder, "GameSettings.txt");
 		File.WriteAllText(settings, "LoginServerHost=127.0.0.1\nLoginServerPort=" + Server.LoginPort + "\n");
 		Environment.SetEnvironmentVariable("GAME_SETTINGS", settings);
-		Application.logWriter = TextWriter.Null;
+		// The client's log goes to the file GAME_TEST_LOG names, if any.
+		Application.logWriter = Environment.GetEnvironmentVariable("GAME_TEST_LOG") != null ? new StreamWriter(Environment.GetEnvironmentVariable("GAME_TEST_LOG"), true) { AutoFlush = true } : TextWriter.Null;
 		PlayerLoop.Reset();
 		new GameObject("Globals").AddComponent<Globals>();
 	}
@@ -43,12 +63,14 @@ public class GameClient : IDisposable
 		File.WriteAllText(Path.Combine(DataFolder, replyType + ".json"), json);
 	}
 
+	// Each frame takes at least a few milliseconds of real time, so that the client's timeouts, counted in
+	// game time, leave the network and the server stand-in time to answer even on a loaded machine.
 	public bool RunUntil(Func<bool> done, int maxFrames = 900)
 	{
 		for (int i = 0; i < maxFrames && !done(); i++)
 		{
 			PlayerLoop.Step();
-			Thread.Sleep(1);
+			Thread.Sleep(4);
 		}
 		return done();
 	}
