@@ -71,8 +71,9 @@ public class TaskManager
     /// </summary>
     public int mCurTaskId = -1;
     public bool identityProcessing;
-    public int mReqTaskChoiceNewId;
-    public int mReqTaskNameNewId;
+    // The role creation tasks (TaskConfig): naming the role, then choosing its identity.
+    public int mReqTaskChoiceNewId = 10100200;
+    public int mReqTaskNameNewId = 10100100;
     public string mStrRoleName = string.Empty;
     public Dictionary<int, string> mIdentityToPayDic = new Dictionary<int, string>();
     public URLTextureData urlTexture;

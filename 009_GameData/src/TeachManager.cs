@@ -113,9 +113,20 @@ public class TeachManager
         NewOpenWindowEvent("TaskAccepted" + taskID);
     }
 
+    // Role creation goes on from the naming task to the identity choice, and from the choice into the game.
     public void NewTaskFinishedEvent(int taskID)
     {
         NewOpenWindowEvent("TaskFinished" + taskID);
+        TaskManager task = Globals.Instance.MTaskManager;
+        if (taskID == task.mReqTaskNameNewId)
+        {
+            task.identityProcessing = true;
+            Globals.Instance.MGUIManager.CreateWindow<GUICreateRole>(delegate(GUICreateRole gui) { gui.Invoke("UpdateThirdStep", 0.1f); });
+        }
+        else if (taskID == task.mReqTaskChoiceNewId)
+        {
+            Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_PORT);
+        }
     }
 
     public void ClearCacheTeachDataDic()

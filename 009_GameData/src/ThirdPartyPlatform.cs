@@ -40,8 +40,17 @@ public static class ThirdPartyPlatform
 	}
 
 	// Buys the commodity's store product for the order the game server opened (CommodityData.orderId).
+	// Some callers set only its ItemID (GuiRecommended's real-money rows, GUICreateRole): the product
+	// is then the catalogue's commodity of that id.
 	public static void PayForCommodity(CommodityData commodity)
 	{
-		U3dAppStoreSender.BuyProduct(commodity.commodityStr, commodity.orderId);
+		string product = commodity.commodityStr;
+		foreach (CommodityType type in new CommodityType[] { CommodityType.Recharge, CommodityType.GameInner })
+		{
+			CommodityData known = ShopDataManager.GetCommodityList(type).Find(c => c.ItemID == commodity.ItemID);
+			if (known != null)
+				product = known.commodityStr;
+		}
+		U3dAppStoreSender.BuyProduct(product, commodity.orderId);
 	}
 }

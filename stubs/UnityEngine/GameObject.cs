@@ -117,12 +117,18 @@ namespace UnityEngine
 			foreach (GameObject go in s_all.ToArray())
 			{
 				if (go._destroyed || !go.activeInHierarchy) continue;
-				string p = PathOf(go.transform);
-				if (name.IndexOf('/') < 0 ? go.name == name : name[0] == '/' ? p == name.Substring(1) : p == name || p.EndsWith("/" + name)) return go;
+				foreach (string p in new[] { PathOf(go.transform, false), PathOf(go.transform, true) })
+					if (name.IndexOf('/') < 0 ? go.name == name : name[0] == '/' ? p == name.Substring(1) : p == name || p.EndsWith("/" + name)) return go;
 			}
 			return null;
 		}
-		static string PathOf(Transform t) { return t._parent == null ? t.name : PathOf(t._parent) + "/" + t.name; }
+		// A path names a placeholder widget with or without its panel.
+		static string PathOf(Transform t, bool noPanel)
+		{
+			if (t._parent == null) return t.name;
+			Transform p = noPanel && t._parent._parent != null && t._parent._gameObject._placeholder && t._parent.name == t.name + "Panel" ? t._parent._parent : t._parent;
+			return PathOf(p, noPanel) + "/" + t.name;
+		}
 
 		internal void DestroyNow()
 		{
@@ -197,7 +203,8 @@ namespace UnityEngine
 		static Object Reference(Component c, string name, Type ft, int depth)
 		{
 			Transform child = c.transform.FindOnly(name);
-			GameObject go = child != null ? child._gameObject : Placeholder(name, c.transform);
+			// A widget set in the editor sits in a panel of its own, so hiding a widget's parent does not hide the window.
+			GameObject go = child != null ? child._gameObject : Placeholder(name, Placeholder(name + "Panel", c.transform)._transform);
 			if (ft == typeof(GameObject)) return go;
 			Component v = go._components.FirstOrDefault(ft.IsInstanceOfType);
 			if (v == null)
@@ -364,6 +371,10 @@ namespace UnityEngine
 			}
 			return t;
 		}
-		internal Transform FindOnly(string name) { return _children.FirstOrDefault(c => c.name == name); }
+		// A placeholder widget is also found through its panel.
+		internal Transform FindOnly(string name)
+		{
+			return _children.FirstOrDefault(c => c.name == name) ?? _children.FirstOrDefault(c => c.name == name + "Panel" && c._gameObject._placeholder)?.FindOnly(name);
+		}
 	}
 }

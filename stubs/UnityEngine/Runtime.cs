@@ -82,6 +82,8 @@ namespace UnityEngine
 				string file = s_textExts.Select(e => Path.Combine(Folder, path + e)).FirstOrDefault(File.Exists);
 				if (file != null) return new TextAsset(File.ReadAllBytes(file)) { name = name };
 				if (type == typeof(TextAsset)) return null;
+				// The game keeps its audio under Sounds/: an untyped load there is an audio clip.
+				if (path.StartsWith("Sounds/")) type = typeof(AudioClip);
 			}
 			if (type == typeof(Object) || type == typeof(GameObject) || typeof(Component).IsAssignableFrom(type))
 			{

@@ -118,4 +118,78 @@ public class ArenaModelTests
 			Assert.Null(client.Window<GUIArenaDare>());
 		}
 	}
+
+	// The special-shop button appears at login (the push data has a limit time); after the talk the recommended goods open.
+	static GuiRecommended OpenRecommended(GameClient client, GUIMain main)
+	{
+		Assert.True(client.RunUntil(() => main.SpecialShopBtn.gameObject.activeSelf));
+		client.Click(main.SpecialShopBtn);
+		client.Click(client.WaitWindow<GUISingleDrop>()._mTalkText);
+		return client.WaitWindow<GuiRecommended>();
+	}
+
+	[Fact]
+	public void RecommendedGoodsAreBoughtAndTheRealMoneyRowStaysUnpaid()
+	{
+		using (GameClient client = new GameClient())
+		{
+			client.SetData("GS2C_Pay_Get_Goods_Res", "{ \"payPoint\": 2, \"goods\": [ { \"id\": 5, \"amount\": 30, \"commodityStr\": \"diamond_300\" },"
+				+ " { \"id\": 1, \"amount\": 3, \"commodityStr\": \"gift_1\" } ] }");
+			GUIMain main = client.LoginAsGuest();
+			GuiRecommended shop = OpenRecommended(client, main);
+			client.Run(2);
+			Transform[] rows = shop.RECGrid.transform.Cast<Transform>().ToArray();
+			Assert.Equal(4, rows.Length);
+			Assert.Equal(string.Format(client.Word(5035), 80), Label(rows[0], "RecomLabel"));
+			Assert.Equal("80", Label(rows[0], "UILablePrice"));
+			Assert.Equal("30.00", Label(rows[2], "MoneyLabel"));
+			Assert.True(rows[3].Find("OutBuyBtn").gameObject.activeSelf);
+
+			client.Click(rows[0].Find("BuyButton"));
+			Assert.True(client.RunUntil(() => rows[0].Find("OutBuyBtn").gameObject.activeSelf));
+			Assert.Contains(client.Word(5001), client.Tips());
+
+			U3dAppStoreSender.Requests.Clear();
+			client.Click(rows[2].Find("BuyButton"));
+			Assert.True(client.RunUntil(() => U3dAppStoreSender.Requests.Count > 0));
+			Assert.Equal("BuyProduct diamond_300 ORD-100001-0001", U3dAppStoreSender.Requests[0]);
+			client.Run(30);
+			Assert.NotNull(client.Window<GuiRecommended>());
+
+			// The exit closes the goods; a push with a promotion id shows the gift pack, bought through the store too.
+			client.Click(shop.ButtonExit);
+			Assert.True(client.RunUntil(() => client.Window<GuiRecommended>() == null));
+			client.SetData("GS2C_Shop_Push_Goods_Res", "{ \"promotionId\": 1, \"goods\": [ { \"itemId\": 1401001, \"currencyType\": 1 } ] }");
+			shop = OpenRecommended(client, main);
+			Assert.True(shop.giftWindow.activeSelf);
+			Assert.Equal("X10000", shop.get_gold.text);
+			Assert.Equal("X100", shop.get_diamond.text);
+			Assert.Equal("$  15.00", shop.old_price.text);
+			Assert.Equal("$  3.00", shop.new_price.text);
+			client.Click(shop.buyGiftBtn);
+			Assert.True(client.RunUntil(() => U3dAppStoreSender.Requests.Count > 1));
+			Assert.Equal("BuyProduct gift_1 ORD-100001-0001", U3dAppStoreSender.Requests[1]);
+		}
+	}
+
+	[Fact]
+	public void RecommendedGoodsSkipUnknownItemsAndAFailedBuyChangesNothing()
+	{
+		using (GameClient client = new GameClient())
+		{
+			client.SetData("GS2C_Shop_Push_Goods_Res", "{ \"limitTime\": 3600, \"goods\": [ { \"itemId\": 999, \"currencyType\": 1, \"limitCount\": 1 },"
+				+ " { \"itemId\": 1401001, \"currencyType\": 1, \"price\": 100, \"priceDiscount\": 100, \"discount\": 100, \"limitCount\": 5 } ] }");
+			client.SetData("GS2C_Shop_Buy_Res", "{ \"errorCode\": 10001 }");
+			GuiRecommended shop = OpenRecommended(client, client.LoginAsGuest());
+			client.Run(2);
+			Transform row = shop.RECGrid.transform.Cast<Transform>().Single();
+			Assert.Equal(client.Word(5036), Label(row, "RecomLabel"));
+			Assert.Equal("100", Label(row, "NoCurrencyLabel"));
+
+			client.Click(row.Find("BuyButton"));
+			client.Run(50);
+			Assert.False(row.Find("OutBuyBtn").gameObject.activeSelf);
+			Assert.DoesNotContain(client.Word(5001), client.Tips());
+		}
+	}
 }

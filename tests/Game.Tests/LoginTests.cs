@@ -152,6 +152,58 @@ public class LoginTests : IDisposable
 		}
 	}
 
+	private static GUICreateRole NewAccountNamed(GameClient client)
+	{
+		JsonNode enter = JsonNode.Parse(File.ReadAllText(Path.Combine(client.DataFolder, "Enter_Game_Res.json")));
+		enter["isFirst"] = true;
+		client.SetData("Enter_Game_Res", enter.ToJsonString());
+		client.Click(client.WaitWindow<GUIPreLogin>()._mGuestBtn);
+		GUICreateRole create = client.WaitWindow<GUICreateRole>();
+		Assert.True(client.RunUntil(() => create.mInputLableNamed.text != string.Empty));
+		client.Click(create.mImgBtnNamedOK);
+		create = null;
+		Assert.True(client.RunUntil(() => (create = client.Window<GUICreateRole>()) != null && create.mCareerChoice.activeInHierarchy && !create.mRoleNamed.activeSelf));
+		return create;
+	}
+
+	// The picker plug-in tells the window of the identity picked (UpdateCurrent); a paid one shows its Buy button.
+	[Fact]
+	public void NewAccountChoosesAnIdentity()
+	{
+		using (GameClient client = new GameClient())
+		{
+			client.SetData("GS2C_Pay_Identy_List_Res", "{ \"Pay_Identys\": [ { \"identyId\": 2, \"regGoodId\": \"9002\" } ] }");
+			GUICreateRole create = NewAccountNamed(client);
+			create.IPSpritePickerObj.CurrentSpriteName = "Identity_Model";
+			create.UpdateCurrent();
+			Assert.True(create.NPayObj.activeSelf);
+			Assert.Equal(Vector3.zero, create.mImgBtnCareerOK.transform.localScale);
+			create.IPSpritePickerObj.CurrentSpriteName = "Identity_Student";
+			create.UpdateCurrent();
+			Assert.Equal("Student", create.mLBCareer.text);
+			Assert.False(create.NPayObj.activeSelf);
+			client.Click(create.mImgBtnCareerOK);
+			Assert.True(client.RunUntil(() => create.mLBRoleName.text == Globals.Instance.MGameDataManager.MActorData.BasicData.Name));
+			Assert.True(create.mRoleNameInfo.activeInHierarchy);
+			Assert.Equal(1, Globals.Instance.MGameDataManager.MActorData.RoleGirl.Family);
+		}
+	}
+
+	[Fact]
+	public void NewAccountConfirmsTheRoleCardIntoTheGame()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUICreateRole create = NewAccountNamed(client);
+			client.Click(create.mImgBtnCareerOK);
+			Assert.True(client.RunUntil(() => create.mRoleNameInfo.activeInHierarchy));
+			client.Click(create.mRoleNameInfo.transform);
+			client.WaitWindow<GUIMain>();
+			Assert.Null(client.Window<GUICreateRole>());
+			Assert.Equal(3, Globals.Instance.MGameDataManager.MActorData.RoleGirl.Family);
+		}
+	}
+
 	[Fact]
 	public void LoginServerRefusalsShowTheGamesTips()
 	{

@@ -150,4 +150,139 @@ public class MainScreenTests
 			Assert.True(client.RunUntil(() => !main.gameObject.activeInHierarchy));
 		}
 	}
+
+	private static void ClickFunction(GameClient client, GUIMain main, GUIMain.EFunctionButtonType type)
+	{
+		string name = "ButtonInvisible" + (int)type;
+		client.Click(main.GetComponentsInChildren<UIImageButton>(true).First(b => b.name == name));
+	}
+
+	[Theory]
+	[InlineData(GUIMain.EFunctionButtonType.ButtonYuehui, typeof(GUIDating))]
+	[InlineData(GUIMain.EFunctionButtonType.ButtonWupin, typeof(GUIShipBag))]
+	[InlineData(GUIMain.EFunctionButtonType.ButtonNvyoushuxing, typeof(GUIGirlAttribute))]
+	[InlineData(GUIMain.EFunctionButtonType.ButtonYouJian, typeof(GUIMail))]
+	[InlineData(GUIMain.EFunctionButtonType.ButtonRenwu, typeof(GUIMission))]
+	[InlineData(GUIMain.EFunctionButtonType.ButtonHome, typeof(GUIHomeChoice))]
+	[InlineData(GUIMain.EFunctionButtonType.ButtonXingyunbaoxiang, typeof(GUILottery))]
+	[InlineData(GUIMain.EFunctionButtonType.ButtonJingjichang, typeof(GUIArenaReady))]
+	public void MainButtonsOpenTheirWindows(GUIMain.EFunctionButtonType button, System.Type window)
+	{
+		using (GameClient client = new GameClient())
+		{
+			ClickFunction(client, client.LoginAsGuest(), button);
+			Assert.True(client.RunUntil(() => UnityEngine.Object.FindObjectsOfType<GUIWindow>().Any(w => w.GetType() == window)));
+		}
+	}
+
+	[Fact]
+	public void ActivityListOpensTheSpaGame()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonHuodong);
+			Assert.True(client.RunUntil(() => main.ActGrid.transform.childCount == 7));
+			client.Click(main.ActGrid.transform.Find("Activity2"));
+			client.WaitWindow<GUISmallGame>();
+		}
+	}
+
+	[Fact]
+	public void WishListGivesTheWishedGift()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonXinYuan);
+			Assert.True(client.RunUntil(() => main.WishUIGrid.transform.childCount == 3));
+			client.Click(main.WishUIGrid.transform.GetChild(0));
+			Assert.Equal("She wishes for a bouquet.", main.WishLabel.text);
+			client.Click(main.GirlWishInfoGiveBtn);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5007))));
+		}
+	}
+
+	[Fact]
+	public void GoingOutReachesTheBuildingAndTheJobStripCollects()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonWaiChu);
+			client.Click(main.FunctionJobBtn);
+			GUIBuildExplore explore = client.WaitWindow<GUIBuildExplore>();
+			Assert.Equal(110, Globals.Instance.MGameDataManager.MActorData.BuildID);
+			client.Click(explore._mCloseBtn);
+			Assert.True(client.RunUntil(() => main.JobInformation.transform.childCount > 0 && main.gameObject.activeInHierarchy));
+			client.Click(main.JobInformation.transform.GetChild(0).Find("ButtonWorking"));
+			client.WaitWindow<GUIJob>();
+		}
+	}
+
+	[Fact]
+	public void SpecialShopButtonOpensThePromotion()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			Assert.True(client.RunUntil(() => main.SpecialShopBtn.gameObject.activeInHierarchy));
+			client.Click(main.SpecialShopBtn);
+			Assert.Equal(client.Word(5037), client.WaitWindow<GUISingleDrop>()._mTalkText.text);
+			client.WaitWindow<GuiRecommended>();
+			Assert.Equal(4, Globals.Instance.mShopDataManager.shopToGoodList[5201].mShopGoodsList.Count);
+		}
+	}
+
+	[Fact]
+	public void FinishedSuitPlaysItsCutscene()
+	{
+		using (GameClient client = new GameClient())
+		{
+			ClickFunction(client, client.LoginAsGuest(), GUIMain.EFunctionButtonType.ButtonNvyoushuxing);
+			GUIGirlAttribute girls = client.WaitWindow<GUIGirlAttribute>();
+			Assert.True(client.RunUntil(() => girls.MyPreatyGirlGrid.transform.childCount == 3));
+			client.Click(girls.MyPreatyGirlGrid.GetComponentsInChildren<UICheckbox>(true).First(c => ((GirlData)c.Data).BasicData.Name == "Xiaoyu"));
+			client.Click(girls.ClothGird.transform.Find("ASuitObj3"));
+			GUISceneEffect scene = client.WaitWindow<GUISceneEffect>();
+			Assert.False(girls.gameObject.activeInHierarchy);
+			client.Click(scene.SkipBtn);
+			Assert.True(client.RunUntil(() => client.Window<GUISceneEffect>() == null && girls.gameObject.activeInHierarchy));
+			Assert.False(client.Window<GUIMain>().gameObject.activeInHierarchy);
+		}
+	}
+
+	[Fact]
+	public void AFormHidesTheMainScreenUntilItCloses()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonYouJian);
+			GUIMail mail = client.WaitWindow<GUIMail>();
+			Assert.True(client.RunUntil(() => !main.gameObject.activeInHierarchy));
+			client.Click(mail.ExitBtn);
+			Assert.True(client.RunUntil(() => client.Window<GUIMail>() == null && main.gameObject.activeInHierarchy));
+			Assert.True(Globals.Instance.MSceneManager.mMainCamera.enabled);
+		}
+	}
+
+	[Fact]
+	public void DateWishNeedsLovePoints()
+	{
+		using (GameClient client = new GameClient())
+		{
+			foreach (string reply in new[] { "Enter_Game_Res", "Send_Player_Role" })
+			{
+				client.SetData(reply, File.ReadAllText(Path.Combine(client.DataFolder, reply + ".json")).Replace("\"lovePoint\": 12", "\"lovePoint\": 0"));
+			}
+			GUIMain main = client.LoginAsGuest();
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonXinYuan);
+			Assert.True(client.RunUntil(() => main.WishUIGrid.transform.childCount == 3));
+			client.Click(main.WishUIGrid.transform.GetChild(1));
+			client.Click(main.GirlWishInfoDatingBtn);
+			Assert.Contains(client.Word(20028), client.Tips());
+			Assert.Null(client.Window<GUIDating>());
+		}
+	}
 }

@@ -152,4 +152,111 @@ public class SocialTests
 			client.Run(30);
 		}
 	}
+
+
+	static GUIMyFriend OpenFriends(GameClient client)
+	{
+		client.Click(Find<UIImageButton>(client.LoginAsGuest(), "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonHaoyou));
+		GUIMyFriend friends = client.WaitWindow<GUIMyFriend>();
+		Assert.True(client.RunUntil(() => Labels(friends.FriendGrid, "NameLabel").Length == 3));
+		return friends;
+	}
+
+	[Fact]
+	public void FriendListShowsOnlineFriendsFirst()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMyFriend friends = OpenFriends(client);
+			Assert.Equal(new[] { "Lily", "Emma", "Chloe" }, Labels(friends.FriendGrid, "NameLabel"));
+			Assert.Equal("3/30", friends.FriendNumLabel.text);
+			Assert.Equal(3, Globals.Instance.MGameDataManager.GetFriendDataList().Count);
+			client.Run(30);
+		}
+	}
+
+	[Fact]
+	public void GivingEnergyDisablesTheFriendsButton()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMyFriend friends = OpenFriends(client);
+			UIImageButton send = Find<UIImageButton>(friends.FriendGrid.transform.GetChild(0), "Button");
+			client.Click(send);
+			Assert.True(client.RunUntil(() => !send.isEnabled));
+			Assert.Equal(client.Word(18025), Find<UILabel>(friends.FriendGrid.transform.GetChild(0), "ButtonLabel").text);
+			client.Run(30);
+		}
+	}
+
+	[Fact]
+	public void AcceptingAFriendRequestRemovesItsRow()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMyFriend friends = OpenFriends(client);
+			client.Click(friends.AddChecbox);
+			Assert.True(client.RunUntil(() => Labels(friends.ApplyGrid, "NameLabel").Length == 2));
+			client.Click(Find<UIImageButton>(friends.ApplyGrid.transform.GetChild(0), "YesButton"));
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(18007))));
+			Assert.True(client.RunUntil(() => Labels(friends.ApplyGrid, "NameLabel").Length == 1));
+			client.Run(30);
+		}
+	}
+
+	[Fact]
+	public void SearchingANameListsPlayersToAdd()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMyFriend friends = OpenFriends(client);
+			client.Click(friends.mAddFriendButton);
+			UICamera.Type(friends.FriendUIInput.gameObject, "Oli");
+			client.Click(friends.ApplyButton);
+			Assert.True(client.RunUntil(() => Labels(friends.VerifyGrid, "NameLabel").Length == 2));
+			client.Click(Find<UIImageButton>(friends.VerifyGrid.transform.GetChild(0), "AddButton"));
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(18010))));
+			client.Run(30);
+		}
+	}
+
+	[Fact]
+	public void WorldChatSenderProfileOpensInTheFriendWindow()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIChat chat = OpenChat(client, client.LoginAsGuest());
+			UIButton sender = chat.mWorldGrid.GetComponentsInChildren<UIButton>().First(b => b.data is rennotia.BI_Chat_Player);
+			client.Click(sender);
+			client.Click(Find<UIImageButton>(sender, "BtnViewInformation"));
+			GUIMyFriend friends = client.WaitWindow<GUIMyFriend>();
+			Assert.True(client.RunUntil(() => friends.DetailedLiteratureLabel.text == "30"));
+			Assert.True(friends.DetailedInfoFrameObj.activeInHierarchy);
+			client.Click(friends.AddFButton);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(18010))));
+			client.Run(30);
+		}
+	}
+
+	[Fact]
+	public void EmptySearchAndRefusedFriendRequestShowTheGamesTips()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMyFriend friends = OpenFriends(client);
+			client.Click(friends.mAddFriendButton);
+			client.Click(friends.ApplyButton);
+			Assert.Contains(client.Word(18014), client.Tips());
+			client.SetData("GS2C_Add_Friend_Res", "{ \"errorCode\": 20004 }");
+			UICamera.Type(friends.FriendUIInput.gameObject, "Oli");
+			client.Click(friends.ApplyButton);
+			Assert.True(client.RunUntil(() => Labels(friends.VerifyGrid, "NameLabel").Length == 2));
+			client.Click(Find<UIImageButton>(friends.VerifyGrid.transform.GetChild(0), "AddButton"));
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(20004))));
+			client.SetData("GS2C_Nearby_Friend_List_Res", "{ \"friendRes\": [] }");
+			client.Click(friends.NearByButton);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(18022))));
+			client.Run(30);
+		}
+	}
 }
