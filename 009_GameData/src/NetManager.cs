@@ -93,8 +93,11 @@ public abstract class NetManager : MonoBehaviour
 			{
 				// Any exception in receiving, sending or sequenced handling drops the state to
 				// NotConnect, which starts the 5-second reconnect timer below.
-				this.m_recvCoroutine.MoveNext();
+				// Sending comes first: a packet queued by a handler during receiving waits for the next frame,
+				// so the login connection, which stops pumping once logged in, cannot take the game server's
+				// first request from the shared queue.
 				this.m_sendCoroutine.MoveNext();
+				this.m_recvCoroutine.MoveNext();
 				if (this.m_sequencePacket)
 				{
 					Singleton<PacketManager>.Instance.Update();
