@@ -19,6 +19,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
 			if (res.playerRole != null)
 			{
 				Globals.Instance.MGameDataManager.MActorData.UpdateFromServerData(res.playerRole);
+				SetCurrentSeaArea(res.playerRole.portId);
 			}
 			Singleton<GameStatusManager>.Instance.SetGameState(res.isFirst ? GameState.GAME_STATE_ROLE_CREATE : GameState.GAME_STATE_PORT);
 		}
@@ -41,6 +42,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
 			if (res.playerRole != null)
 			{
 				Globals.Instance.MGameDataManager.MActorData.UpdateFromServerData(res.playerRole);
+				SetCurrentSeaArea(res.playerRole.portId);
 			}
 			Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_PORT);
 		}
@@ -48,5 +50,47 @@ public partial class NetReceiver : Singleton<NetReceiver>
 		{
 			Globals.Instance.MGUIManager.ShowErrorTips(res.errorCode);
 		}
+	}
+
+	/// <summary>
+	/// Reply to travelling to another area (GUIWorldMap, with GUILoading waiting): the area becomes the
+	/// current one and its scene is loaded, which closes the loading window. A refusal drops the loading
+	/// window and shows the error.
+	/// </summary>
+	[PacketHandler(PacketOpcode.C2GS_ENTER_PORT_REQ, typeof(Enter_Port_Res))]
+	public void ReceiveEnterPort(Packet pak)
+	{
+		GUIRadarScan.Hide();
+		Enter_Port_Res res = (Enter_Port_Res)pak.m_object;
+		if (res.errorCode == 10000 && res.seaPort != null)
+		{
+			SetCurrentSeaArea(res.seaPort.seaId);
+			Globals.Instance.MGameDataManager.MCurrentSeaAreaData.UpdateFromServerData(res.seaPort);
+			GUIWorldMap map = Globals.Instance.MGUIManager.GetGUIWindow<GUIWorldMap>();
+			if (map != null)
+			{
+				map.Close();
+			}
+			SeaAreaConfig.SeaAreaObject area = null;
+			Globals.Instance.MDataTableManager.GetConfig<SeaAreaConfig>().GetSeaAreaElement(res.seaPort.seaId, out area);
+			Singleton<GameStatusManager>.Instance.MGameNextState = GameState.GAME_STATE_PORT;
+			Globals.Instance.MSceneManager.ChangeScene(area != null ? area.SceneName : string.Empty, Vector3.zero);
+		}
+		else
+		{
+			GUILoading loading = Globals.Instance.MGUIManager.GetGUIWindow<GUILoading>();
+			if (loading != null)
+			{
+				loading.Close();
+			}
+			Globals.Instance.MGUIManager.ShowErrorTips(res.errorCode);
+		}
+	}
+
+	// The player's area (SeaAreaConfig id, the same as its port's) with its port from the config.
+	private void SetCurrentSeaArea(int seaId)
+	{
+		Globals.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID = seaId;
+		Globals.Instance.MGameDataManager.MCurrentSeaAreaData.FillDataFromConfig();
 	}
 }

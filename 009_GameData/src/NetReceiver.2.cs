@@ -578,6 +578,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
         GS2C_Map_Port_Info_Res res = (GS2C_Map_Port_Info_Res)pak.m_object;
         if (res.errorCode == 10000)
         {
+            Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIWorldMap>(delegate(GUIWorldMap map) { map.ShowWorldMap(); });
         }
         else
         {

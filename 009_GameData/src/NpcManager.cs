@@ -38,10 +38,19 @@ public class NpcManager
 
     /// <summary>
     /// Walks to a building from the main window's shortcuts; on arrival the building's explore
-    /// task is asked for.
+    /// task is asked for. A building on another map is reached through the world map: the map is
+    /// asked for and, once open, travels to nTarMapMoveID.
     /// </summary>
     public void MapShortCutMoveAnimation(int targetBuild)
     {
+        int mapID;
+        if (Globals.Instance.MDataTableManager.GetConfig<PortsBuildingConfig>().GetMapID(targetBuild, out mapID)
+            && mapID != Globals.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID)
+        {
+            nTarMapMoveID = mapID;
+            NetSender.Instance.RequestMapInfo(Globals.Instance.MGameDataManager.MActorData.PlayerID);
+            return;
+        }
         Globals.Instance.MGameDataManager.MActorData.BuildID = targetBuild;
         NetSender.Instance.C2GSRequestExploreTask(targetBuild);
         GUIRadarScan.Show();

@@ -12,7 +12,9 @@ public class SmallGameSlid : MonoBehaviour
     public delegate void SlidStartEvent(GameObject obj, bool pressed);
     public delegate void SlidFailEvent();
 
-    public float LifeTime = 3f;
+    // As long as a tap item's 1 s shrink: at most one other item is left when the next one comes (every
+    // 0.5 s at the end), so the window's placing loop always finds room.
+    public float LifeTime = 1f;
 
     public event SlidPositionEvent TimeFinshedEvent;
     public event SlidPositionEvent Succeed;

@@ -162,6 +162,15 @@ public class TaskManager
         {
             gui.UpdateData(taskID, delegate(int callBackType)
             {
+                // The tasks of TaskConfig._taskReNameGirlDict have the player name their girl after the talk;
+                // the rename's reply then completes the current task (NetReceiver.ReceiveRenamedGirlResponse),
+                // which ReceiveTaskComplete cleared after starting this talk.
+                int girlLogicID;
+                if (TaskConfig._taskReNameGirlDict.TryGetValue(taskID, out girlLogicID))
+                {
+                    mCurTaskId = taskID;
+                    Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIReName>(delegate(GUIReName reName) { reName.updateGirlData(girlLogicID); });
+                }
                 if (callback != null)
                 {
                     callback();

@@ -117,7 +117,7 @@ public class GameServer : IDisposable
 		return true;
 	}
 
-	// The reply frame for one request, or null when the client registers no reply for the opcode.
+	// The reply frames for one request, or null when the client registers no reply for the opcode.
 	public byte[] Answer(PacketOpcode opcode, byte[] body)
 	{
 		Type replyType = Singleton<PacketManager>.Instance.GetReplyType(opcode);
@@ -126,13 +126,31 @@ public class GameServer : IDisposable
 			Console.Error.WriteLine("server: no reply registered for " + opcode);
 			return null;
 		}
+		string file = Path.Combine(m_dataFolder, replyType.FullName.Replace("rennotia.", "").Replace('+', '.') + ".json");
+		string text = File.Exists(file) ? File.ReadAllText(file) : null;
+		// A data file holding a list answers with one reply per element, in order (the store's commodity
+		// lists, one reply for each payPoint).
+		if (text != null && text.TrimStart().StartsWith("["))
+		{
+			MemoryStream frames = new MemoryStream();
+			foreach (JsonElement element in JsonDocument.Parse(text, new JsonDocumentOptions { CommentHandling = JsonCommentHandling.Skip }).RootElement.EnumerateArray())
+			{
+				byte[] one = Frame(opcode, replyType, element.GetRawText(), body);
+				frames.Write(one, 0, one.Length);
+			}
+			return frames.ToArray();
+		}
+		return Frame(opcode, replyType, text, body);
+	}
+
+	private byte[] Frame(PacketOpcode opcode, Type replyType, string text, byte[] body)
+	{
 		object reply = Activator.CreateInstance(replyType);
 		SetMember(reply, "errorCode", 10000);
-		string file = Path.Combine(m_dataFolder, replyType.FullName.Replace("rennotia.", "").Replace('+', '.') + ".json");
-		if (File.Exists(file))
+		if (text != null)
 		{
-			reply = JsonSerializer.Deserialize(File.ReadAllText(file), replyType, JsonOptions) ?? reply;
-			if (!File.ReadAllText(file).Contains("\"errorCode\""))
+			reply = JsonSerializer.Deserialize(text, replyType, JsonOptions) ?? reply;
+			if (!text.Contains("\"errorCode\""))
 			{
 				SetMember(reply, "errorCode", 10000);
 			}

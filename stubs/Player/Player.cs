@@ -5,6 +5,7 @@
 //   click <path>         a touch on the object: its UIEventListener and button handlers
 //   type <path> <text>   sets the text of the UIInput on the object
 //   wait <frames>        runs frames
+//   drag <frames>        a finger held on the screen and rubbed to and fro for frames
 //   quit
 using System;
 using System.Linq;
@@ -57,10 +58,19 @@ public static class Player
 			case "wait":
 				Run(words.Length > 1 ? int.Parse(words[1]) : FramesPerCommand);
 				break;
+			case "drag":
+				Input.SetMouseButton(0, true);
+				for (int i = 0; i < (words.Length > 1 ? int.Parse(words[1]) : FramesPerCommand); i++)
+				{
+					Input.SetMousePosition(new Vector3(Screen.width / 2 + i % 2 * 40, Screen.height / 2, 0f));
+					Run(1);
+				}
+				Input.SetMouseButton(0, false);
+				break;
 			case "quit":
 				return;
 			default:
-				Console.WriteLine("commands: show [path], click <path>, type <path> <text>, wait <frames>, quit");
+				Console.WriteLine("commands: show [path], click <path>, type <path> <text>, wait <frames>, drag <frames>, quit");
 				break;
 			}
 		}

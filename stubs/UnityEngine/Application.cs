@@ -94,12 +94,13 @@ namespace UnityEngine
 		}
 	}
 
-	// Mouse state set by the host (SetMousePosition / SetMouseButton) and read by the game a frame at a time.
+	// Mouse state set by the host (SetMousePosition / SetMouseButton / Tap) and read by the game a frame at a time.
 	public static class Input
 	{
 		static Vector3 s_pos, s_prevPos;
 		static readonly bool[] s_held = new bool[3];
 		static readonly int[] s_downFrame = { -1, -1, -1 };
+		static bool s_tap;
 
 		public static Vector3 mousePosition { get { return s_pos; } }
 		public static bool GetMouseButton(int button) { return s_held[button]; }
@@ -116,10 +117,23 @@ namespace UnityEngine
 			s_held[button] = down;
 			if (down) s_downFrame[button] = Time.frameCount + 1;
 		}
-		internal static void EndFrame() { s_prevPos = s_pos; }
+		// A touch that presses at the position for the next frame and lifts at its end.
+		public static void Tap(Vector3 position)
+		{
+			s_pos = position;
+			SetMouseButton(0, false);
+			SetMouseButton(0, true);
+			s_tap = true;
+		}
+		internal static void EndFrame()
+		{
+			s_prevPos = s_pos;
+			if (s_downFrame[0] == Time.frameCount && s_tap) { s_tap = false; s_held[0] = false; }
+		}
 		internal static void Reset()
 		{
 			s_pos = s_prevPos = Vector3.zero;
+			s_tap = false;
 			for (int i = 0; i < 3; i++) { s_held[i] = false; s_downFrame[i] = -1; }
 		}
 	}

@@ -81,7 +81,13 @@ namespace UnityEngine
 			return typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && !type.ContainsGenericParameters
 				&& type.GetConstructor(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null) != null;
 		}
-		public T[] GetComponents<T>() { return _components.OfType<T>().ToArray(); }
+		// A placeholder asked for the components of a type it has none of gets them as an editor array gets its entries.
+		public T[] GetComponents<T>()
+		{
+			if (_placeholder && CanMake(typeof(T)) && !_components.OfType<T>().Any())
+				for (int i = 0; i < PlaceholderArrayLength; i++) AddComponent(typeof(T));
+			return _components.OfType<T>().ToArray();
+		}
 		public T GetComponentInChildren<T>() { return (T)(object)GetComponentInChildren(typeof(T)); }
 		public Component GetComponentInChildren(Type type)
 		{
@@ -171,6 +177,12 @@ namespace UnityEngine
 		}
 		// An array set in the editor gets this many placeholder entries, named after the field and the index.
 		public static int PlaceholderArrayLength = 8;
+		// Arrays whose length a script counts on elsewhere: the prefab's own count (the study window's counters
+		// pair with its seven subjects, Literature..Art and energy).
+		public static readonly Dictionary<string, int> PrefabArrayLengths = new Dictionary<string, int> { { "GUIStudy.watchEncounters", 7 }, { "GUIStudy.watchEncountersMine", 7 } };
+		// Widgets hidden in their prefab that a script counts on finding hidden (the hot-spring game's result note is
+		// filled only when it is shown, once, at the end of a round).
+		public static readonly HashSet<string> PrefabHidden = new HashSet<string> { "GUISmallGame.NoteFrame" };
 		static void FillFields(Component c, int depth)
 		{
 			if (depth > 3 || c.gameObject == null) return;
@@ -195,7 +207,7 @@ namespace UnityEngine
 				Array old = f.FieldType.IsArray ? (Array)f.GetValue(c) : null;
 				if (f.GetValue(c) is Object o && o != null || old != null && (old.Length == 0 || Array.IndexOf(old, null) < 0)) continue;
 				if (!f.FieldType.IsArray) { f.SetValue(c, Reference(c, f.Name, ft, depth)); continue; }
-				Array a = Array.CreateInstance(ft, old != null ? old.Length : PlaceholderArrayLength);
+				Array a = Array.CreateInstance(ft, old != null ? old.Length : PrefabArrayLengths.TryGetValue(c.GetType().Name + "." + f.Name, out int n) ? n : PlaceholderArrayLength);
 				for (int i = 0; i < a.Length; i++) a.SetValue(Reference(c, f.Name + i, ft, depth), i);
 				f.SetValue(c, a);
 			}
@@ -205,6 +217,7 @@ namespace UnityEngine
 			Transform child = c.transform.FindOnly(name);
 			// A widget set in the editor sits in a panel of its own, so hiding a widget's parent does not hide the window.
 			GameObject go = child != null ? child._gameObject : Placeholder(name, Placeholder(name + "Panel", c.transform)._transform);
+			if (child == null && PrefabHidden.Contains(c.GetType().Name + "." + name)) go._activeSelf = false;
 			if (ft == typeof(GameObject)) return go;
 			Component v = go._components.FirstOrDefault(ft.IsInstanceOfType);
 			if (v == null)

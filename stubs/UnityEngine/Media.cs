@@ -320,12 +320,19 @@ namespace UnityEngine
 		public float normalizedTime, length;
 	}
 
-	// No controller state machines here: one unnamed state plays on, timed in game time; parameters are kept.
+	// No controller state machines here: a controller plays one state on layer "Base Layer", named after the
+	// controller and as long as a placeholder clip (1 s), from the moment it is set; timed in game time times
+	// speed, normalizedTime counting on past 1. Parameters are kept.
 	public class Animator : Behaviour
 	{
 		readonly Dictionary<string, object> _params = new Dictionary<string, object>();
 		readonly AnimationState _state = new AnimationState { name = "", wrapMode = WrapMode.Loop, _playing = true };
-		public RuntimeAnimatorController runtimeAnimatorController;
+		RuntimeAnimatorController _controller;
+		public RuntimeAnimatorController runtimeAnimatorController
+		{
+			get { return _controller; }
+			set { _controller = value; _state.name = value != null ? "Base Layer." + value.name : ""; _state.time = 0f; }
+		}
 		public float speed { get { return _state.speed; } set { _state.speed = value; } }
 
 		public static int StringToHash(string name)

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -190,6 +191,78 @@ public class ArenaModelTests
 			client.Run(50);
 			Assert.False(row.Find("OutBuyBtn").gameObject.activeSelf);
 			Assert.DoesNotContain(client.Word(5001), client.Tips());
+		}
+	}
+	// The ad-model stage from the shipped data (theme 3, need 200): the Ready window, the way the stage list opens it.
+	static GUIActorModelReady OpenModelReady(GameClient client)
+	{
+		client.SetData("GS2C_Activity_List_Res", "{ \"activitys\": [ { \"activityId\": 3, \"activeStatus\": 0, \"limitRoleLv\": 1, \"activityType\": 1 } ] }");
+		GUIMain main = client.LoginAsGuest();
+		client.Click(main.GetComponentsInChildren<Transform>(true).First(t => t.name == "ButtonInvisible13"));
+		Assert.True(client.RunUntil(() => main.ActGrid.transform.Find("Activity2") != null));
+		client.Run(100);
+		client.Click(main.ActGrid.transform.Find("Activity2"));
+		client.Click(client.WaitWindow<GUIActorModelActivity>().GoAudition);
+		return client.WaitWindow<GUIActorModelReady>();
+	}
+
+	// The shoot takes the photos at the theme's Photograph_Node times, the judges score 60+45+70+55, the pass panel
+	// shows the rewards, and the photo is saved and shared through the store bridge of an App Store build.
+	[Fact]
+	public void ModelChallengeShootsJudgesRewardsAndSavesThePhoto()
+	{
+		using (GameClient client = new GameClient())
+		{
+			string photos = Path.Combine(client.DataFolder, "photos"), persistent = Application.persistentDataPath;
+			try
+			{
+				GUIActorModelReady ready = OpenModelReady(client);
+				// A refused challenge does nothing.
+				string challenge = File.ReadAllText(Path.Combine(client.DataFolder, "GS2C_Model_Round_Challenge_Res.json"));
+				client.SetData("GS2C_Model_Round_Challenge_Res", "{ \"errorCode\": 10001 }");
+				client.Click(ready.ImgBtnGoShow);
+				client.Run(50);
+				Assert.Null(client.Window<GUIActorModelDare>());
+				client.SetData("GS2C_Model_Round_Challenge_Res", challenge);
+				client.Click(ready.ImgBtnGoShow);
+
+				GUIActorModelDare dare = client.WaitWindow<GUIActorModelDare>();
+				UILabel comment = dare.Judges.transform.Find("AssessLabel").GetComponent<UILabel>();
+				Assert.True(client.RunUntil(() => comment.text != "", 2000));
+				Assert.Equal("Not bad at all." + client.Word(21007) + "60", comment.text);
+				for (int i = 0; i < 4; i++) client.Click(dare.SkipBtn);
+				Assert.Equal("230", dare.CurrentScoreLabel.text);
+				Assert.Equal(new[] { "10", "120", "500" }, new[] { "ExpReward/ExpLabel", "MoneyReward/MoneyLabel", "DiamondReward/DiamondLabel" }.Select(l => Label(dare.Pass.transform, l)));
+				Assert.Equal(1, Globals.Instance.MPageantManager.canChallengeNum);
+
+				client.Click(dare.Pass.transform.Find("CheckBtn"));
+				Assert.Equal("BG-93", dare.AdImage.transform.Find("BgTexture").GetComponent<UITexture>().mainTexture.name);
+				Assert.NotNull(dare.AdImageTexture.mainTexture);
+				Application.persistentDataPath = photos;
+				GameDefines.OutputVerDefs = OutputVersionDefs.AppStore;
+				U3dAppStoreSender.Requests.Clear();
+				client.Click(dare.AdImageSaveBtn);
+				Assert.True(client.RunUntil(() => U3dAppStoreSender.Requests.Count == 1));
+				Assert.StartsWith("AppSavePhoth " + photos + "/Screenshot", U3dAppStoreSender.Requests[0]);
+				Assert.True(File.Exists(U3dAppStoreSender.Requests[0].Substring("AppSavePhoth ".Length)));
+				client.Click(dare.AdImageShareBtn);
+				Assert.True(client.RunUntil(() => U3dAppStoreSender.Requests.Count == 2));
+				Assert.StartsWith("ShareMyPhoto " + photos, U3dAppStoreSender.Requests[1]);
+
+				// A photo that cannot be written shows the game's tip.
+				Directory.Delete(photos, true);
+				client.Click(dare.AdImageSaveBtn);
+				Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(10015))));
+
+				client.Click(dare.Pass.transform.Find("ExitBtn"));
+				Assert.True(client.RunUntil(() => client.Window<GUIActorModelDare>() == null));
+				client.WaitWindow<GUIActorModelReady>();
+			}
+			finally
+			{
+				GameDefines.OutputVerDefs = OutputVersionDefs.None;
+				Application.persistentDataPath = persistent;
+			}
 		}
 	}
 }

@@ -241,4 +241,27 @@ public class DatingJobStudyTests : IDisposable
 			Assert.False(gui.StudyFriendObj.activeSelf);
 		}
 	}
+
+	[Fact]
+	public void StudyAnimationIsSkippedForDiamondsBelowLevelTen()
+	{
+		using (GameClient client = new GameClient())
+		{
+			string enter = System.IO.File.ReadAllText(System.IO.Path.Combine(client.DataFolder, "Enter_Game_Res.json"));
+			client.SetData("Enter_Game_Res", enter.Replace("\"generalDegree\": 12", "\"generalDegree\": 9"));
+			GUIStudy gui = OpenSchool(client);
+			client.Click(gui.gsScrollListItem.transform.GetChild(0));
+			client.Click(gui.xuexiBtn);
+			Assert.True(client.RunUntil(() => gui.FriendScrollList.transform.childCount == 3));
+			client.Click(Find<UIImageButton>(gui.FriendScrollList.transform.GetChild(0), "ButtonInvite"));
+			Assert.True(client.RunUntil(() => gui.JumpOverButton.gameObject.activeSelf));
+			client.Click(gui.JumpOverButton);
+			GUIDialog dialog = client.WaitWindow<GUIDialog>();
+			Assert.Equal(client.Word(9050), dialog._mTipsTextST.text);
+			client.Click(dialog._mOkBTN);
+			// The stars stop where they are and the gains go straight to the player's counters.
+			Assert.True(client.RunUntil(() => gui.AllSubjectZoneMine.activeSelf && !gui.JumpOverButton.gameObject.activeSelf));
+			Assert.True(client.RunUntil(() => gui.programLabel.text == "60/100"));
+		}
+	}
 }

@@ -244,9 +244,7 @@ public class GirlTests : IDisposable
 	{
 		using (GameClient client = new GameClient())
 		{
-			// The server sends her with the new outfit after the change.
-			client.SetData("Send_Role_Girl", "{ \"roleGirlList\": [ { \"roleGirlId\": 20001, \"roleGirlEquipmentList\": [ "
-				+ "{ \"packType\": 2, \"serialNumber\": 1, \"playerItem\": { \"Player_Item_ID\": 30004, \"playerItemBase\": { \"itemId\": 1312001, \"amount\": 1 } } } ] } ] }");
+			// The server sends her with the new outfit after the change (data Send_Role_Girl, pushed after the save).
 			GUIChangeCloth cloth = OpenWardrobe(client);
 			Transform dress = cloth.gsScrollListCloth.transform.GetChild(0);
 			Assert.Equal("Mermaid Dress", dress.Find("UILableName").GetComponent<UILabel>().text);
@@ -256,6 +254,8 @@ public class GirlTests : IDisposable
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(14079))));
 			GirlData girl = Globals.Instance.MGameDataManager.MActorData.GetGirlData(20001);
 			Assert.True(client.RunUntil(() => girl.EquipmentDatas.Values.Any(e => e.MItemData.BasicData.LogicID == 1312001)));
+			// Her shoes stay on.
+			Assert.Equal(2, girl.ClothDatas.Count);
 		}
 	}
 

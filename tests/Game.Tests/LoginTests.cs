@@ -204,6 +204,53 @@ public class LoginTests : IDisposable
 		}
 	}
 
+	// The store's in-game list (payPoint 2, pushed on entering the game) prices the paid identity; the store leaves it unpaid.
+	[Fact]
+	public void PaidIdentityShowsItsPriceAndStaysUnpaid()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUICreateRole create = NewAccountNamed(client);
+			U3dAppStoreSender.Requests.Clear();
+			create.IPSpritePickerObj.CurrentSpriteName = "Identity_Model";
+			create.UpdateCurrent();
+			Assert.Equal("12", create.mLBPay.text);
+			client.Click(create.mImgBtnCareerBuy);
+			Assert.True(client.RunUntil(() => U3dAppStoreSender.Requests.Count > 0));
+			Assert.Equal("BuyProduct identity_model ORD-100001-0001", U3dAppStoreSender.Requests[0]);
+			client.Run(30);
+			Assert.True(create.mCareerChoice.activeInHierarchy);
+			Assert.Equal(1, Globals.Instance.MGameDataManager.MActorData.RoleGirl.Family);
+		}
+	}
+
+	// The first task after role creation (TaskConfig._taskReNameGirlDict) names its girl after its talk.
+	[Fact]
+	public void FirstTaskRenamesItsGirl()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUICreateRole create = NewAccountNamed(client);
+			client.SetData("GS2C_Task_Complete_Res", "{ \"nextTaskId\": 10100400 }");
+			client.Click(create.mImgBtnCareerOK);
+			Assert.True(client.RunUntil(() => create.mRoleNameInfo.activeInHierarchy));
+			client.Click(create.mRoleNameInfo.transform);
+			GUITaskTalkView talk = client.WaitWindow<GUITaskTalkView>();
+			client.SetData("GS2C_Task_Complete_Res", "{ }");
+			client.Click(talk._mNextBtn);
+			GUIReName rename = client.WaitWindow<GUIReName>();
+			client.SetData("GS2C_Update_Role_Girl_Name_Res", "{ \"errorCode\": 10001 }");
+			client.Click(rename.gEnterBtn);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(10001)) && rename.gEnterBtn.isEnabled));
+			client.SetData("GS2C_Update_Role_Girl_Name_Res", "{ }");
+			string name = rename.gInputLableNamed.text;
+			client.Click(rename.gEnterBtn);
+			Assert.True(client.RunUntil(() => client.Window<GUIReName>() == null));
+			Assert.Equal(name, Globals.Instance.MGameDataManager.MActorData.GetGirlData(20001).BasicData.Name);
+			Assert.True(client.RunUntil(() => Globals.Instance.MTaskManager._mFinishedList.Contains(10100400)));
+		}
+	}
+
 	[Fact]
 	public void LoginServerRefusalsShowTheGamesTips()
 	{

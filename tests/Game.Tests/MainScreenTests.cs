@@ -285,4 +285,75 @@ public class MainScreenTests
 			Assert.Null(client.Window<GUIDating>());
 		}
 	}
+
+	[Fact]
+	public void ABuildingOnAnotherMapIsReachedThroughTheWorldMap()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonWaiChu);
+			client.Click(main.FunctionClothShopBtn);
+			GUIWorldMap map = client.WaitWindow<GUIWorldMap>();
+			Assert.Equal("Harbor City", map.transform.Find("SeaAreaItem2/LabelName").GetComponent<UILabel>().text);
+			Assert.True(client.RunUntil(() => client.Window<GUILoading>() != null));
+			Assert.True(client.RunUntil(() => Application.loadedLevelName == "HarborCity" && client.Window<GUILoading>() == null));
+			Assert.Equal(2, Globals.Instance.MGameDataManager.MCurrentPortData.BasicData.LogicID);
+			Assert.Null(client.Window<GUIWorldMap>());
+			Assert.True(client.RunUntil(() => main.gameObject.activeInHierarchy));
+		}
+	}
+
+	[Fact]
+	public void RefusedTravelKeepsTheMapAndALockedAreaTellsSo()
+	{
+		using (GameClient client = new GameClient())
+		{
+			foreach (string reply in new[] { "Enter_Game_Res", "Send_Player_Role" })
+			{
+				client.SetData(reply, File.ReadAllText(Path.Combine(client.DataFolder, reply + ".json")).Replace("\"generalDegree\": 12", "\"generalDegree\": 5"));
+			}
+			client.SetData("Enter_Port_Res", "{ \"errorCode\": 20006 }");
+			GUIMain main = client.LoginAsGuest();
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonWaiChu);
+			client.Click(main.FunctionClothShopBtn);
+			GUIWorldMap map = client.WaitWindow<GUIWorldMap>();
+			Transform locked = map.transform.Find("SeaAreaItem2");
+			Assert.Equal(client.Word(3005), locked.Find("LabelName").GetComponent<UILabel>().text);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(20006))));
+			Assert.Null(client.Window<GUILoading>());
+			Assert.Equal(1, Globals.Instance.MGameDataManager.MCurrentSeaAreaData.SeaAreaID);
+			client.Click(locked);
+			Assert.Contains(client.Word(3005), client.Tips());
+		}
+	}
+
+	[Fact]
+	public void DontShowAgainIsKeptAndSkipsTheDialog()
+	{
+		string persistent = Application.persistentDataPath;
+		using (GameClient client = new GameClient())
+		{
+			try
+			{
+				// The choice is written under the client's own data folder, not where other runs keep theirs.
+				Application.persistentDataPath = client.DataFolder;
+				client.Click(client.LoginAsGuest().ButtonSheZhi);
+				client.Click(client.WaitWindow<GUISystemSetUp>()._mLogoutBtn);
+				GUIDialog dialog = client.WaitWindow<GUIDialog>();
+				client.Click(dialog._mCheckTipsBTN);
+				client.Click(dialog._mOkBTN);
+				Assert.True(File.Exists(Path.Combine(client.DataFolder, "DialogPopupAgainConfig.txt")));
+				// After the restart the choice is read back: logging out again asks nothing.
+				client.Click(client.LoginAsGuest().ButtonSheZhi);
+				client.Click(client.WaitWindow<GUISystemSetUp>()._mLogoutBtn);
+				client.WaitWindow<GUIPreLogin>();
+				Assert.Null(client.Window<GUIDialog>());
+			}
+			finally
+			{
+				Application.persistentDataPath = persistent;
+			}
+		}
+	}
 }

@@ -131,13 +131,6 @@ public class PageantTests
 		using (GameClient client = new GameClient())
 		{
 			GUIPageantJoin join = OpenDresser(client);
-			// The speech bubbles carry two scale tweens each in the window's prefab.
-			foreach (GameObject bubble in join.DialogueObj)
-			{
-				bubble.AddComponent<TweenScale>();
-				bubble.AddComponent<TweenScale>();
-				bubble.SetActive(false);
-			}
 			client.Click(join.mImgBtnGoShow);
 			Assert.True(client.RunUntil(() => join.mTShow.activeInHierarchy));
 			Assert.Equal(4, Globals.Instance.MPageantManager.judgelist.Count);
@@ -353,15 +346,12 @@ public class PageantTests
 			client.Click(judge.mImgBtnNext);
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(14156))));
 
-			// The player taps the left model; the paid vote is offered once the free votes are used.
-			GameObject left = new GameObject("CharacterCustomizeLeft");
-			left.AddComponent<BoxCollider>().size = new Vector3(100000f, 100000f, 1f);
-			Camera camera = Globals.Instance.MSceneManager.mTaskCamera;
-			left.transform.position = camera.transform.position + camera.transform.rotation * Vector3.forward * 500f;
-			Input.SetMousePosition(new Vector3(Screen.width / 2, Screen.height / 2, 0f));
-			Input.SetMouseButton(0, true);
-			client.Run(2);
-			Input.SetMouseButton(0, false);
+			// The player taps the left model (in the prefab it carries a collider by this name); the paid vote is
+			// offered once the free votes are used.
+			judge.GCharacterCustomizeOneLeft.name = "CharacterCustomizeLeft";
+			judge.GCharacterCustomizeOneLeft.gameObject.AddComponent<BoxCollider>().size = new Vector3(100f, 300f, 100f);
+			client.Click(judge.GCharacterCustomizeOneLeft);
+			Assert.True(client.RunUntil(() => HasPart(judge.GCharacterCustomizeOneLeft, "EFF_JJC_paopao(Clone)")));
 			client.SetData("GS2C_Beauty_Third_Vote_Res", "{ \"errorCode\": 81014, \"voteNum\": 3 }");
 			client.Click(judge.mImgBtnVote);
 			GUIDialog dialog = Open<GUIDialog>(client);

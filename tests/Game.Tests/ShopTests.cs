@@ -54,6 +54,29 @@ public class ShopTests
 	}
 
 	[Fact]
+	public void DiamondShopOpensFromItsBuildingAndSellsAGood()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = Login(client);
+			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonWaiChu));
+			client.Click(main.FunctionDiamondShopBtn);
+			GUIBuildExplore explore = client.WaitWindow<GUIBuildExplore>();
+			client.Click(explore._mShopBtn);
+			GUIShop shop = client.WaitWindow<GUIShop>();
+			Assert.True(client.RunUntil(() => Row(shop.gsScrollListCloth, "clothItemObj8") != null));
+			Assert.False(explore.gameObject.activeInHierarchy);
+			// The diamond shop has no refresh.
+			Assert.Equal(Vector3.zero, shop.refreshBtn.transform.localScale);
+			client.Click(Row(shop.gsScrollListCloth, "clothItemObj2"));
+			client.Click(shop.buyCloth);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5001))));
+			client.Click(shop.exitBtn);
+			Assert.True(client.RunUntil(() => explore.gameObject.activeInHierarchy));
+		}
+	}
+
+	[Fact]
 	public void RankingShowsBoardsAndOpensTheMedalShop()
 	{
 		using (GameClient client = new GameClient())
@@ -87,6 +110,29 @@ public class ShopTests
 			// Leaving the medal shop lists the ranking again.
 			client.Click(shop.exitBtn);
 			Assert.True(client.RunUntil(() => client.Window<GUIRankingList>() != null && client.Window<GUIRankingList>() != rank));
+		}
+	}
+
+	[Fact]
+	public void RankingShowsAPlayersProfile()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = Login(client);
+			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonPaihangbang));
+			GUIRankingList rank = client.WaitWindow<GUIRankingList>();
+			client.Run(2);
+			client.Click(rank.mLocaltyrantManBtn);
+			Assert.True(client.RunUntil(() => Row(rank.mRankGrid, "BoyFriendItem001") != null));
+			client.Click(Row(rank.mRankGrid, "BoyFriendItem001").Find("ViewInfoBtn"));
+			GUIMyFriend friend = client.WaitWindow<GUIMyFriend>();
+			Assert.True(client.RunUntil(() => friend.DetailedNameLabel.text == "Ken"));
+			Assert.False(rank.gameObject.activeSelf);
+			Assert.True(friend.DetailedInfoFrameObj.activeSelf);
+			Assert.True(friend.AddFButton.gameObject.activeSelf);
+			Assert.False(friend.DeleteButton.gameObject.activeSelf);
+			client.Click(friend.AddFButton);
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(18010))));
 		}
 	}
 
@@ -185,7 +231,7 @@ public class ShopTests
 	}
 
 	[Fact]
-	public void HotSpringTurnIsBoughtAndTheGameStarts()
+	public void HotSpringTurnIsBoughtPlayedToTheEndAndItsScoreSent()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -204,6 +250,33 @@ public class ShopTests
 			Assert.True(game.GameDescriptionFrame.activeSelf);
 			client.Click(game.GFPlayGameBtn);
 			Assert.True(game.GameFrame.activeSelf);
+			// The 60 s round, untouched: at its end the rub phase comes, with full energy. Frames without waiting.
+			int frames = 0;
+			do
+			{
+				PlayerLoop.Step();
+			}
+			while (!game.RouObj.activeSelf && ++frames < 1900);
+			Assert.True(game.RouObj.activeSelf);
+			// Rubbing: the finger held down, moving 40 pixels a frame.
+			Input.SetMouseButton(0, true);
+			for (int i = 0; i < 300 && !game.NoteFrame.activeSelf; i++)
+			{
+				Input.SetMousePosition(new Vector3(i % 2 * 40, 0f, 0f));
+				PlayerLoop.Step();
+			}
+			Input.SetMouseButton(0, false);
+			Assert.True(game.NoteFrame.activeSelf);
+			// Lili's level 3 gives 20 points a rub; her swimsuit's 20 intimacy gives 2 charm.
+			Assert.Equal("20", game.RewardLabel.text);
+			Assert.Equal("2", game.charmRewardLabel.text);
+			client.Click(game.ExitNoteBtn);
+			Assert.True(client.RunUntil(() => !game.NoteFrame.activeSelf));
+			Assert.True(game.StartFrame.activeSelf);
+			Assert.Equal("1/3", game.PlayTimesLabel.text);
+			client.Click(game.SFButtonToGirl);
+			client.Click(Row(game.girlInviteSlot.GirlGrid, "GirlItem1217004000").Find("LittleBtn"));
+			Assert.Contains(string.Format(client.Word(20010), "Lili"), client.Tips());
 		}
 	}
 

@@ -1,7 +1,9 @@
 // Stands in for NGUI's NGUITools (SetActive, GetActive) and UICamera, which turns a touch into NGUI's OnClick
-// message to the touched object. Here the Player's console and tests touch through UICamera: Click, Type,
-// and Describe to read a widget's state.
+// message to the touched object. Here the Player's console and tests touch through UICamera: Click (on a 3D
+// object with a collider, a touch on the screen read through Input), Type, and Describe to read a widget's state.
 using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
 using UnityEngine;
 
 public static class NGUITools
@@ -30,7 +32,7 @@ public static class UICamera
 		{
 			return false;
 		}
-		foreach (UIImageButton image in go.GetComponents<UIImageButton>())
+		foreach (UIImageButton image in go.GetComponents<Component>().OfType<UIImageButton>())
 		{
 			if (!image.isEnabled)
 			{
@@ -38,6 +40,23 @@ public static class UICamera
 			}
 		}
 		go.SendMessage("OnClick", SendMessageOptions.DontRequireReceiver);
+		// Nothing on the object answers OnClick but it has a collider: a tap on the 3D scene. It lands on the
+		// screen where a camera sees the object first along its ray, and the game reads it from Input.
+		Component[] parts = go.GetComponents<Component>();
+		Collider collider = parts.OfType<Collider>().FirstOrDefault(c => c.enabled);
+		if (collider != null && !parts.Any(c => c.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null))
+		{
+			foreach (Camera camera in Object.FindObjectsOfType<Camera>().Where(c => c.enabled && c.gameObject.activeInHierarchy).OrderByDescending(c => c.depth))
+			{
+				Vector3 point = camera.WorldToScreenPoint(go.transform.position);
+				RaycastHit hit;
+				if (point.z > camera.nearClipPlane && Physics.Raycast(camera.ScreenPointToRay(point), out hit) && hit.collider == collider)
+				{
+					Input.Tap(point);
+					break;
+				}
+			}
+		}
 		return true;
 	}
 

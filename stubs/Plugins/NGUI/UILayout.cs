@@ -85,7 +85,7 @@ public class UITable : MonoBehaviour
 		foreach (Transform child in UIGrid.Children(transform).Where(t => t.gameObject.activeSelf).OrderBy(t => t.name, StringComparer.Ordinal))
 		{
 			child.localPosition = new Vector3(child.localPosition.x, y, child.localPosition.z);
-			BoxCollider box = child.GetComponents<BoxCollider>().FirstOrDefault();
+			BoxCollider box = child.GetComponents<Component>().OfType<BoxCollider>().FirstOrDefault();
 			y -= box != null ? box.size.y * child.localScale.y : 0f;
 		}
 	}
