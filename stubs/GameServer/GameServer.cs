@@ -127,6 +127,17 @@ public class GameServer : IDisposable
 			return null;
 		}
 		string file = Path.Combine(m_dataFolder, replyType.FullName.Replace("rennotia.", "").Replace('+', '.') + ".json");
+		// A request with a field of a given value may have its own answer, <Reply>.<field>=<value>.json (the
+		// task that follows a completed task).
+		object request = body == null ? null : ReadRequest(replyType, body);
+		foreach (PropertyInfo field in request == null ? new PropertyInfo[0] : request.GetType().GetProperties())
+		{
+			string own = Path.ChangeExtension(file, null) + "." + field.Name + "=" + field.GetValue(request) + ".json";
+			if (File.Exists(own))
+			{
+				file = own;
+			}
+		}
 		string text = File.Exists(file) ? File.ReadAllText(file) : null;
 		// A data file holding a list answers with one reply per element, in order (the store's commodity
 		// lists, one reply for each payPoint).

@@ -183,6 +183,9 @@ namespace UnityEngine
 		// Widgets hidden in their prefab that a script counts on finding hidden (the hot-spring game's result note is
 		// filled only when it is shown, once, at the end of a round).
 		public static readonly HashSet<string> PrefabHidden = new HashSet<string> { "GUISmallGame.NoteFrame" };
+		// Objects a script finds by the name of their collider (the finals judge's two models, tapped on screen: a
+		// model's size in the window's units, left and right of the stage's middle).
+		public static readonly Dictionary<string, (string, float)> PrefabColliders = new Dictionary<string, (string, float)> { { "GUIPageantJudge.GCharacterCustomizeOneLeft", ("CharacterCustomizeLeft", -150f) }, { "GUIPageantJudge.GCharacterCustomizeOneRight", ("CharacterCustomizeRight", 150f) } };
 		static void FillFields(Component c, int depth)
 		{
 			if (depth > 3 || c.gameObject == null) return;
@@ -218,6 +221,13 @@ namespace UnityEngine
 			// A widget set in the editor sits in a panel of its own, so hiding a widget's parent does not hide the window.
 			GameObject go = child != null ? child._gameObject : Placeholder(name, Placeholder(name + "Panel", c.transform)._transform);
 			if (child == null && PrefabHidden.Contains(c.GetType().Name + "." + name)) go._activeSelf = false;
+			if (child == null && PrefabColliders.TryGetValue(c.GetType().Name + "." + name, out var model))
+			{
+				go.name = model.Item1;
+				BoxCollider box = (BoxCollider)go.AddRaw(typeof(BoxCollider));
+				box.center = new Vector3(model.Item2, 0f, 0f);
+				box.size = new Vector3(100f, 300f, 100f);
+			}
 			if (ft == typeof(GameObject)) return go;
 			Component v = go._components.FirstOrDefault(ft.IsInstanceOfType);
 			if (v == null)

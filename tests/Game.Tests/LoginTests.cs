@@ -174,12 +174,10 @@ public class LoginTests : IDisposable
 		{
 			client.SetData("GS2C_Pay_Identy_List_Res", "{ \"Pay_Identys\": [ { \"identyId\": 2, \"regGoodId\": \"9002\" } ] }");
 			GUICreateRole create = NewAccountNamed(client);
-			create.IPSpritePickerObj.CurrentSpriteName = "Identity_Model";
-			create.UpdateCurrent();
+			UICamera.Type(create.IPSpritePickerObj.gameObject, "Identity_Model");
 			Assert.True(create.NPayObj.activeSelf);
 			Assert.Equal(Vector3.zero, create.mImgBtnCareerOK.transform.localScale);
-			create.IPSpritePickerObj.CurrentSpriteName = "Identity_Student";
-			create.UpdateCurrent();
+			UICamera.Type(create.IPSpritePickerObj.gameObject, "Identity_Student");
 			Assert.Equal("Student", create.mLBCareer.text);
 			Assert.False(create.NPayObj.activeSelf);
 			client.Click(create.mImgBtnCareerOK);
@@ -212,8 +210,7 @@ public class LoginTests : IDisposable
 		{
 			GUICreateRole create = NewAccountNamed(client);
 			U3dAppStoreSender.Requests.Clear();
-			create.IPSpritePickerObj.CurrentSpriteName = "Identity_Model";
-			create.UpdateCurrent();
+			UICamera.Type(create.IPSpritePickerObj.gameObject, "Identity_Model");
 			Assert.Equal("12", create.mLBPay.text);
 			client.Click(create.mImgBtnCareerBuy);
 			Assert.True(client.RunUntil(() => U3dAppStoreSender.Requests.Count > 0));
@@ -231,12 +228,10 @@ public class LoginTests : IDisposable
 		using (GameClient client = new GameClient())
 		{
 			GUICreateRole create = NewAccountNamed(client);
-			client.SetData("GS2C_Task_Complete_Res", "{ \"nextTaskId\": 10100400 }");
 			client.Click(create.mImgBtnCareerOK);
 			Assert.True(client.RunUntil(() => create.mRoleNameInfo.activeInHierarchy));
 			client.Click(create.mRoleNameInfo.transform);
 			GUITaskTalkView talk = client.WaitWindow<GUITaskTalkView>();
-			client.SetData("GS2C_Task_Complete_Res", "{ }");
 			client.Click(talk._mNextBtn);
 			GUIReName rename = client.WaitWindow<GUIReName>();
 			client.SetData("GS2C_Update_Role_Girl_Name_Res", "{ \"errorCode\": 10001 }");

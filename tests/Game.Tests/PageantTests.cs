@@ -346,10 +346,7 @@ public class PageantTests
 			client.Click(judge.mImgBtnNext);
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(14156))));
 
-			// The player taps the left model (in the prefab it carries a collider by this name); the paid vote is
-			// offered once the free votes are used.
-			judge.GCharacterCustomizeOneLeft.name = "CharacterCustomizeLeft";
-			judge.GCharacterCustomizeOneLeft.gameObject.AddComponent<BoxCollider>().size = new Vector3(100f, 300f, 100f);
+			// The player taps the left model; the paid vote is offered once the free votes are used.
 			client.Click(judge.GCharacterCustomizeOneLeft);
 			Assert.True(client.RunUntil(() => HasPart(judge.GCharacterCustomizeOneLeft, "EFF_JJC_paopao(Clone)")));
 			client.SetData("GS2C_Beauty_Third_Vote_Res", "{ \"errorCode\": 81014, \"voteNum\": 3 }");

@@ -48,7 +48,7 @@ public static class UICamera
 		{
 			foreach (Camera camera in Object.FindObjectsOfType<Camera>().Where(c => c.enabled && c.gameObject.activeInHierarchy).OrderByDescending(c => c.depth))
 			{
-				Vector3 point = camera.WorldToScreenPoint(go.transform.position);
+				Vector3 point = camera.WorldToScreenPoint(collider is BoxCollider box ? go.transform.TransformPoint(box.center) : go.transform.position);
 				RaycastHit hit;
 				if (point.z > camera.nearClipPlane && Physics.Raycast(camera.ScreenPointToRay(point), out hit) && hit.collider == collider)
 				{
@@ -60,10 +60,16 @@ public static class UICamera
 		return true;
 	}
 
-	// Puts text into the UIInput on the object or below it.
+	// Puts text into the UIInput on the object or below it; on a sprite picker, picks the sprite of that name.
 	public static bool Type(GameObject go, string text)
 	{
 		UIInput input = go.GetComponentInChildren<UIInput>();
+		IPSpritePicker picker = go.GetComponent<IPSpritePicker>();
+		if (input == null && picker != null)
+		{
+			picker.Pick(text);
+			return true;
+		}
 		if (input == null)
 		{
 			return false;
