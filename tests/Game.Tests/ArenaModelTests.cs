@@ -77,14 +77,7 @@ public class ArenaModelTests
 	{
 		using (GameClient client = new GameClient())
 		{
-			client.SetData("GS2C_Activity_List_Res", "{ \"activitys\": [ { \"activityId\": 3, \"activeStatus\": 0, \"limitRoleLv\": 1, \"activityType\": 1 } ] }");
-			GUIMain main = client.LoginAsGuest();
-			client.Click(main.GetComponentsInChildren<Transform>(true).First(t => t.name == "ButtonInvisible13"));
-			Assert.True(client.RunUntil(() => main.ActGrid.transform.Find("Activity2") != null));
-			client.Run(100);
-			client.Click(main.ActGrid.transform.Find("Activity2"));
-
-			GUIActorModelActivity activity = client.WaitWindow<GUIActorModelActivity>();
+			GUIActorModelActivity activity = OpenModelActivity(client);
 			Assert.Equal(new[] { "1/3", "3/3" }, activity.UIGrid.transform.Cast<Transform>().Where(r => r.Find("BasicData").gameObject.activeSelf)
 				.Select(r => Label(r, "BasicData/OverNumberLabel")));
 			Assert.True(activity.GoAudition.gameObject.activeSelf);
@@ -196,14 +189,19 @@ public class ArenaModelTests
 	// The ad-model stage from the shipped data (theme 3, need 200): the Ready window, the way the stage list opens it.
 	static GUIActorModelReady OpenModelReady(GameClient client)
 	{
+		client.Click(OpenModelActivity(client).GoAudition);
+		return client.WaitWindow<GUIActorModelReady>();
+	}
+
+	static GUIActorModelActivity OpenModelActivity(GameClient client)
+	{
 		client.SetData("GS2C_Activity_List_Res", "{ \"activitys\": [ { \"activityId\": 3, \"activeStatus\": 0, \"limitRoleLv\": 1, \"activityType\": 1 } ] }");
 		GUIMain main = client.LoginAsGuest();
 		client.Click(main.GetComponentsInChildren<Transform>(true).First(t => t.name == "ButtonInvisible13"));
 		Assert.True(client.RunUntil(() => main.ActGrid.transform.Find("Activity2") != null));
 		client.Run(100);
 		client.Click(main.ActGrid.transform.Find("Activity2"));
-		client.Click(client.WaitWindow<GUIActorModelActivity>().GoAudition);
-		return client.WaitWindow<GUIActorModelReady>();
+		return client.WaitWindow<GUIActorModelActivity>();
 	}
 
 	// The shoot takes the photos at the theme's Photograph_Node times, the judges score 60+45+70+55, the pass panel

@@ -187,21 +187,6 @@ public class LoginTests : IDisposable
 		}
 	}
 
-	[Fact]
-	public void NewAccountConfirmsTheRoleCardIntoTheGame()
-	{
-		using (GameClient client = new GameClient())
-		{
-			GUICreateRole create = NewAccountNamed(client);
-			client.Click(create.mImgBtnCareerOK);
-			Assert.True(client.RunUntil(() => create.mRoleNameInfo.activeInHierarchy));
-			client.Click(create.mRoleNameInfo.transform);
-			client.WaitWindow<GUIMain>();
-			Assert.Null(client.Window<GUICreateRole>());
-			Assert.Equal(3, Globals.Instance.MGameDataManager.MActorData.RoleGirl.Family);
-		}
-	}
-
 	// The store's in-game list (payPoint 2, pushed on entering the game) prices the paid identity; the store leaves it unpaid.
 	[Fact]
 	public void PaidIdentityShowsItsPriceAndStaysUnpaid()
@@ -221,9 +206,10 @@ public class LoginTests : IDisposable
 		}
 	}
 
-	// The first task after role creation (TaskConfig._taskReNameGirlDict) names its girl after its talk.
+	// The role card goes into the game; the first task after role creation (TaskConfig._taskReNameGirlDict) names its
+	// girl after its talk.
 	[Fact]
-	public void FirstTaskRenamesItsGirl()
+	public void NewAccountConfirmsTheRoleCardAndTheFirstTaskRenamesItsGirl()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -232,6 +218,8 @@ public class LoginTests : IDisposable
 			Assert.True(client.RunUntil(() => create.mRoleNameInfo.activeInHierarchy));
 			client.Click(create.mRoleNameInfo.transform);
 			GUITaskTalkView talk = client.WaitWindow<GUITaskTalkView>();
+			Assert.Null(client.Window<GUICreateRole>());
+			Assert.Equal(3, Globals.Instance.MGameDataManager.MActorData.RoleGirl.Family);
 			client.Click(talk._mNextBtn);
 			GUIReName rename = client.WaitWindow<GUIReName>();
 			client.SetData("GS2C_Update_Role_Girl_Name_Res", "{ \"errorCode\": 10001 }");
@@ -243,6 +231,7 @@ public class LoginTests : IDisposable
 			Assert.True(client.RunUntil(() => client.Window<GUIReName>() == null));
 			Assert.Equal(name, Globals.Instance.MGameDataManager.MActorData.GetGirlData(20001).BasicData.Name);
 			Assert.True(client.RunUntil(() => Globals.Instance.MTaskManager._mFinishedList.Contains(10100400)));
+			client.WaitWindow<GUIMain>();
 		}
 	}
 
