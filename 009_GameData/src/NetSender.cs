@@ -195,6 +195,12 @@ public class NetSender : Singleton<NetSender>
 		SendGS(PacketOpcode.C2GS_EXPLORE_GET_TASK_REQ, new C2GS_Explore_Get_Task_Req { targetBuildingId = targetBuildingId });
 	}
 
+	// Asks whether the player may walk to the building; the reply (NetReceiver.ReceiveGS2CCanMove) goes on to it.
+	public void RequestCanMove(int targetBuildingId)
+	{
+		SendGS(PacketOpcode.C2GS_Can_Move_Req, new C2GS_Can_Move_Req { targetBuildingId = targetBuildingId });
+	}
+
 	#endregion
 
 	#region Items, bag and clothes

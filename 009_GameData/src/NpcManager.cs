@@ -37,8 +37,8 @@ public class NpcManager
     }
 
     /// <summary>
-    /// Walks to a building from the main window's shortcuts; on arrival the building's explore
-    /// task is asked for. A building on another map is reached through the world map: the map is
+    /// Walks to a building from the main window's shortcuts: the screen locks while the server is
+    /// asked whether the player may go, and its reply goes on to the building. A building on another map is reached through the world map: the map is
     /// asked for and, once open, travels to nTarMapMoveID.
     /// </summary>
     public void MapShortCutMoveAnimation(int targetBuild)
@@ -51,9 +51,8 @@ public class NpcManager
             NetSender.Instance.RequestMapInfo(Globals.Instance.MGameDataManager.MActorData.PlayerID);
             return;
         }
-        Globals.Instance.MGameDataManager.MActorData.BuildID = targetBuild;
-        NetSender.Instance.C2GSRequestExploreTask(targetBuild);
-        GUIRadarScan.Show();
+        mbSuoPing = true;
+        NetSender.Instance.RequestCanMove(targetBuild);
     }
 
     // Walks to the dating place (mnPlaceID); the date plays while mbDatingPlay is set.

@@ -209,6 +209,14 @@ public class MainScreenTests
 		using (GameClient client = new GameClient())
 		{
 			GUIMain main = client.LoginAsGuest();
+			// A move the server refuses frees the screen and goes nowhere.
+			client.SetData("GS2C_Can_Move_Res", "{ \"errorCode\": 10001 }");
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonWaiChu);
+			client.Click(main.FunctionJobBtn);
+			Assert.True(client.RunUntil(() => !Globals.Instance.MNpcManager.getSuoPingState()));
+			client.Run(30);
+			Assert.Null(client.Window<GUIBuildExplore>());
+			client.SetData("GS2C_Can_Move_Res", "{ }");
 			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonWaiChu);
 			client.Click(main.FunctionJobBtn);
 			GUIBuildExplore explore = client.WaitWindow<GUIBuildExplore>();
