@@ -121,9 +121,14 @@ public class GUIPreLogin : GUIWindow
     {
         if (GUIBBS.gBBSList.Count > 0)
         {
+            // The announcements window made by their reply is kept hidden with its list; a closed one is made again.
+            bool made = Globals.Instance.MGUIManager.GetGUIWindow<GUIBBS>() != null;
             Globals.Instance.MGUIManager.CreateWindow<GUIBBS>(delegate(GUIBBS gui)
             {
-                gui.updateBBSList(GUIBBS.gBBSList);
+                if (!made)
+                {
+                    gui.updateBBSList(GUIBBS.gBBSList);
+                }
                 gui.SetVisible(true);
             });
         }

@@ -64,6 +64,20 @@ public class Globals : MonoBehaviour
 
     void Start()
     {
+        // The bundled resources are unpacked first; the login begins once that is done.
+        MGUIManager.CreateWindow<GUIResourceCheck>(delegate(GUIResourceCheck check)
+        {
+            check.ResCheckFinishedEvent += delegate
+            {
+                check.Close();
+                StartLogin();
+            };
+            check.BeginCheckResource();
+        });
+    }
+
+    private void StartLogin()
+    {
         GUIRadarScanCY.Show();
         if (GameDefines.OutputVerDefs == OutputVersionDefs.WPay || GameDefines.OutputVerDefs == OutputVersionDefs.AppStore)
         {

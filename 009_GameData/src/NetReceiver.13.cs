@@ -13,6 +13,8 @@ public partial class NetReceiver : Singleton<NetReceiver>
 	[PacketHandler(PacketOpcode.C2GS_ENTER_GAME_REQ, typeof(Enter_Game_Res))]
 	public void ReceiveEnterGameServer(Packet pak)
 	{
+		// The login's wait (GUIRadarScan, shown since the login button) ends here.
+		GUIRadarScan.Hide();
 		Enter_Game_Res res = (Enter_Game_Res)pak.m_object;
 		if (res.errorCode == 10000)
 		{

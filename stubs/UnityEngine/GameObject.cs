@@ -179,7 +179,7 @@ namespace UnityEngine
 		public static int PlaceholderArrayLength = 8;
 		// Arrays whose length a script counts on elsewhere: the prefab's own count (the study window's counters
 		// pair with its seven subjects, Literature..Art and energy).
-		public static readonly Dictionary<string, int> PrefabArrayLengths = new Dictionary<string, int> { { "GUIStudy.watchEncounters", 7 }, { "GUIStudy.watchEncountersMine", 7 } };
+		public static readonly Dictionary<string, int> PrefabArrayLengths = new Dictionary<string, int> { { "GUIStudy.watchEncounters", 7 }, { "GUIStudy.watchEncountersMine", 7 }, { "GUILottery.ItemArray", 10 } };
 		// Widgets hidden in their prefab that a script counts on finding hidden (the hot-spring game's result note is
 		// filled only when it is shown, once, at the end of a round).
 		public static readonly HashSet<string> PrefabHidden = new HashSet<string> { "GUISmallGame.NoteFrame" };
@@ -331,6 +331,8 @@ namespace UnityEngine
 	public class Transform : Component, IEnumerable
 	{
 		internal Transform _parent;
+		// Put under its parent by a script (not by the placeholder rules).
+		internal bool _scriptParented;
 		internal readonly List<Transform> _children = new List<Transform>();
 		internal Vector3 _lp, _ls = Vector3.one;
 		internal Quaternion _lr = Quaternion.identity;
@@ -369,6 +371,7 @@ namespace UnityEngine
 			_parent?._children.Remove(this);
 			_parent = p;
 			p?._children.Add(this);
+			_scriptParented = true;
 			if (worldPositionStays)
 			{
 				position = pos; rotation = rot;
@@ -388,12 +391,15 @@ namespace UnityEngine
 			foreach (string part in name.Split('/'))
 			{
 				Transform next = t.FindOnly(part);
-				if (next == null && t._gameObject._placeholder) next = GameObject.Placeholder(part, t)._transform;
+				// A list the script fills (items named like a stem and a number) has only the items it put there.
+				if (next == null && t._gameObject._placeholder && !t._children.Any(c => c._scriptParented && Stem(c.name) == Stem(part) && Stem(part) != part))
+					next = GameObject.Placeholder(part, t)._transform;
 				if (next == null) return null;
 				t = next;
 			}
 			return t;
 		}
+		static string Stem(string name) { return name.TrimEnd('0', '1', '2', '3', '4', '5', '6', '7', '8', '9'); }
 		// A placeholder widget is also found through its panel.
 		internal Transform FindOnly(string name)
 		{

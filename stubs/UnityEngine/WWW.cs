@@ -19,6 +19,9 @@ namespace UnityEngine
 		{
 			this.url = url;
 			Uri uri;
+			// The package's own assets (Android's jar:file://<dataPath>!/assets/...) are the StreamingAssets folder.
+			int assets = url.StartsWith("jar:file://") ? url.IndexOf("!/assets/") : -1;
+			if (assets >= 0) url = new Uri(Path.Combine(Application.streamingAssetsPath, url.Substring(assets + 9))).AbsoluteUri;
 			if (!Uri.TryCreate(url, UriKind.Absolute, out uri)) _task = Task.FromException<byte[]>(new Exception("Malformed URL"));
 			else if (uri.IsFile) _task = Task.FromResult(File.Exists(uri.LocalPath) ? File.ReadAllBytes(uri.LocalPath) : null);
 			else if ((uri.Scheme == "http" || uri.Scheme == "https") && uri.IsLoopback)

@@ -57,9 +57,13 @@ public class GameClient : IDisposable
 		new GameObject("Globals").AddComponent<Globals>();
 	}
 
-	// Writes the server's data for one reply type: <data folder>/<ReplyType>.json.
+	// Writes the server's data for one reply type: <data folder>/<ReplyType>.json, the answer to every request of it.
 	public void SetData(string replyType, string json)
 	{
+		foreach (string own in Directory.GetFiles(DataFolder, replyType + ".*=*.json"))
+		{
+			File.Delete(own);
+		}
 		File.WriteAllText(Path.Combine(DataFolder, replyType + ".json"), json);
 	}
 
@@ -125,6 +129,8 @@ public class GameClient : IDisposable
 		// What Globals.Restart clears, and the item bags, which also outlive the scene.
 		Singleton<GameStatusManager>.Instance = null;
 		Singleton<ItemDataManager>.Instance = null;
+		// A new install has had no announcements yet.
+		GUIBBS.gBBSList.Clear();
 		PlayerLoop.Reset();
 		Server.Dispose();
 		Directory.Delete(DataFolder, true);

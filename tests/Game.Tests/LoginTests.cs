@@ -25,6 +25,48 @@ public class LoginTests : IDisposable
 			Assert.Equal("520", main.transform.Find("TextIngotCount").GetComponent<UILabel>().text);
 			Assert.Equal("88,000", main.transform.Find("TextMoneyCount").GetComponent<UILabel>().text);
 			Assert.Equal(88000, Globals.Instance.MGameDataManager.MActorData.WealthData.Money);
+			client.Run(30);
+			Assert.False(client.Window<GUIRadarScan>().gameObject.activeSelf);
+		}
+	}
+
+	// A first run unpacks the bundled packages (LZMA) into the persistent folder before the login begins.
+	[Fact]
+	public void FirstRunUnpacksTheBundledResourcesBeforeTheLogin()
+	{
+		string persistent = Application.persistentDataPath;
+		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(Application.persistentDataPath);
+		try
+		{
+			using (GameClient client = new GameClient())
+			{
+				client.WaitWindow<GUIPreLogin>();
+				Assert.Null(client.Window<GUIResourceCheck>());
+				Assert.StartsWith("Placeholder asset bundle", File.ReadAllText(Path.Combine(GameDefines.GetUnZipAssetBundlePath(), "Base.assetbundle")));
+			}
+		}
+		finally
+		{
+			Application.persistentDataPath = persistent;
+		}
+	}
+
+	// The announcements come with the server list; the notice button shows them, a title shows its text.
+	[Fact]
+	public void NoticeButtonShowsTheAnnouncements()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIPreLogin login = client.WaitWindow<GUIPreLogin>();
+			Assert.True(client.RunUntil(() => client.Window<GUIBBS>() != null));
+			client.Click(login._mNoticeBtn);
+			GUIBBS bbs = client.WaitWindow<GUIBBS>();
+			Assert.True(bbs.gameObject.activeInHierarchy);
+			Assert.Equal(3, bbs.btn_grid.transform.childCount);
+			Assert.Equal("Welcome to the new season of the pageant!", bbs.content_label.text);
+			client.Click(bbs.btn_grid.transform.Find("1"));
+			Assert.Equal("All dresses are 20% off this weekend.", bbs.content_label.text);
 		}
 	}
 
