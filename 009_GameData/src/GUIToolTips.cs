@@ -11,6 +11,7 @@ public class GUIToolTips : GUIWindow
     public float Duration;
 
     private float _mTime;
+    private GameObject _mContent;
 
     public override void InitializeGUI()
     {
@@ -23,7 +24,11 @@ public class GUIToolTips : GUIWindow
     // The content type has SetContent(object[] args); size is the room it may take (zero: its own).
     public void ShowTips(Type contentType, Vector3 pos, Vector2 size, object[] args)
     {
+        // A tip shows one content: a new one takes the place of the last.
+        if (_mContent != null)
+            Destroy(_mContent);
         GameObject content = new GameObject(contentType.Name);
+        _mContent = content;
         content.transform.parent = transform;
         content.transform.localPosition = pos;
         content.layer = LayerMaskDefine.GUI;

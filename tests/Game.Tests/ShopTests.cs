@@ -204,11 +204,8 @@ public class ShopTests
 		using (GameClient client = new GameClient())
 		{
 			GUIMain main = Login(client);
-			// The prefab's ten-slot result view.
-			GameObject.PlaceholderArrayLength = 10;
 			client.Click(Find<UIImageButton>(main, "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonXingyunbaoxiang));
 			GUILottery lottery = client.WaitWindow<GUILottery>();
-			GameObject.PlaceholderArrayLength = 8;
 			client.Run(2);
 			Assert.Equal(10, lottery.GridGetItem.transform.childCount);
 			Assert.True(lottery.specialPanel.activeSelf);
@@ -218,7 +215,6 @@ public class ShopTests
 			Assert.True(lottery.mGetItemOneObj.activeSelf);
 			Assert.EndsWith(" X 2[-]", one.text);
 
-			client.SetData("GS2C_Chest_Open_Res", "{ \"chestReward\": [" + string.Join(",", Enumerable.Range(0, 10).Select(i => "{ \"rewardItem\": " + (i % 2 == 0 ? 1312001 : 1401002) + ", \"rewardCount\": 1 }")) + "] }");
 			client.Click(lottery.mBtnLotteryGoTo);
 			client.Run(5);
 			client.Click(lottery.mBtnLotteryTenEX);
