@@ -205,7 +205,8 @@ public class GameServer : IDisposable
 			return null;
 		}
 		name = name.Substring(0, name.Length - 4).Replace("GS2C_", "C2GS_").Replace("LS2C_", "C2LS_") + "_Req";
-		Type requestType = replyType.Assembly.GetType("rennotia." + name);
+		// Some names differ in case only (GS2C_Job_speed_Res, C2GS_Job_Speed_Req).
+		Type requestType = replyType.Assembly.GetType("rennotia." + name, false, true);
 		if (requestType == null)
 		{
 			return null;

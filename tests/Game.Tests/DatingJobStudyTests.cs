@@ -124,6 +124,20 @@ public class DatingJobStudyTests : IDisposable
 		}
 	}
 
+	// An instant speed-up finishes the job (jobType 1), and its salary is asked for at once.
+	[Fact]
+	public void InstantSpeedUpPaysTheSalary()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIJob gui = OpenJobCentre(client);
+			client.Click(Find<UIImageButton>(gui.gsHangyeScrollListItem.transform.GetChild(2), "ButtonToSpeedup"));
+			client.Click(gui.SpeedTypeAtOnceBtn);
+			Assert.True(client.RunUntil(() => gui.JobFinishedObj.activeSelf));
+			Assert.Equal("1000", gui.JobFinishedSalary.text);
+		}
+	}
+
 	[Fact]
 	public void FinishedJobOnTheMainScreenPaysItsSalary()
 	{
