@@ -391,8 +391,9 @@ namespace UnityEngine
 			foreach (string part in name.Split('/'))
 			{
 				Transform next = t.FindOnly(part);
-				// A list the script fills (items named like a stem and a number) has only the items it put there.
-				if (next == null && t._gameObject._placeholder && !t._children.Any(c => c._scriptParented && Stem(c.name) == Stem(part) && Stem(part) != part))
+				// A list the script fills (a grid, or items named like a stem and a number) has only the items it put there.
+				if (next == null && t._gameObject._placeholder && !t._gameObject._components.Any(c => c.GetType().Name == "UIGrid" || c.GetType().Name == "UITable")
+					&& !t._children.Any(c => c._scriptParented && Stem(c.name) == Stem(part) && Stem(part) != part))
 					next = GameObject.Placeholder(part, t)._transform;
 				if (next == null) return null;
 				t = next;
