@@ -44,7 +44,10 @@ public class GUIEnchanted : GUIWindow
         foreach (KeyValuePair<int, List<GirlCGConfig.GirlCGObject>> chapter in _mChapterDic)
         {
             GameObject chapterObj = AddChild(_mChapterGrid.gameObject, "Chapter" + chapter.Key);
-            chapterObj.AddComponent<UILabel>().text = chapter.Key.ToString();
+            // A chapter is a girl's love moments, titled as her profile titles them.
+            WarshipConfig.WarshipObject girl = null;
+            Globals.Instance.MDataTableManager.GetConfig<WarshipConfig>().GetWarshipElement(chapter.Key, out girl);
+            chapterObj.AddComponent<UILabel>().text = Globals.Instance.MDataTableManager.GetWordText(girl.GirlLoveMomentTitle);
             foreach (GirlCGConfig.GirlCGObject cg in chapter.Value)
             {
                 GameObject cgObj = AddChild(chapterObj, "CG" + cg.CGID);

@@ -52,8 +52,9 @@ public class GirlTests : IDisposable
 			client.Click(client.WaitWindow<GUIDialog>()._mOkBTN);
 			Assert.True(client.RunUntil(() => gui.ItemLabel.text == "She is craving chocolate."));
 			client.Click(gui.HeartbeatBtn);
-			client.WaitWindow<GUIEnchanted>();
+			GUIEnchanted memories = client.WaitWindow<GUIEnchanted>();
 			Assert.Null(client.Window<GUIGirlAttribute>());
+			Assert.Equal(client.Word(46001), memories._mChapterGrid.transform.Find("Chapter1217001000").GetComponent<UILabel>().text);
 		}
 	}
 
