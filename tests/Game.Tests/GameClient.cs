@@ -116,7 +116,10 @@ public class GameClient : IDisposable
 	{
 		// A cold start (the first login of a run) takes longer than a window's reply.
 		Click(WaitWindow<GUIPreLogin>(6000)._mGuestBtn);
-		return WaitWindow<GUIMain>(6000);
+		GUIMain main = WaitWindow<GUIMain>(6000);
+		// The pushes that follow entering the game (girls, bags, ...) have come once the last, the gift pack's, has.
+		RunUntil(() => Globals.Instance.MGameDataManager.PreferentialData.packageId != 0);
+		return main;
 	}
 
 	public void Dispose()
