@@ -3,7 +3,7 @@
 // with console commands read from standard input:
 //   show [path]          the active objects under path (all when none) with each widget's state
 //   click <path>         a touch on the object: its UIEventListener and button handlers
-//   type <path> <text>   sets the text of the UIInput on the object
+//   type <path> <text>   sets the text of the UIInput on the object, or picks a sprite picker's sprite
 //   wait <frames>        runs frames
 //   drag <frames>        a finger held on the screen and rubbed to and fro for frames
 //   quit
