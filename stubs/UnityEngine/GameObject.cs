@@ -181,8 +181,26 @@ namespace UnityEngine
 		// pair with its seven subjects, Literature..Art and energy).
 		public static readonly Dictionary<string, int> PrefabArrayLengths = new Dictionary<string, int> { { "GUIStudy.watchEncounters", 7 }, { "GUIStudy.watchEncountersMine", 7 }, { "GUILottery.ItemArray", 10 } };
 		// Widgets hidden in their prefab that a script counts on finding hidden (the hot-spring game's result note is
-		// filled only when it is shown, once, at the end of a round).
-		public static readonly HashSet<string> PrefabHidden = new HashSet<string> { "GUISmallGame.NoteFrame" };
+		// filled only when it is shown, once, at the end of a round; the gift panel of the recommended goods; a model
+		// round's pass and fail panels); a child found by name is keyed by its parent's name stem (a home's markers).
+		public static readonly HashSet<string> PrefabHidden = new HashSet<string> { "GUISmallGame.NoteFrame", "GuiRecommended.giftWindow", "GUIActorModelDare.Pass",
+			"GUIActorModelDare.NoPass", "HomeItem.SpriteWeiGouMai", "HomeItem.SpriteWeiKaiFang", "HomeItem.GameObjectSelect" };
+		// Widgets that sit inside another of the window's in their prefab, not in a panel of their own (the arena
+		// settlement's OK, the ranking grids in their scroll views, the phone talk's bubbles).
+		public static readonly Dictionary<string, string> PrefabParents = new Dictionary<string, string> { { "GUIArenaDare.SettlementOkBtn", "SettlementSurface" },
+			{ "GUIPageantJoin.VoteGrid", "mDragPanelVoteRank" }, { "GUIPageantJoin.ScoreGrid", "mDragPanelScoreRank" },
+			{ "GUIDating.mBoyTalkGameObj", "mPhoneTalk" }, { "GUIDating.mGirlTalkGameObj", "mPhoneTalk" }, { "GUIDating.mBoySayLabel", "mBoyTalkGameObj" },
+			{ "GUIDating.mGirlSayLabel", "mGirlTalkGameObj" } };
+		// Widgets a prefab links to a member of another (the label that an input drives).
+		public static readonly Dictionary<string, string> PrefabLinks = new Dictionary<string, string> { { "GUICreateRole.mInputLableNamed", "mInputNamed.label" },
+			{ "GUIPageantAuction.mInputlabel", "mInput.label" } };
+		// Tweens a prefab wires to its window: each plays when its object is shown and at its end calls the method
+		// named here (a phone talk's next line).
+		public static readonly Dictionary<string, string> PrefabTweens = new Dictionary<string, string> { { "GUIDating.mBoyTalkGameObj", "OnTalkFinshed" },
+			{ "GUIDating.mGirlTalkGameObj", "OnTalkFinshed" } };
+		// Children that no prefab holds: a script puts them there itself and looks for them to see whether it has
+		// (the girls button's intimacy marker).
+		public static readonly HashSet<string> PrefabAbsent = new HashSet<string> { "IntimacyState" };
 		// Objects a script finds by the name of their collider (the finals judge's two models, tapped on screen: a
 		// model's size in the window's units, left and right of the stage's middle).
 		public static readonly Dictionary<string, (string, float)> PrefabColliders = new Dictionary<string, (string, float)> { { "GUIPageantJudge.GCharacterCustomizeOneLeft", ("CharacterCustomizeLeft", -150f) }, { "GUIPageantJudge.GCharacterCustomizeOneRight", ("CharacterCustomizeRight", 150f) } };
@@ -217,11 +235,27 @@ namespace UnityEngine
 		}
 		static Object Reference(Component c, string name, Type ft, int depth)
 		{
-			Transform child = c.transform.FindOnly(name);
+			string key = c.GetType().Name + "." + name;
+			if (PrefabLinks.TryGetValue(key, out string link))
+			{
+				object owner = FieldValue(c, link.Split('.')[0], depth);
+				return (Object)owner.GetType().GetField(link.Split('.')[1]).GetValue(owner);
+			}
+			object inside = PrefabParents.TryGetValue(key, out string parentField) ? FieldValue(c, parentField, depth) : c;
+			Transform parent = inside is GameObject g ? g.transform : ((Component)inside).transform;
+			Transform child = parent.FindOnly(name);
 			// A widget set in the editor sits in a panel of its own, so hiding a widget's parent does not hide the window.
-			GameObject go = child != null ? child._gameObject : Placeholder(name, Placeholder(name + "Panel", c.transform)._transform);
-			if (child == null && PrefabHidden.Contains(c.GetType().Name + "." + name)) go._activeSelf = false;
-			if (child == null && PrefabColliders.TryGetValue(c.GetType().Name + "." + name, out var model))
+			GameObject go = child != null ? child._gameObject : Placeholder(name, Placeholder(name + "Panel", parent)._transform);
+			if (child == null && PrefabHidden.Contains(key)) go._activeSelf = false;
+			if (child == null && PrefabTweens.TryGetValue(key, out string call))
+			{
+				Component tween = go.AddRaw(Type.GetType("TweenAlpha, Plugins"));
+				tween.GetType().GetProperty("eventReceiver").SetValue(tween, c.gameObject);
+				tween.GetType().GetField("callWhenFinished").SetValue(tween, call);
+				tween.GetType().GetField("duration").SetValue(tween, 3f);
+				if (go.activeInHierarchy) PlayerLoop.Wake((MonoBehaviour)tween);
+			}
+			if (child == null && PrefabColliders.TryGetValue(key, out var model))
 			{
 				go.name = model.Item1;
 				BoxCollider box = (BoxCollider)go.AddRaw(typeof(BoxCollider));
@@ -237,6 +271,14 @@ namespace UnityEngine
 				if (go.activeInHierarchy && v is MonoBehaviour mb) PlayerLoop.Wake(mb);
 			}
 			return v;
+		}
+
+		// The window's reference in a field, filled first when it is still empty.
+		static object FieldValue(Component c, string field, int depth)
+		{
+			FieldInfo f = c.GetType().GetField(field);
+			if (!(f.GetValue(c) is Object o && o != null)) f.SetValue(c, Reference(c, field, f.FieldType, depth));
+			return f.GetValue(c);
 		}
 
 		// Instantiate: copy the hierarchy and its components, references inside it remapped to the copies.
@@ -393,8 +435,11 @@ namespace UnityEngine
 				Transform next = t.FindOnly(part);
 				// A list the script fills (a grid, or items named like a stem and a number) has only the items it put there.
 				if (next == null && t._gameObject._placeholder && !t._gameObject._components.Any(c => c.GetType().Name == "UIGrid" || c.GetType().Name == "UITable")
-					&& !t._children.Any(c => c._scriptParented && Stem(c.name) == Stem(part) && Stem(part) != part))
+					&& !t._children.Any(c => c._scriptParented && Stem(c.name) == Stem(part) && Stem(part) != part) && !GameObject.PrefabAbsent.Contains(part))
+				{
 					next = GameObject.Placeholder(part, t)._transform;
+					next._gameObject._activeSelf = !GameObject.PrefabHidden.Contains(Stem(t.name) + "." + part);
+				}
 				if (next == null) return null;
 				t = next;
 			}

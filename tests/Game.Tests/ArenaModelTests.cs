@@ -58,6 +58,7 @@ public class ArenaModelTests
 			client.Click(arena.RankGrid.transform.GetChild(0).Find("changeBtn"));
 
 			GUIArenaDare dare = client.WaitWindow<GUIArenaDare>();
+			Assert.False(UICamera.Click(dare.SettlementOkBtn.gameObject));
 			Assert.Equal("Xiaoyu", dare.MyGirlName.text);
 			Assert.Equal("Lili", dare.OpponentGirlName.text);
 			client.Click(dare.SkipBtn);
@@ -150,9 +151,12 @@ public class ArenaModelTests
 			client.Run(30);
 			Assert.NotNull(client.Window<GuiRecommended>());
 
-			// The exit closes the goods; a push with a promotion id shows the gift pack, bought through the store too.
+			// The exit closes the goods and tells the server they were dismissed; a push with a promotion id shows the gift
+			// pack, bought through the store too.
+			StringWriter log = new StringWriter();
+			Application.logWriter = log;
 			client.Click(shop.ButtonExit);
-			Assert.True(client.RunUntil(() => client.Window<GuiRecommended>() == null));
+			Assert.True(client.RunUntil(() => client.Window<GuiRecommended>() == null && log.ToString().Contains("Receive Packet: SHOP_PUSH_GOODS_REQ")));
 			client.SetData("GS2C_Shop_Push_Goods_Res", "{ \"promotionId\": 1, \"goods\": [ { \"itemId\": 1401001, \"currencyType\": 1 } ] }");
 			shop = OpenRecommended(client, main);
 			Assert.True(shop.giftWindow.activeSelf);
@@ -230,6 +234,7 @@ public class ArenaModelTests
 				Assert.Equal("Not bad at all." + client.Word(21007) + "60", comment.text);
 				for (int i = 0; i < 4; i++) client.Click(dare.SkipBtn);
 				Assert.Equal("230", dare.CurrentScoreLabel.text);
+				Assert.True(dare.Pass.activeSelf && !dare.NoPass.activeSelf);
 				Assert.Equal(new[] { "10", "120", "500" }, new[] { "ExpReward/ExpLabel", "MoneyReward/MoneyLabel", "DiamondReward/DiamondLabel" }.Select(l => Label(dare.Pass.transform, l)));
 				Assert.Equal(1, Globals.Instance.MPageantManager.canChallengeNum);
 

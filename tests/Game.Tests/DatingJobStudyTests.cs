@@ -44,6 +44,7 @@ public class DatingJobStudyTests : IDisposable
 			Assert.Equal("Ningning", Find<UILabel>(row, "LabelName").text);
 			client.Click(Find<UIImageButton>(row, "ImgBtnDia"));
 			Assert.True(client.RunUntil(() => gui.mGirlSayLabel.text == "You remembered my favourite place!"));
+			Assert.True(client.RunUntil(() => gui.mBoySayLabel.text == "Of course I did." && !gui.mGirlTalkGameObj.activeSelf));
 			Assert.True(gui.mPhoneTalk.activeSelf);
 			client.Click(gui.mImgBtnSkip);
 			Assert.True(gui.mDatingNav.activeSelf);

@@ -45,6 +45,9 @@ public class GirlTests : IDisposable
 		using (GameClient client = new GameClient())
 		{
 			GUIGirlAttribute gui = OpenGirlAttribute(client);
+			// Xiaoyu's intimacy is locked: the girls button carries the "!" marker.
+			Transform button = Find<UIImageButton>(client.Window<GUIMain>(), "ButtonInvisible" + (int)GUIMain.EFunctionButtonType.ButtonNvyoushuxing).transform;
+			Assert.Equal(new Vector3(90f, 90f, 1f), button.Find("IntimacyState").localScale);
 			Assert.Equal(3, gui.MyPreatyGirlGrid.transform.childCount);
 			Assert.Equal("Ningning", gui.MyGirlName.text);
 			Assert.True(client.RunUntil(() => gui.ItemLabel.text == "She wishes for a bouquet."));

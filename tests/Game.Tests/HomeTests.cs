@@ -34,6 +34,9 @@ public class HomeTests
 			GUIHomeChoice choice = OpenHomeChoice(client);
 			Assert.True(Rooms.MRoomDetailDataList.ContainsKey(1));
 			Assert.Equal("Dorm Room", choice.mHomeItemsParent.transform.Find("HomeItem1/LabelRoomName").GetComponent<UILabel>().text);
+			// Only the homes not bought carry the marker.
+			Assert.False(choice.mHomeItemsParent.transform.Find("HomeItem1/SpriteWeiGouMai").gameObject.activeSelf);
+			Assert.True(choice.mHomeItemsParent.transform.Find("HomeItem2/SpriteWeiGouMai").gameObject.activeSelf);
 			client.Click(HomeItem(choice.mHomeItemsParent, 1));
 			Assert.True(choice.GoHomeBtn.gameObject.activeSelf);
 			client.Click(choice.GoHomeBtn);

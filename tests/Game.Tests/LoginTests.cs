@@ -187,9 +187,9 @@ public class LoginTests : IDisposable
 			client.Click(create.mImgBtnSchoolOK);
 			Assert.True(client.RunUntil(() => create.mRoleNamed.activeInHierarchy));
 			Assert.Equal(school, Globals.Instance.MGameDataManager.MActorData.RoleGirl.SchoolName);
-			string name = create.mInputLableNamed.text;
+			UICamera.Type(create.mInputNamed.gameObject, "Tomoko");
 			client.Click(create.mImgBtnNamedOK);
-			Assert.True(client.RunUntil(() => Globals.Instance.MGameDataManager.MActorData.BasicData.Name == name));
+			Assert.True(client.RunUntil(() => Globals.Instance.MGameDataManager.MActorData.BasicData.Name == "Tomoko"));
 			Assert.Null(client.Window<GUICreateRole>());
 		}
 	}

@@ -74,6 +74,12 @@ public class PageantTests
 			Assert.Equal(string.Format(client.Word(14001), 12), join.LabelTitle.text);
 			Assert.Equal("02:00:00", join.GTimeRefresh.RefreshTimeHour.text);
 			Assert.False(client.Window<GUIMain>().gameObject.activeInHierarchy);
+			// The leaders by votes, then by score.
+			client.Click(join.mImgBtnRanking);
+			Assert.True(client.RunUntil(() => join.VoteGrid.transform.childCount == 3));
+			client.Click(join.RankScoreCheckBox);
+			Assert.True(client.RunUntil(() => join.ScoreGrid.transform.childCount == 3));
+			Assert.True(join.ScoreGrid.gameObject.activeInHierarchy && !join.VoteGrid.gameObject.activeInHierarchy);
 		}
 	}
 
@@ -286,7 +292,7 @@ public class PageantTests
 			client.Click(auction.mGridTime.transform.GetChild(1));
 			Assert.True(auction.ZhaoZu.gameObject.activeInHierarchy);
 			Assert.Equal("100", auction.mInputlabel.text);
-			auction.mInputlabel.text = "150";
+			UICamera.Type(auction.mInput.gameObject, "150");
 			client.Click(auction.mImgBtnAuc);
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(14109))));
 			Assert.Equal(150, Globals.Instance.MPageantManager.BillBoardList[1].nBidMoney);
@@ -424,13 +430,13 @@ public class PageantTests
 		{
 			client.Click(OpenSecondStage(client).mImgBtnAuction);
 			GUIPageantAuction auction = Open<GUIPageantAuction>(client);
-			auction.mInputlabel.text = "many";
+			UICamera.Type(auction.mInput.gameObject, "many");
 			client.Click(auction.mImgBtnAuc);
 			Assert.Contains(client.Word(14127), client.Tips());
-			auction.mInputlabel.text = "900";
+			UICamera.Type(auction.mInput.gameObject, "900");
 			client.Click(auction.mImgBtnAuc);
 			Assert.Contains(string.Format(client.Word(14142), 1000), client.Tips());
-			auction.mInputlabel.text = "1000";
+			UICamera.Type(auction.mInput.gameObject, "1000");
 			client.SetData("GS2C_Beauty_Buy_BillBoard_Res", "{ \"errorCode\": 10101 }");
 			client.Click(auction.mImgBtnAuc);
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(14115))));

@@ -164,14 +164,23 @@ public class UICheckbox : MonoBehaviour
 	}
 }
 
+// Typed text shows on its label, which a window may read in its place.
 public class UIInput : MonoBehaviour
 {
+	public UILabel label;
 	[SerializeField]
 	private string mText = string.Empty;
 
 	public string text
 	{
 		get { return mText; }
-		set { mText = value ?? string.Empty; }
+		set
+		{
+			mText = value ?? string.Empty;
+			if (label != null)
+			{
+				label.text = mText;
+			}
+		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stands in for NGUI's tweens: UITweener, TweenPosition, TweenScale, TweenAlpha. A tween waits its delay,
 // then moves its factor by Time.deltaTime / duration each Update (eased by method); a Once tween disables
-// itself at the end and then raises onFinished, so a handler may Begin it again.
+// itself at the end and then raises onFinished, so a handler may Begin it again. A tween its prefab wires to an
+// eventReceiver plays each time its object is shown and at the end sends it callWhenFinished.
 using UnityEngine;
 
 public abstract class UITweener : MonoBehaviour
@@ -16,10 +17,24 @@ public abstract class UITweener : MonoBehaviour
 	public float delay;
 	public float duration = 1f;
 	public OnFinished onFinished;
+	public string callWhenFinished;
 	private float mFactor;
 	private float mDirection = 1f;
 	private bool mStarted;
+	private bool mShown;
 	private float mStartTime;
+
+	// A property, so the engine stand-in does not fill it with a placeholder as it does editor references.
+	public GameObject eventReceiver { get; set; }
+
+	private void OnEnable()
+	{
+		if (eventReceiver != null)
+		{
+			mStarted = mShown = false;
+			mFactor = 0f;
+		}
+	}
 
 	protected static T Begin<T>(GameObject go, float duration) where T : UITweener
 	{
@@ -51,6 +66,10 @@ public abstract class UITweener : MonoBehaviour
 
 	private void Update()
 	{
+		if (mShown)
+		{
+			return;
+		}
 		if (!mStarted)
 		{
 			mStarted = true;
@@ -70,11 +89,16 @@ public abstract class UITweener : MonoBehaviour
 		{
 			mFactor = Mathf.Clamp01(mFactor);
 			OnUpdate(Ease(mFactor));
-			enabled = false;
+			// One that plays when shown stays enabled, to play again the next time.
+			enabled = mShown = eventReceiver != null;
 			OnFinished finished = onFinished;
 			if (finished != null)
 			{
 				finished(this);
+			}
+			if (eventReceiver != null && !string.IsNullOrEmpty(callWhenFinished))
+			{
+				eventReceiver.SendMessage(callWhenFinished, this, SendMessageOptions.DontRequireReceiver);
 			}
 			return;
 		}
