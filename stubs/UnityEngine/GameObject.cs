@@ -193,7 +193,7 @@ namespace UnityEngine
 			{ "GUIDating.mGirlSayLabel", "mGirlTalkGameObj" } };
 		// Widgets a prefab links to a member of another (the label that an input drives).
 		public static readonly Dictionary<string, string> PrefabLinks = new Dictionary<string, string> { { "GUICreateRole.mInputLableNamed", "mInputNamed.label" },
-			{ "GUIPageantAuction.mInputlabel", "mInput.label" } };
+			{ "GUIPageantAuction.mInputlabel", "mInput.label" }, { "GUIReName.gInputLableNamed", "gInputNamed.label" } };
 		// Tweens a prefab wires to its window: each plays when its object is shown and at its end calls the method
 		// named here (a phone talk's next line).
 		public static readonly Dictionary<string, string> PrefabTweens = new Dictionary<string, string> { { "GUIDating.mBoyTalkGameObj", "OnTalkFinshed" },

@@ -268,10 +268,10 @@ public class LoginTests : IDisposable
 			client.Click(rename.gEnterBtn);
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(10001)) && rename.gEnterBtn.isEnabled));
 			client.SetData("GS2C_Update_Role_Girl_Name_Res", "{ }");
-			string name = rename.gInputLableNamed.text;
+			UICamera.Type(rename.gInputNamed.gameObject, "Hana");
 			client.Click(rename.gEnterBtn);
 			Assert.True(client.RunUntil(() => client.Window<GUIReName>() == null));
-			Assert.Equal(name, Globals.Instance.MGameDataManager.MActorData.GetGirlData(20001).BasicData.Name);
+			Assert.Equal("Hana", Globals.Instance.MGameDataManager.MActorData.GetGirlData(20001).BasicData.Name);
 			Assert.True(client.RunUntil(() => Globals.Instance.MTaskManager._mFinishedList.Contains(10100400)));
 			client.WaitWindow<GUIMain>();
 		}
