@@ -656,7 +656,7 @@ public class GUIDialog : GUIWindow
 		}
 		// Close runs after the server request has been sent, so any AddBloodDlgEvent is consumed
 		// here as well.
-		Close();
+		OnClose(null);
 		if (m_confirmDele != null)
 		{
 			m_confirmDele();
@@ -702,7 +702,7 @@ public class GUIDialog : GUIWindow
 		case EDialogType.LOGOUT_SCENE:
 			break;
 		}
-		Close();
+		OnClose(null);
 		// Cancel drops the confirm callback so it cannot fire on a later OK of this reused window.
 		m_confirmDele = null;
 	}
@@ -721,7 +721,7 @@ public class GUIDialog : GUIWindow
 	{
 		// The window is closed before the Goto action runs, unlike OnOk, where the action comes
 		// first.
-		Close();
+		OnClose(null);
 		switch (_mDialogType)
 		{
 		case EDialogType.LOGOUT_GUEST:

@@ -154,6 +154,7 @@ public class GUIPageantEnd : GUIWindowForm
         res.auditionNum = auditionNum;
         res.rank = Globals.Instance.MPageantManager.nRank2;
         res.rewardIngot = Globals.Instance.MPageantManager.nAwardDiamond;
+        res.popularityNum = Globals.Instance.MPageantManager.nAwardDiamond;
         res.rewardMoney = Globals.Instance.MPageantManager.nAwardMoney;
         res.score = Globals.Instance.MPageantManager.AwardStageScore;
         res.girlName = Globals.Instance.MPageantManager.AwardStagegirlName;

@@ -5,11 +5,12 @@ using System.Collections.Generic;
 public class GUIPageantJoin : GUIWindowForm
 {
 	/// <summary>
-	/// A judge's step (SetDyJudgeIndexMap) once he has been used: TSHOW greys him out as spent.
+	/// A judge's step (SetDyJudgeIndexMap) once he has been used: TSHOW is his opinion bubble, the step a
+	/// free score (OnImgBtnJudScore) goes to, from which the walk goes on.
 	/// </summary>
 	public enum UseType
 	{
-		TSHOW = 3,
+		TSHOW = 6,
 	}
 	// 试衣间按钮---------------------------------------------------------------------
 	public  CharacterCustomizeOne	GCharacterCustomizeOne ;

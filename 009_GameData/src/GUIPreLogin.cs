@@ -88,6 +88,8 @@ public class GUIPreLogin : GUIWindow
     private void Login(string account, string password)
     {
         GameDefines.Setting_IsGuest = string.IsNullOrEmpty(account);
+        GameDefines.Setting_LoginName = account;
+        GameDefines.Setting_LoginPass = password;
         SetTempAccount(account, password);
         GUIRadarScan.Show();
         RequestCheckCanEnter();

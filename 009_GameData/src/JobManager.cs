@@ -78,6 +78,8 @@ public class JobManager : MonoBehaviour
     public void removeJobItemInfo(int jobID)
     {
         _mJobItemInfoList.RemoveAll(delegate(JobItemInfo info) { return info.JobID == jobID; });
+        GUIMain guiMain = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIMain>();
+        if (guiMain != null) guiMain.UpdateJobInformation();
     }
 
     void Update()

@@ -153,6 +153,7 @@ public class DatingJobStudyTests : IDisposable
 			Assert.Equal("1000", gui.JobFinishedSalary.text);
 			Assert.Equal("40", gui.JobAwardExp.text);
 			Assert.Null(Globals.Instance.MJobManager.getJobItemInfo(80201));
+			Assert.Equal(1, main.JobInformation.transform.childCount);
 			client.Click(gui.SalaryUIEnterBtn);
 			Assert.True(client.RunUntil(() => client.Window<GUIJob>() == null));
 		}

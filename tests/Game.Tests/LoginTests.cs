@@ -104,8 +104,10 @@ public class LoginTests : IDisposable
 		using (GameClient client = new GameClient())
 		{
 			LoginWithAccount(client);
-			Assert.Equal("alice", GameDefines.Setting_LoginName);
-			Assert.False(GameDefines.Setting_IsGuest);
+			string[] saved = File.ReadAllLines(GameDefines.ConfigFilePath);
+			Assert.Contains("LoginName=alice", saved);
+			Assert.Contains("LoginPass=secret", saved);
+			Assert.Contains("IsGuest=False", saved);
 		}
 	}
 

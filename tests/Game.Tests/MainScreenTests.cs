@@ -36,6 +36,7 @@ public class MainScreenTests
 			GUIDialog dialog = client.WaitWindow<GUIDialog>();
 			Assert.Equal(string.Format(client.Word(1002), 10, 10), dialog._mTipsTextST.text);
 			client.Click(dialog._mOkBTN);
+			Assert.Contains(Globals.Instance.MSoundManager.GetComponentsInChildren<AudioSource>(), s => s.name == "Sounds/UISounds/Button");
 			Assert.True(client.RunUntil(() => client.Window<GUIDialog>() == null));
 		}
 	}

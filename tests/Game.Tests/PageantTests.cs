@@ -139,10 +139,21 @@ public class PageantTests
 			{
 				Transform score = join.JudgeGameObjArray[n - 1].transform.Find("ImgBtnJudScore" + n);
 				Assert.True(client.RunUntil(() => score.gameObject.activeInHierarchy, 2000), "judge " + n);
-				client.Click(score);
+				if (n == 2)
+				{
+					// The second judge's score is paid for: the reply carries it, and the walk goes on.
+					client.SetData("GS2C_Beauty_Go_TShow_Res", File.ReadAllText(Path.Combine(client.DataFolder, "GS2C_Beauty_Go_TShow_Res.json")).Replace("\"score\": 9000, \"useAddType\": 0", "\"score\": 12000, \"useAddType\": 9"));
+					client.Click(join.JudgeGameObjArray[1].transform.Find("ImgBtnJudge2"));
+					client.Click(client.WaitWindow<GUIDialog>()._mOkBTN);
+				}
+				else
+				{
+					client.Click(score);
+				}
 			}
 			Assert.True(client.RunUntil(() => join.mAwardchallenge.activeInHierarchy, 2000));
-			Assert.Equal("9000", join.JudgeGameObjArray[1].transform.Find("LabelNum2").GetComponent<UILabel>().text);
+			Assert.Equal("12000", join.JudgeGameObjArray[1].transform.Find("LabelNum2").GetComponent<UILabel>().text);
+			Assert.Equal(client.Word(14024), join.JudgeGameObjArray[1].transform.Find("LabelFlag2").GetComponent<UILabel>().text);
 			Assert.Equal(string.Format(client.Word(14026), 1500), join.mAwardchallenge.transform.Find("AwardUILable").GetComponent<UILabel>().text);
 		}
 	}
@@ -371,6 +382,7 @@ public class PageantTests
 			Assert.Equal("2", end.mLBpaimingVal.text);
 			Assert.Equal("96", end.mLBpiaoshuVal.text);
 			Assert.Equal("3000", end.mLBAwardMoney.text);
+			Assert.Equal("50", end.mLBAwardDiamond.text);
 			Assert.Equal("Ningning", end.mLBGirlName.text);
 			client.Click(end.mImgBtnCeremony);
 			GUIPageantRankEnd rankEnd = Open<GUIPageantRankEnd>(client);
