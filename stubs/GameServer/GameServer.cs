@@ -231,7 +231,8 @@ public class GameServer : IDisposable
 	{
 		foreach (PropertyInfo source in from.GetType().GetProperties())
 		{
-			PropertyInfo target = to.GetType().GetProperty(source.Name);
+			// Some names differ in case only (the request's Job_Id, the reply's job_Id).
+			PropertyInfo target = to.GetType().GetProperty(source.Name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
 			if (target == null || target.PropertyType != source.PropertyType || source.Name == "errorCode")
 			{
 				continue;

@@ -91,14 +91,13 @@ public class DatingJobStudyTests : IDisposable
 			client.Click(dialog._mOkBTN);
 			Assert.True(client.RunUntil(() => gui.gsScrollListItem.transform.childCount == 2));
 			Assert.Contains(client.Word(8039), client.Tips());
-			waiter = gui.gsScrollListItem.transform.GetChild(1);
-			client.Click(Find<UIImageButton>(waiter, "ButtonToWork"));
+			// The shop assistant's job (80201, done before with another helper) begins again.
+			client.Click(Find<UIImageButton>(gui.gsScrollListItem.transform.GetChild(0), "ButtonToWork"));
 			Assert.True(client.RunUntil(() => gui.JobInviteObj.activeSelf && gui.gsInviteScrollListItem.transform.childCount == 3));
 			Transform helper = gui.gsInviteScrollListItem.transform.GetChild(0);
 			Assert.Equal("Ningning", Find<UILabel>(helper, "UILableName").text);
 			client.Click(Find<UIImageButton>(helper, "ButtonInvite"));
-			Assert.True(client.RunUntil(() => Globals.Instance.MJobManager.getJobItemInfo(80101) != null));
-			Assert.Equal(20001, Globals.Instance.MJobManager.getJobItemInfo(80101).JobInviteFriendID);
+			Assert.True(client.RunUntil(() => Globals.Instance.MJobManager.getJobItemInfo(80201).JobInviteFriendID == 20001));
 			Assert.True(client.RunUntil(() => gui.JobHangyeObj.activeSelf));
 		}
 	}

@@ -119,6 +119,7 @@ public class GirlTests : IDisposable
 			Assert.Equal(client.Word(5040), dialog._mTipsTextST.text);
 			client.Click(dialog._mOkBTN);
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(5007))));
+			Assert.Equal(string.Format(client.Word(5010), "Ningning") + " Bouquet x1", client.WaitWindow<GUISingleDrop>()._mDropGrid.transform.GetChild(0).GetComponent<UILabel>().text);
 			Assert.True(bag.LockerFrameObj.activeSelf);
 		}
 	}

@@ -99,7 +99,7 @@ public class HomeTests
 	}
 
 	[Fact]
-	public void PlantASeed()
+	public void PlantThenSpeedUpThenPickThenClear()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -108,19 +108,12 @@ public class HomeTests
 			Assert.True(potting.PlantInformation.activeSelf);
 			client.Click(potting.PlantInformationUIGrid.transform.Find("FlowerItem1601001").GetComponent<UIButton>());
 			Assert.True(client.RunUntil(() => potting.PotDictionary[1].seedId == 1601001, 3000));
-			Assert.True(potting.PotObjDictionary[1].FlowerState.gameObject.activeSelf);
+			GUIPotting.PotObjData pot = potting.PotObjDictionary[1];
+			Assert.True(pot.FlowerState.gameObject.activeSelf);
 			Assert.False(potting.PlantInformation.activeSelf);
-		}
-	}
 
-	[Fact]
-	public void SpeedUpThenPickThenClear()
-	{
-		using (GameClient client = new GameClient())
-		{
-			GUIPotting potting = OpenPotting(client);
-			GUIPotting.PotObjData pot = potting.PotObjDictionary[0];
-			client.Click(Pot(potting, 0));
+			// Each reply names pot 1, the pot asked about: pot 0 keeps growing.
+			client.Click(Pot(potting, 1));
 			client.Click(pot.AccelerateBtn);
 			Assert.True(potting.RipeningInterface.activeSelf);
 			Assert.Equal("[349945]X2[-]", potting.OrdinaryNumLabel.text);
@@ -128,17 +121,19 @@ public class HomeTests
 			Assert.True(client.RunUntil(() => pot.PickBtn.gameObject.activeSelf, 3000));
 			Assert.Contains(client.Word(16057), client.Tips());
 			Assert.Equal(client.Word(16054), pot.FlowerLabel.text);
+			Assert.NotEqual(client.Word(16054), potting.PotObjDictionary[0].FlowerLabel.text);
 
 			client.Click(pot.PickBtn);
 			Assert.True(client.RunUntil(() => pot.surplusPickCount == 2, 3000));
 			Assert.Equal(string.Format(client.Word(16059), 2), pot.PickNum.text);
 			client.WaitWindow<GUISingleDrop>();
 
-			client.Click(Pot(potting, 0));
+			client.Click(Pot(potting, 1));
 			client.Click(pot.DigBtn);
 			client.Click(client.WaitWindow<GUIDialog>()._mOkBTN);
-			Assert.True(client.RunUntil(() => potting.PotDictionary[0].seedId == -1, 3000));
+			Assert.True(client.RunUntil(() => potting.PotDictionary[1].seedId == -1, 3000));
 			Assert.True(pot.NoFlowerState.gameObject.activeSelf);
+			Assert.Equal(1601001, potting.PotDictionary[0].seedId);
 		}
 	}
 
