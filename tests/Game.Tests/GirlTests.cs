@@ -74,6 +74,7 @@ public class GirlTests : IDisposable
 			client.Click(skill.MySkillGrid.transform.GetChild(1));
 			Assert.Equal(client.Word(42002), skill.SkillName.text);
 			Assert.Equal(client.Word(42202), skill.NeedLabel.text);
+			Assert.Equal("Not learned", skill.HaveLabel.text);
 			client.Click(skill.SkillImageBtn[1]);
 			Assert.True(client.RunUntil(() => skill.MySkillGrid.transform.childCount == 1));
 			Assert.Equal(string.Format(client.Word(7002), 30), skill.EffectiveLabel.text);
@@ -246,18 +247,21 @@ public class GirlTests : IDisposable
 	{
 		using (GameClient client = new GameClient())
 		{
-			// The server sends her with the new outfit after the change (data Send_Role_Girl, pushed after the save).
 			GUIChangeCloth cloth = OpenWardrobe(client);
 			Transform dress = cloth.gsScrollListCloth.transform.GetChild(0);
 			Assert.Equal("Mermaid Dress", dress.Find("UILableName").GetComponent<UILabel>().text);
 			client.Click(dress);
 			Assert.True(cloth.SaveBtn.gameObject.activeSelf);
+			// The server stand-in answers the save with the items sent, which the client files in its bags:
+			// emptied first, they then hold just the outfit saved.
+			ItemDataManager.Instance.GetItemDataList(ItemSlotType.CLOTH_BAG).Clear();
+			ItemDataManager.Instance.GetItemDataList(ItemSlotType.SHIP_EQUIPMENT).Clear();
 			client.Click(cloth.SaveBtn);
 			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(14079))));
-			GirlData girl = Globals.Instance.MGameDataManager.MActorData.GetGirlData(20001);
-			Assert.True(client.RunUntil(() => girl.EquipmentDatas.Values.Any(e => e.MItemData.BasicData.LogicID == 1312001)));
+			Func<ItemSlotType, int[]> saved = type => ItemDataManager.Instance.GetItemDataList(type).Select(s => s.MItemData.BasicData.LogicID).ToArray();
+			Assert.Equal(new[] { 1312001 }, saved(ItemSlotType.CLOTH_BAG));
 			// Her shoes stay on.
-			Assert.Equal(2, girl.ClothDatas.Count);
+			Assert.Equal(new[] { 1305001 }, saved(ItemSlotType.SHIP_EQUIPMENT));
 		}
 	}
 
