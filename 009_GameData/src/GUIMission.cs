@@ -71,9 +71,14 @@ public class GUIMission : GUIWindow
     // A daily task was completed: its rewards show and the daily list is asked for again.
     public void ReceiveTaskDailyComplete(GS2C_TaskDaily_Complete_Res res)
     {
-        AddDrop(GUISingleDrop.TextItemName.EXP, res.rewardExp);
-        AddDrop(GUISingleDrop.TextItemName.MONEY, res.rewardMoney);
-        AddDrop(GUISingleDrop.TextItemName.INGOT, res.rewardIngot);
+        if (res.rewardExp > 0)
+            AddDrop(GUISingleDrop.ItemType.ITEM_TEXT, string.Format(GUISingleDrop.GetPrName(GUISingleDrop.TextItemName.EXP), res.rewardExp), 0, null);
+        if (res.rewardMoney > 0)
+            AddDrop(GUISingleDrop.ItemType.MONEY_ICON, GUISingleDrop.GetPrName(GUISingleDrop.TextItemName.MONEY), res.rewardMoney, "IconMoney");
+        if (res.rewardIngot > 0)
+            AddDrop(GUISingleDrop.ItemType.ITEM_TEXT, string.Format(GUISingleDrop.GetPrName(GUISingleDrop.TextItemName.INGOT), res.rewardIngot), 0, null);
+        foreach (GS2C_TaskDaily_Complete_Res.ItemInfo info in res.items)
+            AddDrop(GUISingleDrop.ItemType.ITEM_ICON, info.itemId, info.count, null);
         Globals.Instance.MGUIManager.CreateWindow<GUISingleDrop>(delegate(GUISingleDrop gui) { gui.UpdateData(); });
         RequestRunning(DAILY_CATEGORY);
     }
@@ -84,13 +89,13 @@ public class GUIMission : GUIWindow
         RequestRunning(DAILY_CATEGORY);
     }
 
-    private void AddDrop(GUISingleDrop.TextItemName name, int num)
+    private void AddDrop(GUISingleDrop.ItemType type, object obj, int num, string spritename)
     {
-        if (num <= 0)
-            return;
         GUISingleDrop.DropItem item = new GUISingleDrop.DropItem();
-        item.type = GUISingleDrop.ItemType.ITEM_TEXT;
-        item.obj = GUISingleDrop.GetPrName(name) + " +" + num;
+        item.type = type;
+        item.obj = obj;
+        item.num = num;
+        item.spritename = spritename;
         GUISingleDrop.dropItemList.Add(item);
     }
 

@@ -30,14 +30,15 @@ public partial class NetReceiver : Singleton<NetReceiver>
                     break;
                 case GS2C_Random_Copy_Chest_Res.FallGroupTreasureType.FallGroup:
                     // Each resource is shown only when positive, so a zero or negative amount adds
-                    // no row. Money uses an icon row with its amount in num; the other resources
-                    // are text rows with the amount appended to the label, for example the
-                    // experience label followed by 120.
+                    // no row. Money uses an icon row with its amount in num; experience, ingots and
+                    // energy fill their format labels with the amount; the other resources are text
+                    // rows with the amount appended to the label, for example the merit label
+                    // followed by 7.
                     if (res.exp > 0)
                     {
                         GUISingleDrop.DropItem expRes18 = new GUISingleDrop.DropItem();
                         expRes18.type = GUISingleDrop.ItemType.ITEM_TEXT;
-                        expRes18.obj = GUISingleDrop.GetPrName(GUISingleDrop.TextItemName.EXP) + res.exp;
+                        expRes18.obj = string.Format(GUISingleDrop.GetPrName(GUISingleDrop.TextItemName.EXP), res.exp);
                         GUISingleDrop.dropItemList.Add(expRes18);
                     }
                     if (res.money > 0)
@@ -55,7 +56,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
                         GUISingleDrop.DropItem ingotRes12 = new GUISingleDrop.DropItem();
                         ingotRes12.type = GUISingleDrop.ItemType.ITEM_TEXT;
                         // The ingot label is a format string, so the amount goes into its
-                        // placeholder instead of being appended like the other resources.
+                        // placeholder.
                         ingotRes12.obj = string.Format(GUISingleDrop.GetPrName
                                                             (GUISingleDrop.TextItemName.INGOT),
                                                        res.ingot);
@@ -73,8 +74,8 @@ public partial class NetReceiver : Singleton<NetReceiver>
                     {
                         GUISingleDrop.DropItem oilRes14 = new GUISingleDrop.DropItem();
                         oilRes14.type = GUISingleDrop.ItemType.ITEM_TEXT;
-                        oilRes14.obj = GUISingleDrop.GetPrName
-                            (GUISingleDrop.TextItemName.OIL) + res.oil;
+                        oilRes14.obj = string.Format(GUISingleDrop.GetPrName
+                            (GUISingleDrop.TextItemName.OIL), res.oil);
                         GUISingleDrop.dropItemList.Add(oilRes14);
                     }
                     if (res.Technology > 0)
@@ -452,8 +453,8 @@ public partial class NetReceiver : Singleton<NetReceiver>
                 }
                 GUISingleDrop.DropItem getExp = new GUISingleDrop.DropItem();
                 getExp.type = GUISingleDrop.ItemType.ITEM_TEXT;
-                getExp.obj = GUISingleDrop.GetPrName(GUISingleDrop.TextItemName.EXP) +
-                             res.rewardExp;
+                getExp.obj = string.Format(GUISingleDrop.GetPrName(GUISingleDrop.TextItemName.EXP),
+                                           res.rewardExp);
                 GUISingleDrop.dropItemList.Add(getExp);
             }
             if (res.rewardMoney > 0)

@@ -33,7 +33,7 @@ public class PlayerData
 
     //舰队信息数据
     public Dictionary<int, FormationData> MHoldFormationDataList = new Dictionary<int, FormationData>();
-    public int currSelectFormationID;//当前选择的几组舰队
+    public int currSelectFormationID = -1;//当前选择的几组舰队
 
     //玩家舰队数据
     private Dictionary<long, GeneralData> HoldGeneralDataList = new Dictionary<long, GeneralData>();

@@ -365,4 +365,41 @@ public class MainScreenTests
 			}
 		}
 	}
+
+	// The server pushes these replies after the next mail list request; the rows they leave in the drop window.
+	private static string[] RewardRows(GameClient client, GUIMain main, string[] pushed, int rows)
+	{
+		JsonNode pushes = JsonNode.Parse(File.ReadAllText(Path.Combine(client.DataFolder, "Pushes.json")));
+		pushes["C2GS_EMAIL_LIST_REQ"] = new JsonArray(pushed.Select(p => (JsonNode)p).ToArray());
+		client.SetData("Pushes", pushes.ToJsonString());
+		ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonYouJian);
+		GUISingleDrop drop = client.WaitWindow<GUISingleDrop>();
+		Assert.True(client.RunUntil(() => drop._mDropGrid.transform.childCount == rows));
+		return drop._mDropGrid.GetComponentsInChildren<UILabel>().Select(l => l.text).ToArray();
+	}
+
+	[Fact]
+	public void CompletedDailyTaskShowsItsRewards()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonRenwu);
+			client.Click(client.WaitWindow<GUIMission>()._mDailyTabBtn);
+			client.SetData("GS2C_TaskDaily_Complete_Res", "{ \"rewardExp\": 120, \"rewardMoney\": 300, \"rewardIngot\": 5, \"items\": [ { \"itemId\": 1305001, \"count\": 2 } ] }");
+			Assert.Equal(new[] { "EXP +120", "Money x300", "Diamonds +5", client.Word(1305001) + " x2" }, RewardRows(client, main, new[] { "GS2C_TASKDAILY_COMPLETE_RES" }, 4));
+		}
+	}
+
+	[Fact]
+	public void ChestAndTaskCompletedByTheServerShowTheirRewardsWithNoFormation()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			client.SetData("GS2C_Random_Copy_Chest_Res", "{ \"fallGroupTreasureType\": 2, \"exp\": 80, \"oil\": 4, \"ingot\": 3 }");
+			client.SetData("GS2C_Manager_Task_Complete_Res", "{ \"rewardExp\": 120, \"rewardMoney\": 300, \"rewardFeat\": 7 }");
+			Assert.Equal(new[] { "EXP +80", "Diamonds +3", "Energy +4", "EXP +120", "Money x300", "Merit +7" }, RewardRows(client, main, new[] { "C2GS_RANDOM_COPY_CHEST_RES", "GS2C_GM_TASK_COMPLETE" }, 6));
+		}
+	}
 }
