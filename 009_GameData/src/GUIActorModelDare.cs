@@ -377,7 +377,10 @@ public class GUIActorModelDare : GUIWindowForm {
 		if(modelRoundThemeAction.MusicName != string.Empty){
 
 			CurrentMusic = BuildAudioObj("Sounds/" + modelRoundThemeAction.MusicName,false);
-			CurrentMusic.playOnAwake = true;
+			if(CurrentMusic != null){
+				CurrentMusic.playOnAwake = true;
+				CurrentMusic.Play();
+			}
 
 		}
 
@@ -390,13 +393,14 @@ public class GUIActorModelDare : GUIWindowForm {
 		AnimatorStateInfo currentAnimatorClip = animatorOne.GetCurrentAnimatorStateInfo(0);
 
 		// Ending check runs before the photo scan: once the last configured action reaches 98% of
-		// its length, polling stops, playback pauses and judging starts. The scan below still runs
-		// in this same tick.
+		// its length, polling stops, playback pauses and judging starts. The scan below is then
+		// skipped for this tick.
 		if(currentAnimatorClip.nameHash == Animator.StringToHash("Base Layer." + PosActLenList[PosActLenList.Count-1][0]) && currentAnimatorClip.normalizedTime >= 0.98f){
 			CancelInvoke("CameraDetection");
 			GameState(false);
 
 			CommentProcess();
+			return;
 		}
 
 		float PhotographActionTimeLength = 0;
@@ -619,7 +623,9 @@ public class GUIActorModelDare : GUIWindowForm {
 			// Index 3 is the fourth and last judge. Pass or fail comes from the server's isSuc
 			// flag, not from comparing the total with the target.
 			if(mCurCanJudgeIndex >= 3){
-				this.TaskCameraAnimation.RemoveClip(TaskCameraAnimationName);
+				if(this.TaskCameraAnimation != null){
+					this.TaskCameraAnimation.RemoveClip(TaskCameraAnimationName);
+				}
 
 				if(isSuc){
 					Singleton<Globals>.Instance.MSoundManager.PlaySoundEffect("Sounds/UISounds/SoundGetItem");
@@ -721,8 +727,10 @@ public class GUIActorModelDare : GUIWindowForm {
 		
 		if(isPlay){
 			animSpeed = 1;
-			CurrentMusic.Play();
-		}else{
+			if(CurrentMusic != null){
+				CurrentMusic.Play();
+			}
+		}else if(CurrentMusic != null){
 			CurrentMusic.Pause();
 		}
 
