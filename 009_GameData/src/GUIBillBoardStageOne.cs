@@ -144,12 +144,14 @@ public class GUIBillBoardStageOne : GUIWindowForm
         Singleton<Globals>.Instance.MSceneManager.mTaskCamera.enabled = false;
 
         // GameObject.Find returns null if the showcase root has not loaded yet or has a different
-        // name, and the next line then throws.
+        // name.
         GameObject gameObject = GameObject.Find("SceneYanboshi");
-        GameObject.Destroy(gameObject.gameObject);
-        // TaskCameraAnimation is assigned only in ShowWnd. If the window is destroyed before
-        // ShowWnd runs, this line dereferences null.
-        TaskCameraAnimation.RemoveClip(TaskCameraAnimationName);
+        if (gameObject != null)
+            GameObject.Destroy(gameObject.gameObject);
+        // TaskCameraAnimation is assigned only in ShowWnd, so it is null if the window is
+        // destroyed before ShowWnd runs.
+        if (TaskCameraAnimation != null)
+            TaskCameraAnimation.RemoveClip(TaskCameraAnimationName);
 
         Singleton<Globals>.Instance.MSceneManager.mTaskCamera.transform.localPosition = TaskCameraPosition;
         Singleton<Globals>.Instance.MSceneManager.mTaskCamera.transform.localEulerAngles = TaskCameraRotation;

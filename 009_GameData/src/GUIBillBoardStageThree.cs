@@ -81,7 +81,8 @@ public class GUIBillBoardStageThree : GUIWindowForm
         Singleton<Globals>.Instance.MTeachManager.NewSetAllBuildingColliderEnabled(true);
        
         GameObject gameObject = GameObject.Find("SceneYanboshi");
-        GameObject.Destroy(gameObject.gameObject);
+        if (gameObject != null)
+            GameObject.Destroy(gameObject.gameObject);
         // The clip added in ShowWnd is removed by the same name. If ShowWnd never ran, the
         // Animation reference is null here.
         TaskCameraAnimation.RemoveClip(TaskCamertAnimationName);

@@ -276,7 +276,8 @@ public class GUIBillBoardStageTwo : GUIWindowForm
 		Singleton<Globals>.Instance.MTeachManager.NewSetAllBuildingColliderEnabled(true);
 		// Removes the root of the scene that InitializeGUI loaded additively.
 		GameObject gameObject = GameObject.Find("SceneYanboshi");
-        UnityEngine.GameObject.Destroy(gameObject.gameObject);
+        if (gameObject != null)
+            UnityEngine.GameObject.Destroy(gameObject.gameObject);
         TaskCameraAnimation.RemoveClip(TaskCameraAnimationName);
         Singleton<Globals>.Instance.MSceneManager.mTaskCamera.transform.localPosition = TaskCameraPosition;
         Singleton<Globals>.Instance.MSceneManager.mTaskCamera.transform.localEulerAngles = TaskCameraRotation;

@@ -90,7 +90,8 @@ public class GUIPageantView : GUIWindowForm
         TaskCameraAnimation.RemoveClip(TaskCamertAnimationName);
       
         GameObject beautySceneParent = GameObject.Find("SceneYanboshi");
-        Destroy(beautySceneParent.gameObject);
+        if (beautySceneParent != null)
+            Destroy(beautySceneParent.gameObject);
 
         Destroy(GCharacterCustomizeOne.gameObject);
         // This leaves the task camera on and the main camera off after closing.
