@@ -945,6 +945,7 @@ public class GUIChangeCloth : GUIWindowForm
             }
 
             CoroutineChecked = checkbox.isChecked;
+            this.CoroutineItemSmallCategory = iItem.ItemSmallCategory;
             checkbox.isChecked = false;
             checkbox.enabled = false;
 
@@ -1011,7 +1012,7 @@ public class GUIChangeCloth : GUIWindowForm
 
     /// <summary>
     /// A specified canvas counts as changed when any worn garment's logic ID is not in
-    /// mSpecifiedClothItemId. Otherwise the outfit counts as changed when the category count
+    /// mSpecifiedClothItemId, or any ID in that list is no longer worn. Otherwise the outfit counts as changed when the category count
     /// differs or a worn slot is not among the character's stored clothes.
     /// </summary>
     private bool IsNeedSave()
@@ -1031,6 +1032,22 @@ public class GUIChangeCloth : GUIWindowForm
                 }
                 // A worn entry with no item data also counts as a change.
                 if (!bResult)
+                {
+                    return true;
+                }
+            }
+            foreach (int logicId in mSpecifiedClothItemId)
+            {
+                bool bWorn = false;
+                foreach (var dataf in mCurrentGirlClothDatas.Values)
+                {
+                    if (dataf.MItemData != null && logicId == dataf.MItemData.BasicData.LogicID)
+                    {
+                        bWorn = true;
+                        break;
+                    }
+                }
+                if (!bWorn)
                 {
                     return true;
                 }
