@@ -704,17 +704,17 @@ public class GUIChat : GUIWindowForm
 		// The handlers capture PlayerObj from this tap. The buttons sit inside each row's own
 		// panel, so each row acts on its own sender.
 		UIImageButton mAddFriend = Onj3.transform.FindChild("BtnAddFriend").GetComponent<UIImageButton>();
-		UIEventListener.Get(mAddFriend.gameObject).onClick += delegate(GameObject go)
+		UIEventListener.Get(mAddFriend.gameObject).onClick = delegate(GameObject go)
 		{
 			NetSender.Instance.RequestAddFriend(PlayerObj.roleName,PlayerObj.roleId);
 		};
 		
 		UIImageButton mViewInformation = Onj3.transform.FindChild("BtnViewInformation").GetComponent<UIImageButton>();
 		mViewInformation.Data = PlayerObj;
-		UIEventListener.Get(mViewInformation.gameObject).onClick += OnViewPlayerInfo;
+		UIEventListener.Get(mViewInformation.gameObject).onClick = OnViewPlayerInfo;
 		
 		UIImageButton mPrivateChat = Onj3.transform.FindChild("BtnPrivateChat").GetComponent<UIImageButton>();
-		UIEventListener.Get(mPrivateChat.gameObject).onClick += delegate(GameObject go) 
+		UIEventListener.Get(mPrivateChat.gameObject).onClick = delegate(GameObject go) 
 		{
 			CreatPrivateChat();
 		};
