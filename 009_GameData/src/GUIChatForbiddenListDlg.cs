@@ -65,10 +65,23 @@ public class GUIChatForbiddenListDlg : MonoBehaviour
 
 	public void UpdateForbiddenList()
 	{
+		List<Transform> oldRows=new List<Transform>();
+		foreach(Transform child in m_playerlist.transform)
+		{
+			oldRows.Add(child);
+		}
+		foreach(Transform row in oldRows)
+		{
+			row.parent=null;
+			Destroy(row.gameObject);
+		}
+
 		for(int i=0;i<sm_forbiddenList.Count;++i)
 		{
 			UIDragPanelContents item=(UIDragPanelContents)Instantiate(
 				mListItemPrefab);
+			item.transform.parent=m_playerlist.transform;
+			item.transform.localScale=mListItemPrefab.transform.localScale;
 			var forbiddeItem=new ForbiddenItem(item);
 
 			forbiddeItem.CancelBtn.Data=forbiddeItem;
@@ -77,6 +90,7 @@ public class GUIChatForbiddenListDlg : MonoBehaviour
 			UIEventListener.Get(forbiddeItem.CancelBtn.gameObject).onClick+=
 				CancelBtnEvent;
 		}
+		m_playerlist.Reposition();
 	}
 	
 	public bool IsVisible
