@@ -651,6 +651,7 @@ public class GUIDating : GUIWindowForm
         Globals.Instance.MPageantManager.GetTemplateGirlID(CB.nGirld, out mDiaGirlLogicID);
         GirlData girlData = Globals.Instance.MGameDataManager.MActorData.GetGirlData(CB.nGirld);
         mDiaGirlFav = girlData.PropertyData.IntimateLevel;
+        mDiaGirlFanyao = 1;
 
         GUIRadarScan.Show();
         NetSender.Instance.C2GSDailToGirl(mDiaGirlLogicID);
@@ -878,7 +879,7 @@ public class GUIDating : GUIWindowForm
         {
             TaskManager.DatingInfo datingInfo = new TaskManager.DatingInfo();
             Globals.Instance.MTaskManager.MapDatingInfo.TryGetValue(mRoleGirlID, out datingInfo);
-            NetSender.Instance.C2GSReminderToDatingReq(datingInfo.nDatingId, datingInfo.nGirld);
+            NetSender.Instance.C2GSReminderToDatingReq(datingInfo.nDatingId, mDiaGirlLogicID);
             Globals.Instance.MNpcManager.mnPlaceID = datingInfo.nPlaceID;
         }
     }
