@@ -737,7 +737,7 @@ public class GUIGirlAttribute : GUIWindowForm
     {
         // Does nothing until the dream list has arrived from the server, since the list and the
         // selected girl can be ready in either order.
-        if (!mGirlDreamList.ContainsKey(mCurrentSeleteGirldata.WarShipID))
+        if (null == mCurrentSeleteGirldata || !mGirlDreamList.ContainsKey(mCurrentSeleteGirldata.WarShipID))
         {
             return;
         }
