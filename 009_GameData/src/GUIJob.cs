@@ -1060,10 +1060,11 @@ public class GUIJob : GUIWindowForm
 
             }, EDialogStyle.DialogOkCancel, (() =>
             {
-                // The stop request uses the industry record picked earlier, so the industry must
-                // have been selected in this window.
-                Singleton<Globals>.Instance.MJobManager.CurrentWorkingJobID = mCurrentIndustryData.jobId;
-                NetSender.Instance.C2GSRequestStopJob(mCurrentIndustryData.jobId);
+                // The stop request uses the industry record picked earlier, or the manager's
+                // current job when no industry was picked in this window.
+                int stopId = mCurrentIndustryData == null ? Singleton<Globals>.Instance.MJobManager.CurrentWorkingJobID : mCurrentIndustryData.jobId;
+                Singleton<Globals>.Instance.MJobManager.CurrentWorkingJobID = stopId;
+                NetSender.Instance.C2GSRequestStopJob(stopId);
             })
         );
     }
