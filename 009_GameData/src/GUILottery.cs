@@ -416,13 +416,17 @@ public class GUILottery : GUIWindowForm {
     /// </summary>
     public int GetRandomNum(int RandomNum, int Min, int Max, int[] RandomArray)
     {
-        for (int i = 0; i < RandomArray.Length; i++)
+        bool hasFree = false;
+        for (int n = Min; n < Max && !hasFree; n++)
         {
-            if (RandomNum == RandomArray[i])
+            if (Array.IndexOf(RandomArray, n) < 0)
             {
-                RandomNum = UnityEngine.Random.Range(Min, Max);
-                GetRandomNum(RandomNum, Min, Max, RandomArray);
+                hasFree = true;
             }
+        }
+        while (hasFree && Array.IndexOf(RandomArray, RandomNum) >= 0)
+        {
+            RandomNum = UnityEngine.Random.Range(Min, Max);
         }
         return RandomNum;
     }
