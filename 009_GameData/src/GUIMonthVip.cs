@@ -136,14 +136,14 @@ public class GUIMonthVip : GUIWindow
 				_Label_Desc.text = _current.BasicData.Description;
 				_Label_Money.text = _current.originalPrice.ToString ("N2");
 				// Always true inside the outer check, so every card in the buy list gets the
-				// IconYinKa name.
+				// IconYinKa sprite.
 				if((int)_current.ItemID %8 == 7)
 				{
-					_Sprite_Icon.name = "IconYinKa";
+					_Sprite_Icon.spriteName = "IconYinKa";
 				}
 				else
 				{
-					_Sprite_Icon.name = "IconJinKa";
+					_Sprite_Icon.spriteName = "IconJinKa";
 				}
 				_Button_Buy.Data = _current;
 				
@@ -185,11 +185,11 @@ public class GUIMonthVip : GUIWindow
 
 				if(_current.ItemID ==18 || _current.ItemID == 16)
 				{
-					_Sprite_Icon.name = "IconYinKa";
+					_Sprite_Icon.spriteName = "IconYinKa";
 				}
 				else
 				{
-					_Sprite_Icon.name = "IconJinKa";
+					_Sprite_Icon.spriteName = "IconJinKa";
 				}
 				
 				DateTime SDTEnd = new DateTime(0);
