@@ -663,8 +663,8 @@ public class GUIMyFriend : GUIWindowForm
 		this.PlayerName = PlayerInfo.roleName;
 		NetSender.Instance.RequestPlayerShortInfo(PlayerInfo.roleId);
 		this.AddFButton.Data = PlayerInfo.roleName;
-		// Adds another click handler on each call. Opening several profiles stacks handlers, and
-		// one click then sends several add requests.
+		// Replaces any earlier binding of this handler, so one click sends one add request.
+		UIEventListener.Get(this.AddFButton.gameObject).onClick -= new UIEventListener.VoidDelegate(this.OnClickADDBUTTON);
 		UIEventListener.Get(this.AddFButton.gameObject).onClick += new UIEventListener.VoidDelegate(this.OnClickADDBUTTON);
 	}
 
@@ -695,7 +695,9 @@ public class GUIMyFriend : GUIWindowForm
 		this.PlayerName = RoleName;
 		NetSender.Instance.RequestPlayerShortInfo(PlayerId);
 		this.AddFButton.Data = RoleName;
+		UIEventListener.Get(this.AddFButton.gameObject).onClick -= new UIEventListener.VoidDelegate(this.OnClickADDBUTTON);
 		UIEventListener.Get(this.AddFButton.gameObject).onClick += new UIEventListener.VoidDelegate(this.OnClickADDBUTTON);
+		UIEventListener.Get(this.DeleteButton.gameObject).onClick -= new UIEventListener.VoidDelegate(this.OnClickDeleteButton);
 		UIEventListener.Get(this.DeleteButton.gameObject).onClick += new UIEventListener.VoidDelegate(this.OnClickDeleteButton);
 		// Both Add and Delete are hidden when viewing one's own profile.
 		if (PlayerId == Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID)
