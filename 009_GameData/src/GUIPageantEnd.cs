@@ -179,7 +179,7 @@ public class GUIPageantEnd : GUIWindowForm
             // the non-podium final panel.
             if (res.auditionNum == 1)
             {
-                if (res.rank <= 3)
+                if (res.rank > 0 && res.rank <= 3)
                 {
                     ShowPanel(GameObjectHadJoinedFinal);
                     NGUITools.SetActive(mImgBtnAward.gameObject, true);
