@@ -201,6 +201,7 @@ public class GUIPageantJoin : GUIWindowForm
     private System.DateTime currentTime = default(System.DateTime);
     private int pageFinal = 1;
     private int pageMyVote = 1;
+    private bool mRefreshHandlerAdded = false;
 	
 	
 	protected override void Awake()
@@ -307,11 +308,15 @@ public class GUIPageantJoin : GUIWindowForm
 	public void setRefreshTime(long refreshTime)
 	{
 		GTimeRefresh.setRefreshTimeLength(refreshTime);
-		GTimeRefresh.ReMainingTimer += delegate
+		if (!mRefreshHandlerAdded)
 		{
-			//刷新进度
-			NetSender.Instance.RequestPageant();
-		};
+			mRefreshHandlerAdded = true;
+			GTimeRefresh.ReMainingTimer += delegate
+			{
+				//刷新进度
+				NetSender.Instance.RequestPageant();
+			};
+		}
 	}
 
     public void setRefreshTime2(long refreshTime)
@@ -387,7 +392,7 @@ public class GUIPageantJoin : GUIWindowForm
 						mCurClientCount = 3 ;
 						mSpriteCount.text = "3" ;
 					}
-					else
+					else if(mCurUpdateTimeDress > 0)
 					{
 						if(mCurClientCount != 2 )
 						{
