@@ -521,6 +521,7 @@ public class GUIPageantJudge : GUIWindowForm {
             tp.onFinished += delegate(UITweener tween) 
             {
                 NGUITools.SetActive(AddVote, false);
+                NGUITools.SetActive(GirlLeftVote, true);
                 GirlLeftVote.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
                 TweenScale ts = TweenScale.Begin(GirlLeftVote, 0.6f, Vector3.one);
                 ts.method = UITweener.Method.BounceIn;
@@ -546,6 +547,7 @@ public class GUIPageantJudge : GUIWindowForm {
             TweenPosition tp = TweenPosition.Begin(AddVote, 0.8f, new Vector3(570f, 0, 0));
             tp.onFinished += delegate(UITweener tween) {
                 NGUITools.SetActive(AddVote, false);
+                NGUITools.SetActive(GirlRightVote, true);
                 GirlRightVote.transform.localScale = new Vector3(0.3f, 0.3f, 0.3f);
                 TweenScale ts = TweenScale.Begin(GirlRightVote, 0.6f, Vector3.one);
                 ts.method = UITweener.Method.BounceIn;
