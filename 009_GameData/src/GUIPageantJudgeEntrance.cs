@@ -253,6 +253,7 @@ public class GUIPageantJudgeEntrance : GUIWindowForm
 				if (strList == null || strList == string.Empty) 
 				{
 					Globals.Instance.MGUIManager.ShowErrorTips(10001);
+					return;
 				}
 				NetSender.Instance.RequestSetCloth(girl.WarShipID, strList);
 			}
@@ -264,6 +265,7 @@ public class GUIPageantJudgeEntrance : GUIWindowForm
 			if (strList == null || strList == string.Empty) 
 			{
 				Globals.Instance.MGUIManager.ShowErrorTips(10001);
+				return;
 			}
 			NetSender.Instance.RequestSetCloth(girl.WarShipID, strList);
 		}
@@ -453,6 +455,7 @@ public class GUIPageantJudgeEntrance : GUIWindowForm
 	private void OnCheckBoxJueSai(GameObject obj)
 	{
 		FindFriend.isChecked = false;
+		Globals.Instance.MPageantManager.nchartType = 1;
 		JueSaiCheckBox.isChecked = true;
 		
 		NGUITools.SetActive(JueSaiPanel, true);
