@@ -261,6 +261,7 @@ public class GUIPageantRanking : GUIWindowForm
 				// deselects them.
 				boxRankSelf.radioButtonRoot = mGridRank.transform;
 				boxRankSelf.data = rankself;
+				UIEventListener.Get(boxRankSelf.gameObject).onClick -= OnCheckBoxBtn;
 				UIEventListener.Get(boxRankSelf.gameObject).onClick += OnCheckBoxBtn;
 				// isInRank is never set back to false in this class. Once the player is found, the
 				// self row keeps showing on later refreshes.
