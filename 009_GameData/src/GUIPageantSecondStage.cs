@@ -279,6 +279,7 @@ public class GUIPageantSecondStage : GUIWindowForm
 		// page 1, all players, votes.
 		this.VoteCheckBox.isChecked = true;
 		this.FindFriend.isChecked = false;
+		Singleton<Globals>.Instance.MPageantManager.nchartType = 1;
 		NGUITools.SetActive(this.VotePanel, true);
 		NGUITools.SetActive(this.ScorePanel, false);
 		this.currentDataType = PageantManager.BeautyDataType.VoteRank;
@@ -539,8 +540,8 @@ public class GUIPageantSecondStage : GUIWindowForm
 		}
 		if (res.myRank != null)
 		{
-			// The visibility here uses isInRank as it was before this reply. The value is updated
-			// at the end of this branch.
+			// isInRank is updated from this reply before the visibility is set.
+			this.isInRank = true;
 			NGUITools.SetActive(this.mSelfVoteLBTiShi.gameObject, !this.isInRank);
 			NGUITools.SetActive(this.mSelfRankSelf.gameObject, this.isInRank);
 			empty = string.Empty;
@@ -554,10 +555,10 @@ public class GUIPageantSecondStage : GUIWindowForm
 			UICheckbox component5 = this.mSelfRankSelf.transform.GetComponent<UICheckbox>();
 			component5.radioButtonRoot = this.VoteGrid.transform;
 			component5.data = res.myRank;
-			// mSelfRankSelf is never rebuilt, so each reply that has a myRank adds another
-			// OnCheckBoxBtn handler to it.
+			// mSelfRankSelf is never rebuilt, so the handler is removed before it is added again,
+			// leaving exactly one OnCheckBoxBtn handler on it.
+			UIEventListener.Get(component5.gameObject).onClick -= new UIEventListener.VoidDelegate(this.OnCheckBoxBtn);
 			UIEventListener.Get(component5.gameObject).onClick += new UIEventListener.VoidDelegate(this.OnCheckBoxBtn);
-			this.isInRank = true;
 		}
 		else
 		{
