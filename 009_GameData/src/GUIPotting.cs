@@ -1023,7 +1023,7 @@ public class GUIPotting : GUIWindowForm
             data.lifeLeftTime = res.lifeLeftTime;
             data.growLeftTime = res.growLeftTime;
         }
-        PotObjData mPotData = PotObjDictionary[mPotID];
+        PotObjData mPotData = PotObjDictionary[roomIndex];
         NGUITools.SetActive(mPotData.FlowerState.gameObject, true);
         NGUITools.SetActive(mPotData.NoFlowerState.gameObject, false);
         NGUITools.SetActive(mPotData.AccelerateBtn.gameObject, false);
