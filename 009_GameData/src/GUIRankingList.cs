@@ -249,13 +249,9 @@ public class GUIRankingList : GUIWindowForm
             // example, 60 becomes 60000.
             medalFreshTime.setRefreshTimeLength(RankList.nextRefreshTime * 1000);  //设置时间
 
-            // This adds a further handler on every response of types 1 to 3, so after n responses
-            // one expiry sends n requests.
-            medalFreshTime.ReMainingTimer += () =>  //倒计时结束
-            {
-                isRefreshTime_ = true;
-                NetSender.Instance.RequestSvrRank(1);
-            };
+            // The handler is removed before it is added, so one expiry sends one request.
+            medalFreshTime.ReMainingTimer -= OnMedalFreshTimeEnd;
+            medalFreshTime.ReMainingTimer += OnMedalFreshTimeEnd;  //倒计时结束
 
             mineMedalLabel.text = Singleton<Globals>.Instance.MGameDataManager.MActorData.WealthData.RankScore.ToString();
 
@@ -297,6 +293,12 @@ public class GUIRankingList : GUIWindowForm
 
                 break;
         }
+    }
+
+    private void OnMedalFreshTimeEnd()
+    {
+        isRefreshTime_ = true;
+        NetSender.Instance.RequestSvrRank(1);
     }
 
     /// <summary>
