@@ -20,7 +20,7 @@ public class GUISceneEffect : GUIWindowForm
     public UIImageButton SkipBtn;
     private bool IsRun = false;
 
-    [HideInInspector]
+    [field: HideInInspector]
     public event OnCloseEvent onCloseEvent;
 
     public GUISceneEffect()
@@ -111,7 +111,11 @@ public class GUISceneEffect : GUIWindowForm
         if (suitCGObj.Music!=string.Empty)
         {
             mCurrentMusic = BuildAudioObj("Sounds/" + suitCGObj.Music, false);
-            mCurrentMusic.playOnAwake = true;
+            if (mCurrentMusic != null)
+            {
+                mCurrentMusic.playOnAwake = true;
+                mCurrentMusic.Play();
+            }
         }
         IsRun = true;
     }
