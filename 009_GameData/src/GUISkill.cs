@@ -271,7 +271,10 @@ public class GUISkill : GUIWindowForm
             if (pushData.pushItemID==data.obj.GroupID)
             {
                 Transform tips = obj.transform.FindChild("NewTips");
-                GameObject.Destroy(tips.gameObject);
+                if (tips != null)
+                {
+                    GameObject.Destroy(tips.gameObject);
+                }
                 Singleton<Globals>.Instance.MPushDataManager.RemoveItemData(Push_Tpye.NEW_SKILL, pushData);
                 break;
             }        
