@@ -553,7 +553,10 @@ public class GUIStudy : GUIWindowForm
             playerLevelProgressBar.SetMaxValue(playerData.BasicData.NextLevelExp);
             playerLevelProgressBar.SetValue(playerData.BasicData.CurrentExp, playerData.BasicData.CurrentExp, 1);
             playerLevel.text = playerData.BasicData.Level.ToString();
-            DrawSubjectList(subjectList);
+            if (Num == 9)
+            {
+                DrawSubjectList(subjectList);
+            }
 
         }
     }
@@ -1251,6 +1254,7 @@ public class GUIStudy : GUIWindowForm
                         NGUITools.SetActive(JumpOverButton.gameObject, false);
                         NGUITools.SetActive(JumpFreeButton.gameObject, false);
                         NGUITools.SetActive(CountDownShow.gameObject, false);
+                        CancelInvoke("CountDown");
                         for (int j = 0; j < AwardExtraStarList.Count; j++)
                         {
                             GameObject aGameObj = AwardExtraStarList[j];
@@ -1428,6 +1432,7 @@ public class GUIStudy : GUIWindowForm
                                 NGUITools.SetActive(JumpOverButton.gameObject, false);
                                 NGUITools.SetActive(JumpFreeButton.gameObject, false);
                                 NGUITools.SetActive(CountDownShow.gameObject, false);
+                                CancelInvoke("CountDown");
                                 for (int j = 0; j < AwardExtraStarList.Count; ++j)
                                 {
                                     GameObject aGameObj = AwardExtraStarList[j];
