@@ -66,7 +66,7 @@ public class GUITiledWindow : GUIWindowForm
             GameObject go = new GameObject(names[i]);
             if(names[i].Equals("UICloseBtn"))
             {
-                go.AddComponent<UIButton>();
+                go.AddComponent<UIImageButton>();
                 go.transform.parent = dic_tmp["FormRoot"].transform;
             }
             else if (names[i].Equals("FormRoot"))
@@ -327,7 +327,7 @@ public class GUITiledWindow : GUIWindowForm
                     for (int j = 0; j < trans.Count; j++)
 					{
                         Transform t = trans[j] as Transform;
-                        GameObject.Destroy(t.gameObject);
+                        GameObject.DestroyImmediate(t.gameObject);
 					}
                     trans.Clear();
 					trans = null;
@@ -389,7 +389,7 @@ public class GUITiledWindow : GUIWindowForm
                 for (int j = count; j < oldCount; j++)
 				{
                     Transform t = trans[j] as Transform;
-                    GameObject.Destroy(t.gameObject);
+                    GameObject.DestroyImmediate(t.gameObject);
 				}
                 // Drops the destroyed transforms so the list length matches the new count.
                 trans.RemoveRange(count, oldCount - count);
