@@ -171,8 +171,9 @@ public class GUIWorldMap : GUIWindowForm
         }
         Vector3 _vecTar = StrParser.ParseVec3(_sao.PortPosition) + new Vector3(-20, 120, -1);
         TweenPosition _tp = TweenPosition.Begin(mSpriteRoleFace.gameObject, 1.0f, _vecTar);
-        // Each call adds another handler to the tween returned for the portrait; if the same tween
-        // object is reused, OnMoveFinished can run more than once per arrival.
+        // The tween returned for the portrait may be reused, so the handler is removed before it is
+        // added again and OnMoveFinished runs once per arrival.
+        _tp.onFinished -= OnMoveFinished;
         _tp.onFinished += OnMoveFinished;
     }
 
