@@ -66,13 +66,15 @@ public class GeneralBagPanel : RoleBasePanel
 	{
 		TakeOffBtn.transform.localScale = Vector3.one;
 
-		// First show checks the equipment tab, whose click handler loads the package; later shows
+		// First show checks the equipment tab and loads its package; later shows
 		// reload whichever tab was last chosen.
 		if(IsNeedCreate)
 		{
 			IsNeedCreate = false;
 			
 			GLEquipBtn.isChecked = true;
+			currSlotType = ItemSlotType.GENERAL_BAG;
+			OwnPackageUnit.UpdatePackageItem(currSlotType);
 		}
 		else 
 		{
