@@ -140,6 +140,7 @@ public class GuiRecommended : GUIWindowForm
         {
             // Reopens the originating shop, then drops its pending shop push entry so the main
             // screen's badge refreshes.
+            Close();
             NetSender.Instance.C2GSRequestShopItems(Singleton<Globals>.Instance.mShopDataManager.ShopPushGoodsVL, -1);
 
             var sp = Singleton<Globals>.Instance.MPushDataManager.GetItemData(Push_Tpye.SHOP_PUSH, Singleton<Globals>.Instance.mShopDataManager.ShopPushGoodsVL);
@@ -149,6 +150,10 @@ public class GuiRecommended : GUIWindowForm
                 Singleton<Globals>.Instance.MPushDataManager.RemoveItemData(Push_Tpye.SHOP_PUSH, Singleton<Globals>.Instance.mShopDataManager.ShopPushGoodsVL);
                 Singleton<Globals>.Instance.MPushDataManager.RefreshPushUI("GUIMain");
             }
+        }
+        else
+        {
+            Close();
         }
     }
 
