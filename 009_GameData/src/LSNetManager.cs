@@ -40,6 +40,7 @@ public class LSNetManager : NetManager
             if(mToWaitTime > 5.0f)
             {
                 m_waitForServer = false;
+                mToWaitTime = 0.0f;
 
                 ReconnectServer();
             }
@@ -505,8 +506,10 @@ public class LSNetManager : NetManager
             {
                 Debug.Log("[LSNetManager]: The server data has some wrong.");
             }
-
-            Singleton<Globals>.Instance.MGameDataManager.MActorData.PresentServerName = CurrGameServer.name;
+            else
+            {
+                Singleton<Globals>.Instance.MGameDataManager.MActorData.PresentServerName = CurrGameServer.name;
+            }
 
             Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIPreLogin>(delegate(GUIPreLogin gui)
             {
