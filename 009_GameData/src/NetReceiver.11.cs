@@ -78,14 +78,14 @@ public partial class NetReceiver : Singleton<NetReceiver>
 			{
 				ItemConfig itemConfig = Globals.Instance.MDataTableManager.GetConfig<ItemConfig>();
 				ItemConfig.ItemElement itemElement = null;
-				// The success flag is not checked; itemElement is read directly on the next lines.
+				// itemElement is read only when the item was found in the config table.
 				bool success = itemConfig.GetItemElement(pakRes.itemId, out itemElement);
 				GirlData gridData = Globals.Instance.MGameDataManager.MActorData.GetGirlData(pakRes.roleGirlId);
-				int itemNature = itemElement.ItemNature;
+				int itemNature = success ? itemElement.ItemNature : 0;
 				NatureAddConfig natureConfig = Globals.Instance.MDataTableManager.GetConfig<NatureAddConfig>();
 				NatureAddConfig.ItemNatureObject natureElement = null;
-				bool successNature = natureConfig.GetItemElement(itemNature, out natureElement);
-				girlIntimacy = itemElement.GirlIntimacy;
+				bool successNature = success && natureConfig.GetItemElement(itemNature, out natureElement);
+				girlIntimacy = success ? itemElement.GirlIntimacy : 0;
 				if (successNature)
 				{
 					// TryGetValue sets addValue to 0 when the nature key is missing, so the 1.0
