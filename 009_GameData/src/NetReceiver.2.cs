@@ -16,14 +16,14 @@ public partial class NetReceiver : Singleton<NetReceiver>
             Dictionary<int, TaskConfig.TaskObject> idTasks;
             mExploreOrTaskConfig.GeTaskObjectList(out idTasks);
 
-            // The finished list is emptied before the loop, and this handler adds nothing back to
-            // it.
+            // The finished list is emptied before the loop and refilled from the server reply.
             Singleton<Globals>.Instance.MTaskManager._mFinishedList.Clear();
             for (int i = 0; i < res.taskIds.Count; i++)
             {
                 // The dictionary indexer throws if the server sends a task id that is missing from
-                // the task table. Only the id of the last entry survives in gReconnectTaskID. The
-                // finished list is cleared above and is not refilled here.
+                // the task table. Only the id of the last entry survives in gReconnectTaskID. Each
+                // completed id is added back to the finished list.
+                Singleton<Globals>.Instance.MTaskManager._mFinishedList.Add(res.taskIds[i]);
                 TaskConfig.TaskObject oneTask = idTasks[res.taskIds[i]];
                 GameDefines.gReconnectTaskID = oneTask.Task_ID;
             }
