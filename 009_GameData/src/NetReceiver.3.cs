@@ -535,8 +535,8 @@ public partial class NetReceiver : Singleton<NetReceiver>
         GS2C_TaskDaily_GetList_Res getList = (GS2C_TaskDaily_GetList_Res)pak.m_object;
         if (10000 == getList.errorCode)
         {
-            // Dictionary.Add needs each taskId to be new; a task id already in mPercentageDic,
-            // from an earlier list or repeated in this one, throws and stops the loop.
+            // Indexer assignment keeps one entry per taskId; a task id already in mPercentageDic,
+            // from an earlier list or repeated in this one, is replaced by the newer data.
             for (int i = 0; i < getList.tasks.Count; i++)
             {
                 TaskDailyData.FanData fandata;
@@ -544,7 +544,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
                 fandata.beginPercent = getList.tasks[i].beginPercent;
                 fandata.percent = getList.tasks[i].percent;
                 fandata.taskid = getList.tasks[i].taskId;
-                Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mPercentageDic.Add(fandata.taskid, fandata);
+                Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mPercentageDic[fandata.taskid] = fandata;
             }
         }
     }
