@@ -53,8 +53,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
                 vTemp.nHaveBuy = info.goods[i].isGirlHave;
                 vTemp.nLimitCount = info.goods[i].limitCount;
                 vTemp.nBoughtCount = info.goods[i].haveBuyCount;
-                // Only this handler copies skillPercent. The refresh handler below leaves
-                // nSkillDiscount at its default on the new objects.
+                // The refresh handler below copies skillPercent the same way.
                 vTemp.nSkillDiscount = info.goods[i].skillPercent;
 
                 vTemp.isDream = info.goods[i].isDream;
@@ -297,9 +296,8 @@ public partial class NetReceiver : Singleton<NetReceiver>
             int refreshMoney = info.refreshMoney;
             ///添加到本地列表
             ShopDataManager.ShopInfo temp = null;
-            // The refreshTime and refreshMoney from this reply are stored only when the shop is
-            // new. For a cached shop, the entry keeps its old values; only the windows get the new
-            // time.
+            // The refreshTime and refreshMoney from this reply are stored for both new and cached
+            // shops.
             if (!Globals.Instance.mShopDataManager.shopToGoodList.ContainsKey(shopID))
             {
                 temp = new ShopDataManager.ShopInfo();
@@ -313,6 +311,8 @@ public partial class NetReceiver : Singleton<NetReceiver>
             else
             {
                 temp = Globals.Instance.mShopDataManager.shopToGoodList[shopID];
+                temp.refreshTime = refreshTime;
+                temp.refreshMoney = refreshMoney;
             }
             // The list is replaced, not merged, so goods the server dropped in the refresh
             // disappear locally.
@@ -329,6 +329,7 @@ public partial class NetReceiver : Singleton<NetReceiver>
                 vTemp.nHaveBuy = info.goods[i].isGirlHave;
                 vTemp.nLimitCount = info.goods[i].limitCount;
                 vTemp.nBoughtCount = info.goods[i].haveBuyCount;
+                vTemp.nSkillDiscount = info.goods[i].skillPercent;
 
                 vTemp.isDream = info.goods[i].isDream;
                 vTemp.nGoodRegId = info.goods[i].goodRegId;
