@@ -70,6 +70,8 @@ public class PlayerData
                 if (warshipID == -1)
                     continue;
                 GirlData warshipData = GetGirlData(warshipID);
+                if (warshipData == null)
+                    continue;
                 if (inmostModel == null)
                 {
                     inmostModel = warshipData;
