@@ -30,8 +30,8 @@ public class SeaAreaData
             return;
         }
 
-        // The name is looked up from the SeaAreaNameID already held, not from the config entry
-        // just found.
+        // The name is looked up from the SeaAreaNameID of the config entry just found.
+        sdInfo.SeaAreaNameID = seaAreaObject.SeaAreaNameID;
         sdInfo.SeaAreaName = Singleton<Globals>.Instance.MDataTableManager.GetWordText(sdInfo.SeaAreaNameID);
 
         sdInfo.MPortData.UpdateFromServerData(source);
