@@ -44,7 +44,6 @@ public class XiakeToFmtInfo : MonoBehaviour
 	public void Disabled(bool disable)
 	{
 		checkedBtn.enabled = !disable;
-		checkedBtn.enabled = false;
 	}
 
 	public void UpdateInfo (GirlData data)
