@@ -59,6 +59,25 @@ public class DatingJobStudyTests : IDisposable
 		}
 	}
 
+	// Lili's date is arranged: her row gives her reminder call. A call to another girl after it is a
+	// normal call again, which goes on to the places.
+	[Fact]
+	public void CallAfterAnArrangedDateGoesOnToThePlaces()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIDating gui = OpenDating(client);
+			client.Click(gui.mCheckBoxPhone);
+			client.Click(gui.mGridPhone.transform.GetChild(2));
+			Assert.True(gui.mPhoneTalk.activeSelf);
+			client.Click(gui.mCheckBoxPhone);
+			client.Click(Find<UIImageButton>(gui.mGridPhone.transform.GetChild(0), "ImgBtnDia"));
+			Assert.True(client.RunUntil(() => gui.mGirlSayLabel.text == "You remembered my favourite place!"));
+			client.Click(gui.mImgBtnSkip);
+			Assert.True(gui.mDatingNav.activeSelf);
+		}
+	}
+
 	// The player goes out (the main window's outing panel) to the job centre and opens its jobs.
 	static GUIJob OpenJobCentre(GameClient client)
 	{
