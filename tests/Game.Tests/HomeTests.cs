@@ -140,6 +140,23 @@ public class HomeTests
 		}
 	}
 
+	// A tap on the background while the planting is under way clears the selection; the reply still shows the flower
+	// in the pot that was planted.
+	[Fact]
+	public void PlantedPotShowsItsFlowerAfterTheSelectionIsCleared()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIPotting potting = OpenPotting(client);
+			client.Click(Pot(potting, 1));
+			client.Click(potting.PlantInformationUIGrid.transform.Find("FlowerItem1601001").GetComponent<UIButton>());
+			client.Click(potting.ButtonNull);
+			Assert.True(client.RunUntil(() => potting.PotDictionary[1].seedId == 1601001, 3000));
+			client.Run(2);
+			Assert.True(potting.PotObjDictionary[1].FlowerState.gameObject.activeSelf);
+		}
+	}
+
 	[Fact]
 	public void ExitGoesBackToTheMainScreen()
 	{
