@@ -238,6 +238,24 @@ public class SocialTests
 		}
 	}
 
+	// Every tap on a sender binds its buttons again: one press of add friend still sends one request.
+	[Fact]
+	public void WorldChatSenderTappedAgainIsAskedOnce()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIChat chat = OpenChat(client, client.LoginAsGuest());
+			UIButton sender = chat.mWorldGrid.GetComponentsInChildren<UIButton>().First(b => b.data is rennotia.BI_Chat_Player);
+			client.Click(sender);
+			client.Click(sender);
+			client.Click(sender);
+			client.Click(Find<UIImageButton>(sender, "BtnAddFriend"));
+			Assert.True(client.RunUntil(() => client.Tips().Contains(client.Word(18010))));
+			client.Run(30);
+			Assert.Single(client.Tips(), client.Word(18010));
+		}
+	}
+
 	[Fact]
 	public void EmptySearchAndRefusedFriendRequestShowTheGamesTips()
 	{
