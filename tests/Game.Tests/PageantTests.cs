@@ -64,7 +64,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J1_ThePageantOpensOnTheSignUpPageOfTheCurrentContest()
+	public void ThePageantOpensOnTheSignUpPageOfTheCurrentContest()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -84,7 +84,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J1_BetweenTheStagesThePageantShowsTheVoteTotals()
+	public void BetweenTheStagesThePageantShowsTheVoteTotals()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -99,7 +99,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J2_JoiningDressesTheModelForTheRound()
+	public void JoiningDressesTheModelForTheRound()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -115,7 +115,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J2_WithNoFreeRunsLeftAnExtraRunIsBought()
+	public void WithNoFreeRunsLeftAnExtraRunIsBought()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -132,7 +132,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J3_TheFourJudgesScoreTheRunwayWalkAndTheRoundIsPassed()
+	public void TheFourJudgesScoreTheRunwayWalkAndTheRoundIsPassed()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -165,7 +165,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J4_AnEarlierRoundIsChallengedAgain()
+	public void AnEarlierRoundIsChallengedAgain()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -183,7 +183,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J13_J14_HistoryShowsChampionsAndOwnEntriesAndTheOutfitIsInspected()
+	public void HistoryShowsChampionsAndOwnEntriesAndTheOutfitIsInspected()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -215,7 +215,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J5_TheSecondStageShowsMyStandingAndFriendsGiveTickets()
+	public void TheSecondStageShowsMyStandingAndFriendsGiveTickets()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -234,7 +234,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J6_TheLeaderboardListsTheContestantsByVotesAndByScore()
+	public void TheLeaderboardListsTheContestantsByVotesAndByScore()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -255,7 +255,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J8_AVoteForAContestantRaisesHerTicketsAndThePaidVoteIsOffered()
+	public void AVoteForAContestantRaisesHerTicketsAndThePaidVoteIsOffered()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -289,7 +289,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J7_ABidIsPlacedOnABillboardSlot()
+	public void ABidIsPlacedOnABillboardSlot()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -321,7 +321,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J10_TheFinalsOutfitIsLoadedAndSaved()
+	public void TheFinalsOutfitIsLoadedAndSaved()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -346,7 +346,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J11_FinalistPairsAreJudgedWithAFreeThenAPaidVote()
+	public void FinalistPairsAreJudgedWithAFreeThenAPaidVote()
 	{
 		using (GameClient client = new GameClient())
 		{
@@ -377,7 +377,7 @@ public class PageantTests
 	}
 
 	[Fact]
-	public void J12_TheResultsAreShownTheRewardIsClaimedAndTheCeremonyWatched()
+	public void TheResultsAreShownTheRewardIsClaimedAndTheCeremonyWatched()
 	{
 		using (GameClient client = new GameClient())
 		{
