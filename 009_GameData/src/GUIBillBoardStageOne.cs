@@ -183,7 +183,7 @@ public class GUIBillBoardStageOne : GUIWindowForm
         string girlObject = mWarshipConfig.GetgirlobjectByID(girlID);
 
         // The entrant count picks the layout: 1 gives a solo centre pose, 2 a pair, 3 a trio. Four
-        // or more fall through to the same branch as 3, and the extra entrants are ignored.
+        // or more match none of the three, so no pose and no camera clip is set.
         if (Singleton<Globals>.Instance.MPageantManager.NewBillList.Count != 3)
         {
             if (Singleton<Globals>.Instance.MPageantManager.NewBillList.Count == 1)
