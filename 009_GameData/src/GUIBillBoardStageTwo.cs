@@ -323,8 +323,7 @@ public class GUIBillBoardStageTwo : GUIWindowForm
         }
 		// The featured contestant is always BillList[0], so the list must hold at least one entry
 		// before this is called.
-		PageantManager.Rank item = new PageantManager.Rank();
-        item = Singleton<Globals>.Instance.MPageantManager.BillList[0];
+		PageantManager.Rank item = Singleton<Globals>.Instance.MPageantManager.BillList[0];
         string str = string.Empty;
 		string wordText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14093);
 		str = item.StrGirlName + "  ( " + item.StrRoleName + wordText + " )";

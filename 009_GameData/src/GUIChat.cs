@@ -289,11 +289,9 @@ public class GUIChat : GUIWindowForm
         NGUITools.SetActive(mPrivateScroll.gameObject,false);
         NGUITools.SetActive(mWorldScroll.gameObject,true);
 		
-		List<BI_Chat_Detail> ChatDetail = new List<BI_Chat_Detail>();
-		ChatDetail = Singleton<Globals>.Instance.mChatManager.WorldChatDetail;
+		List<BI_Chat_Detail> ChatDetail = Singleton<Globals>.Instance.mChatManager.WorldChatDetail;
 		
-		List<BI_Chat_Player> ChatPlayer = new List<BI_Chat_Player>();
-		ChatPlayer = Singleton<Globals>.Instance.mChatManager.WorldChatPlayer;
+		List<BI_Chat_Player> ChatPlayer = Singleton<Globals>.Instance.mChatManager.WorldChatPlayer;
 
 		int Count = ChatPlayer.Count;
 
@@ -1334,11 +1332,9 @@ public class GUIChat : GUIWindowForm
 
 		HelpUtil.DelListInfo(mWorldGrid.transform);
 		
-		List<BI_Chat_Detail> ChatDetail = new List<BI_Chat_Detail>();
-		ChatDetail = Singleton<Globals>.Instance.mChatManager.WorldChatDetail;
+		List<BI_Chat_Detail> ChatDetail = Singleton<Globals>.Instance.mChatManager.WorldChatDetail;
 		
-		List<BI_Chat_Player> ChatPlayer = new List<BI_Chat_Player>();
-		ChatPlayer = Singleton<Globals>.Instance.mChatManager.WorldChatPlayer;
+		List<BI_Chat_Player> ChatPlayer = Singleton<Globals>.Instance.mChatManager.WorldChatPlayer;
 
 		for(int i = index;i < count; i++)
 		{

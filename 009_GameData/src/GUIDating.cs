@@ -542,10 +542,7 @@ public class GUIDating : GUIWindowForm
         checkBox.enabled = true;
         checkBox.isChecked = true;
 
-        // Only the value read from the checkbox data is used; the new instance is replaced at
-        // once.
-        TaskManager.DatingInfo CB = new TaskManager.DatingInfo();
-        CB = (TaskManager.DatingInfo)checkBox.data;
+        TaskManager.DatingInfo CB = (TaskManager.DatingInfo)checkBox.data;
 
         if (ImgBtnSle != null)
         {
@@ -644,8 +641,7 @@ public class GUIDating : GUIWindowForm
     void OnImgBtnDia(GameObject obj)
     {
         UIImageButton checkBox = obj.transform.GetComponent<UIImageButton>();
-        TaskManager.DatingInfo CB = new TaskManager.DatingInfo();              
-        CB = (TaskManager.DatingInfo)checkBox.Data;
+        TaskManager.DatingInfo CB = (TaskManager.DatingInfo)checkBox.Data;
         mRoleGirlID = CB.nGirld;
         Globals.Instance.MTaskManager.nCurRoleDatingGirlID = CB.nGirld;
         Globals.Instance.MPageantManager.GetTemplateGirlID(CB.nGirld, out mDiaGirlLogicID);

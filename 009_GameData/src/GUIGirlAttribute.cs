@@ -350,7 +350,7 @@ public class GUIGirlAttribute : GUIWindowForm
                     btnCG = GameObject.Instantiate(MyGirlCGLockObj) as GameObject;
                 }
 
-                UICheckbox cb = btnCG.transform.GetComponent<UICheckbox>() as UICheckbox;
+                UICheckbox cb = btnCG.transform.GetComponent<UICheckbox>();
                 cb.radioButtonRoot = MyGirlCGList.transform;
                 btnCG.transform.parent = MyGirlCGList.transform;
 
@@ -360,10 +360,10 @@ public class GUIGirlAttribute : GUIWindowForm
                 btnCG.transform.localScale = Vector3.one;
                 // -1 marks a locked CG; OnClickCGBtn ignores clicks that carry it, so locked
                 // entries never open a talk.
-                cb.Data = (object)talkId;
+                cb.Data = talkId;
                 if(bIsExistCg)
                 {
-                    UISprite spriteBg = btnCG.transform.FindChild("GirlSprite").transform.GetComponent<UISprite>() as UISprite;
+                    UISprite spriteBg = btnCG.transform.FindChild("GirlSprite").transform.GetComponent<UISprite>();
                     spriteBg.spriteName = mGirlCGConfig.GetGirlCGObjectByID(cgId).CGIcon;
                 }
 
@@ -422,7 +422,7 @@ public class GUIGirlAttribute : GUIWindowForm
 
     void OnClickCheckBoxMyPreatyGirl(GameObject obj)
     {
-        UICheckbox cb = obj.transform.GetComponent<UICheckbox>() as UICheckbox;
+        UICheckbox cb = obj.transform.GetComponent<UICheckbox>();
         mCurrentSeleteGirldata = (GirlData)cb.Data;
         cb.isChecked = true;
         cb.enabled = true;
@@ -435,7 +435,7 @@ public class GUIGirlAttribute : GUIWindowForm
 
     void OnClickCGBtn(GameObject obj)
     {
-        UICheckbox cb = obj.transform.GetComponent<UICheckbox>() as UICheckbox;
+        UICheckbox cb = obj.transform.GetComponent<UICheckbox>();
         int TalkId = (int)cb.Data;
         // A locked CG carries -1 and opens nothing.
         if (TalkId == -1)
@@ -580,15 +580,15 @@ public class GUIGirlAttribute : GUIWindowForm
                 continue;
             }
             GameObject btn = GameObject.Instantiate(PreatyGirlObj) as GameObject;
-            UICheckbox cb = btn.transform.GetComponent<UICheckbox>() as UICheckbox;
+            UICheckbox cb = btn.transform.GetComponent<UICheckbox>();
             cb.radioButtonRoot = MyPreatyGirlGrid.transform;
             btn.name = "PreatyGirlBtn" + index.ToString();
             btn.transform.parent = MyPreatyGirlGrid.transform;
             btn.transform.localPosition = new Vector3(0, 0, -5);
             btn.transform.localScale = Vector3.one;
-            cb.Data = (object)temp;
+            cb.Data = temp;
 
-            UITexture bgObj = btn.transform.FindChild("GirlSprite").transform.GetComponent<UITexture>() as UITexture;
+            UITexture bgObj = btn.transform.FindChild("GirlSprite").transform.GetComponent<UITexture>();
             string girlIcon = "Icon/AvatarIcon/" + temp.BasicData.shipElement.WarshipIcon;
             bgObj.mainTexture = Resources.Load(girlIcon, typeof(Texture2D)) as Texture2D;
 
@@ -844,22 +844,22 @@ public class GUIGirlAttribute : GUIWindowForm
             if (kvp.Value.Girl_ID == mCurrentSeleteGirldata.BasicData.LogicID)
             {
                 GameObject suitobj = GameObject.Instantiate(SetItem) as GameObject;
-                UICheckbox cb = suitobj.transform.GetComponent<UICheckbox>() as UICheckbox;
+                UICheckbox cb = suitobj.transform.GetComponent<UICheckbox>();
                 cb.radioButtonRoot = ClothGird.transform;
                 suitobj.transform.parent = ClothGird.transform;
                 suitobj.transform.localPosition = new Vector3(0, 0, -5);
                 suitobj.transform.localScale = Vector3.one;  
-                cb.Data = (object)kvp.Value;
+                cb.Data = kvp.Value;
 
                 //Set icon
-                UITexture icon = suitobj.transform.FindChild("SetTexture").GetComponent<UITexture>() as UITexture;
+                UITexture icon = suitobj.transform.FindChild("SetTexture").GetComponent<UITexture>();
                 icon.mainTexture = Resources.Load("Icon/GirlSuitIcon/" + kvp.Value.Suit_Icon, typeof(Texture2D)) as Texture2D;
                 //Set the name
                 GameObject labelobj = suitobj.transform.FindChild("NameLabel").gameObject;
                 UILabel[] label = new UILabel[6];
                 for (int i = 0; i < 6; i++)
 			    {
-                    label[i] = labelobj.transform.FindChild("Name" + (i + 1).ToString()).GetComponent<UILabel>() as UILabel;
+                    label[i] = labelobj.transform.FindChild("Name" + (i + 1).ToString()).GetComponent<UILabel>();
                     // Suit_Type is 1-based and picks which of the six name labels is visible; a
                     // value outside 1 to 6 leaves all of them hidden.
                     if (i == kvp.Value.Suit_Type - 1)
@@ -874,7 +874,7 @@ public class GUIGirlAttribute : GUIWindowForm
                 }
 
                 //State marker
-                UISprite queue = suitobj.transform.FindChild("HaveNo").GetComponent<UISprite>() as UISprite;
+                UISprite queue = suitobj.transform.FindChild("HaveNo").GetComponent<UISprite>();
                 //Locking effect
                 GameObject flagLockOut = suitobj.transform.FindChild("UnLock").gameObject;
                 // Suits the girl owns can be clicked; suits she lacks get the lock overlay and no
@@ -949,14 +949,14 @@ public class GUIGirlAttribute : GUIWindowForm
                 return;
             }
             //Set icon
-            UITexture icon = singleSuitobj.transform.FindChild("ClothTexture").GetComponent<UITexture>() as UITexture;
+            UITexture icon = singleSuitobj.transform.FindChild("ClothTexture").GetComponent<UITexture>();
             string iconpath = "Icon/ItemIcon/" + _mItemElement.Icon;
             icon.mainTexture = Resources.Load(iconpath, typeof(Texture2D)) as Texture2D;
 
             //Is there this equipment
             UISprite flagEquipped = singleSuitobj.transform.FindChild("IntheBody").GetComponent<UISprite>()as UISprite;
             //Set the name
-            UILabel name = singleSuitobj.transform.FindChild("NameLabel").GetComponent<UILabel>() as UILabel;
+            UILabel name = singleSuitobj.transform.FindChild("NameLabel").GetComponent<UILabel>();
             name.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(_mItemElement.NameID);
             if (IsNothingEquipment(id))
             {
@@ -967,7 +967,7 @@ public class GUIGirlAttribute : GUIWindowForm
             }
 
             //Jump to access
-			UIButton iSingleSuitbtn = singleSuitobj.GetComponent<UIButton>() as UIButton;
+			UIButton iSingleSuitbtn = singleSuitobj.GetComponent<UIButton>();
 			iSingleSuitbtn.Data = _mItemElement;
 			UIEventListener.Get(iSingleSuitbtn.gameObject).onClick += OnClickSingleSetItem;
             
@@ -981,7 +981,7 @@ public class GUIGirlAttribute : GUIWindowForm
     //Single clothes jump
     void OnClickSingleSetItem(GameObject obj)
     {
-		UIButton iSingleSuitbtn = obj.GetComponent<UIButton>() as UIButton;
+		UIButton iSingleSuitbtn = obj.GetComponent<UIButton>();
 		ItemConfig.ItemElement iconBtnElement = (ItemConfig.ItemElement)iSingleSuitbtn.Data;
 
         // Get_Ways is a '|'-separated list of way codes: 1 is the chest, 2 the shop.
@@ -1144,8 +1144,8 @@ public class GUIGirlAttribute : GUIWindowForm
         WayThreeLabel.text = string.Format(Globals.Instance.MDataTableManager.GetWordText(6022), Globals.Instance.MDataTableManager.GetWordText(_mItemElement.NameID), _mGirlExpLvLockElement.Need_Item_Num - hasItemNum);
 
         //Buy up
-        UILabel labelObj = BuyBtn.transform.FindChild("MoneyLabel").GetComponent<UILabel>() as UILabel;
-        UISprite spObj = BuyBtn.transform.FindChild("MoneySprite").GetComponent<UISprite>() as UISprite;
+        UILabel labelObj = BuyBtn.transform.FindChild("MoneyLabel").GetComponent<UILabel>();
+        UISprite spObj = BuyBtn.transform.FindChild("MoneySprite").GetComponent<UISprite>();
        
 
         ShopItemConfig mShopItemConfig = Globals.Instance.MDataTableManager.GetConfig<ShopItemConfig>();
@@ -1294,7 +1294,7 @@ public class GUIGirlAttribute : GUIWindowForm
     }
     void OnClickSetItem(GameObject obj)
     {
-        UICheckbox cb = obj.transform.GetComponent<UICheckbox>() as UICheckbox;
+        UICheckbox cb = obj.transform.GetComponent<UICheckbox>();
         GirlSuitConfig.GirlSuitObject _mGirlSuitElement = (GirlSuitConfig.GirlSuitObject)cb.Data;
 		// Clicks are only wired for owned suits, so this check also ignores anything else.
 		if (IsNothingSuit(_mGirlSuitElement.Suit_ID))//With the group
@@ -1353,7 +1353,7 @@ public class GUIGirlAttribute : GUIWindowForm
         for (int i = 0; i < MyPreatyGirlGrid.transform.childCount; i++)
         {
             Transform aTrans = MyPreatyGirlGrid.transform.GetChild(i);
-            UICheckbox cb = aTrans.GetComponent<UICheckbox>() as UICheckbox;
+            UICheckbox cb = aTrans.GetComponent<UICheckbox>();
             GirlData agirl = (GirlData)cb.Data;
             if (agirl.BasicData.LogicID == girlLogicID)
                 return aTrans;

@@ -461,8 +461,7 @@ public class GUIPageantJudge : GUIWindowForm {
         // The left and right lists are paired by index, so both sides of one stage come from the
         // same slot.
         leftRole = Globals.Instance.MPageantManager.PairListLeft[nCurStage];
-        PageantManager.ClentContestant rightRole = new PageantManager.ClentContestant();
-        rightRole = Globals.Instance.MPageantManager.PairListRight[nCurStage];
+        PageantManager.ClentContestant rightRole = Globals.Instance.MPageantManager.PairListRight[nCurStage];
 
         //设置角色属性
         bool isActorLeft = false;

@@ -238,8 +238,7 @@ public class GUIPageantRanking : GUIWindowForm
 				NGUITools.SetActive(mRankSelf.gameObject, true);
 				NGUITools.SetActive(mItemRank.gameObject, true);
 				NGUITools.SetActive(mLBTiShi.gameObject, false);
-				PageantManager.Rank rankself = new PageantManager.Rank();
-				rankself = Singleton<Globals>.Instance.MPageantManager.mRankSelf;
+				PageantManager.Rank rankself = Singleton<Globals>.Instance.MPageantManager.mRankSelf;
 				//排名
 				str = string.Empty;
 				UILabel LabRankSelf =  mRankSelf.transform.FindChild("LabelRank").GetComponent<UILabel>();

@@ -303,8 +303,7 @@ public class GUIPageantRecord : GUIWindowForm
         // count-1.
         int nSession = Singleton<Globals>.Instance.MPageantManager.RecordChampionList[index].nSession;
         mJieshu.text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14001),nSession);
-        PageantManager.Record newrecord = new PageantManager.Record();
-        newrecord = Singleton<Globals>.Instance.MPageantManager.RecordChampionList[index];
+        PageantManager.Record newrecord = Singleton<Globals>.Instance.MPageantManager.RecordChampionList[index];
         string name1 = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14093); // 的护航队
         string namestr = newrecord.strGirlName;
         mLBName.text = namestr;
@@ -360,8 +359,7 @@ public class GUIPageantRecord : GUIWindowForm
 		int nSession = Singleton<Globals>.Instance.MPageantManager.RecordSelfList[Index].nSession;
         mJieshu.text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14001),nSession);
 		
-		PageantManager.Record newrecord = new PageantManager.Record();
-		newrecord = Singleton<Globals>.Instance.MPageantManager.RecordSelfList[Index];
+		PageantManager.Record newrecord = Singleton<Globals>.Instance.MPageantManager.RecordSelfList[Index];
         string name1 = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14093); // 的护航队
         string namestr = newrecord.strGirlName;
         mLBName.text = namestr;
