@@ -457,16 +457,16 @@ public partial class NetReceiver : Singleton<NetReceiver>
 				}
 
 				// With no goods the client falls back to the normal shop for the stored screen id;
-				// id 2 opens nothing here.
-				if (Globals.Instance.mShopDataManager.ShopPushGoodsID == 1)
+				// XUANMEI opens nothing here.
+				if (Globals.Instance.mShopDataManager.ShopPushGoodsID == Globals.Instance.mShopDataManager.JOB)
 				{
 					NetSender.Instance.C2GSRequestIndustryList(Globals.Instance.mShopDataManager.ShopPushGoodsVL);
 				}
-				else if (Globals.Instance.mShopDataManager.ShopPushGoodsID == 2)
+				else if (Globals.Instance.mShopDataManager.ShopPushGoodsID == Globals.Instance.mShopDataManager.XUANMEI)
 				{
 					//不弹出娘子技能商店
 				}
-				else if (Globals.Instance.mShopDataManager.ShopPushGoodsID == 3)
+				else if (Globals.Instance.mShopDataManager.ShopPushGoodsID == Globals.Instance.mShopDataManager.SHOP)
 				{
 					NetSender.Instance.C2GSRequestShopItems(Globals.Instance.mShopDataManager.ShopPushGoodsVL, -1);
 				}
@@ -474,15 +474,15 @@ public partial class NetReceiver : Singleton<NetReceiver>
 		}
 		else//特殊商城请求为失败，跳转到原特殊商城，根据外部数据变量ID来的
 		{
-			if (Globals.Instance.mShopDataManager.ShopPushGoodsID == 1)
+			if (Globals.Instance.mShopDataManager.ShopPushGoodsID == Globals.Instance.mShopDataManager.JOB)
 			{
 				NetSender.Instance.C2GSRequestIndustryList(Globals.Instance.mShopDataManager.ShopPushGoodsVL);
 			}
-			else if (Globals.Instance.mShopDataManager.ShopPushGoodsID == 2)
+			else if (Globals.Instance.mShopDataManager.ShopPushGoodsID == Globals.Instance.mShopDataManager.XUANMEI)
 			{
 				NetSender.Instance.RequestBeautyBillBoardShow();
 			}
-			else if (Globals.Instance.mShopDataManager.ShopPushGoodsID == 3)
+			else if (Globals.Instance.mShopDataManager.ShopPushGoodsID == Globals.Instance.mShopDataManager.SHOP)
 			{
 				NetSender.Instance.C2GSRequestShopItems(Globals.Instance.mShopDataManager.ShopPushGoodsVL, -1);
 			}
