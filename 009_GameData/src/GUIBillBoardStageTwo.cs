@@ -198,39 +198,39 @@ public class GUIBillBoardStageTwo : GUIWindowForm
 		// A vote always goes to the featured contestant, BillList[0]. Her name, ID and vote kind
 		// are stored on the manager because the confirm callback in OnCreatDialogVote sends the
 		// vote again from those fields.
-		long num = Singleton<Globals>.Instance.MPageantManager.BillList[0].nRoleID;
-		PageantManager.Rank value = new PageantManager.Rank();
-		Singleton<Globals>.Instance.MPageantManager.DyRank.TryGetValue(num, out value);
-		Singleton<Globals>.Instance.MPageantManager.strCurVoteName = value.StrRoleName;
-		Singleton<Globals>.Instance.MPageantManager.nTarRoleID = num;
+		long roleId = Singleton<Globals>.Instance.MPageantManager.BillList[0].nRoleID;
+		PageantManager.Rank rank = new PageantManager.Rank();
+		Singleton<Globals>.Instance.MPageantManager.DyRank.TryGetValue(roleId, out rank);
+		Singleton<Globals>.Instance.MPageantManager.strCurVoteName = rank.StrRoleName;
+		Singleton<Globals>.Instance.MPageantManager.nTarRoleID = roleId;
 		Singleton<Globals>.Instance.MPageantManager.mEnumVote = PageantManager.EnumVote.SCENEVOTE;
 		// This first request passes false. The confirmed request in OnCreatDialogVote passes true
 		// once the player accepts the shown cost.
-		NetSender.Instance.RequestBeautySecondVote(num, (int)Singleton<Globals>.Instance.MPageantManager.mEnumVote, false);
+		NetSender.Instance.RequestBeautySecondVote(roleId, (int)Singleton<Globals>.Instance.MPageantManager.mEnumVote, false);
 		return;
 	}
 
 	public void OnCreatDialogVote(int paymoney)
 	{
-		string str = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14110), paymoney);
+		string dialogText = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14110), paymoney);
 		Singleton<Globals>.Instance.MGUIManager.CreateGUIDialog(delegate(GUIDialog gui)
 		{
-			gui.SetText(str);
+			gui.SetText(dialogText);
 			return;
 		}, EDialogStyle.DialogOkCancel, delegate
 		{
 			// The vote is sent and the effect plays only when the player presses OK. Cancel does
 			// nothing.
 			NetSender.Instance.RequestBeautySecondVote(Singleton<Globals>.Instance.MPageantManager.nTarRoleID, (int)Singleton<Globals>.Instance.MPageantManager.mEnumVote, true);
-			GameObject gameObject = (GameObject)Resources.Load("3DEffectRes/Prefabs/Eff_PageantVote", typeof(GameObject));
-			GameObject gameObject2 = (GameObject)UnityEngine.Object.Instantiate(gameObject);
-			gameObject2.transform.parent = GCharacterCustomizeOne.transform;
-			gameObject2.transform.localScale = UnityEngine.Vector3.one;
-			gameObject2.transform.localPosition = UnityEngine.Vector3.zero;
-			ParticleSystem component = gameObject2.transform.GetComponent<ParticleSystem>();
+			GameObject effectPrefab = (GameObject)Resources.Load("3DEffectRes/Prefabs/Eff_PageantVote", typeof(GameObject));
+			GameObject voteEffect = (GameObject)UnityEngine.Object.Instantiate(effectPrefab);
+			voteEffect.transform.parent = GCharacterCustomizeOne.transform;
+			voteEffect.transform.localScale = UnityEngine.Vector3.one;
+			voteEffect.transform.localPosition = UnityEngine.Vector3.zero;
+			ParticleSystem effectParticles = voteEffect.transform.GetComponent<ParticleSystem>();
 			// The effect object is destroyed after one run of its particle system, so repeated
 			// votes do not pile up objects.
-			UnityEngine.Object.Destroy(gameObject2.gameObject, component.duration);
+			UnityEngine.Object.Destroy(voteEffect.gameObject, effectParticles.duration);
 			return;
 		});
 		return;
@@ -243,18 +243,18 @@ public class GUIBillBoardStageTwo : GUIWindowForm
         // is not set back in the code shown here, even if votes become available again.
         if(Singleton<Globals>.Instance.MPageantManager.RemainVotingNum <= 0)
         {
-            UILabel lb = mImgBtnVote.transform.FindChild("Label").GetComponent<UILabel>();
-            lb.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14134);
+            UILabel voteButtonLabel = mImgBtnVote.transform.FindChild("Label").GetComponent<UILabel>();
+            voteButtonLabel.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14134);
         }
         this.mLBRankVal.text = rank.ToString();
 		this.mLBVoteVal.text = votes.ToString();
-        GameObject gameObject = (GameObject)Resources.Load("3DEffectRes/Prefabs/Eff_PageantVote", typeof(GameObject));
-		GameObject gameObject2 = (GameObject)UnityEngine.Object.Instantiate(gameObject);
-		gameObject2.transform.parent = GCharacterCustomizeOne.transform;
-		gameObject2.transform.localScale = UnityEngine.Vector3.one;
-		gameObject2.transform.localPosition = UnityEngine.Vector3.zero;
-		ParticleSystem component = gameObject2.transform.GetComponent<ParticleSystem>();
-		UnityEngine.Object.Destroy(gameObject2.gameObject, component.duration);
+        GameObject effectPrefab = (GameObject)Resources.Load("3DEffectRes/Prefabs/Eff_PageantVote", typeof(GameObject));
+		GameObject voteEffect = (GameObject)UnityEngine.Object.Instantiate(effectPrefab);
+		voteEffect.transform.parent = GCharacterCustomizeOne.transform;
+		voteEffect.transform.localScale = UnityEngine.Vector3.one;
+		voteEffect.transform.localPosition = UnityEngine.Vector3.zero;
+		ParticleSystem effectParticles = voteEffect.transform.GetComponent<ParticleSystem>();
+		UnityEngine.Object.Destroy(voteEffect.gameObject, effectParticles.duration);
 	}
 
 	private void Update()
@@ -318,50 +318,50 @@ public class GUIBillBoardStageTwo : GUIWindowForm
         HaveCastNum.text = Singleton<Globals>.Instance.MPageantManager.RemainVotingNum.ToString();
         if( Singleton<Globals>.Instance.MPageantManager.RemainVotingNum <= 0)
         {
-            UILabel lb = mImgBtnVote.transform.FindChild("Label").GetComponent<UILabel>();
-            lb.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14134);
+            UILabel voteButtonLabel = mImgBtnVote.transform.FindChild("Label").GetComponent<UILabel>();
+            voteButtonLabel.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14134);
         }
 		// The featured contestant is always BillList[0], so the list must hold at least one entry
 		// before this is called.
-		PageantManager.Rank item = Singleton<Globals>.Instance.MPageantManager.BillList[0];
-        string str = string.Empty;
+		PageantManager.Rank contestant = Singleton<Globals>.Instance.MPageantManager.BillList[0];
+        string nameText = string.Empty;
 		string wordText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14093);
-		str = item.StrGirlName + "  ( " + item.StrRoleName + wordText + " )";
-		this.mLBName.text = str;
-		str = string.Empty;
-		this.mLBRankVal.text = item.nRoleRank.ToString();
-		str = string.Empty;
-        this.mLBVoteVal.text = item.nScore.ToString();
+		nameText = contestant.StrGirlName + "  ( " + contestant.StrRoleName + wordText + " )";
+		this.mLBName.text = nameText;
+		nameText = string.Empty;
+		this.mLBRankVal.text = contestant.nRoleRank.ToString();
+		nameText = string.Empty;
+        this.mLBVoteVal.text = contestant.nScore.ToString();
 		bool isPlayer = false;
-		if (item.nRoleID == Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID)
+		if (contestant.nRoleID == Singleton<Globals>.Instance.MGameDataManager.MActorData.PlayerID)
 		{
 			isPlayer = true;
 		}
-		this.GCharacterCustomizeOne.generageCharacterFormServerLogicID(item.nGirlID, item.nItemList, isPlayer);
+		this.GCharacterCustomizeOne.generageCharacterFormServerLogicID(contestant.nGirlID, contestant.nItemList, isPlayer);
 		string moveName = string.Empty;
 		WarshipConfig configEntirty = Singleton<Globals>.Instance.MDataTableManager.GetConfig<WarshipConfig>();
-		string logicID = configEntirty.GetgirlobjectByID(item.nGirlID);
+		string logicID = configEntirty.GetgirlobjectByID(contestant.nGirlID);
 		moveName = "Model_Zouxiu";
-		// Random.Range with int bounds excludes the upper bound, so num is 1 or 2. With num = 2
-		// the names are "Model_Zouxiu2", "Model_MoveZouxiu2" and "Model_Zouxiu2Camera". One num
+		// Random.Range with int bounds excludes the upper bound, so variant is 1 or 2. With variant = 2
+		// the names are "Model_Zouxiu2", "Model_MoveZouxiu2" and "Model_Zouxiu2Camera". One variant
 		// feeds all three so the walk, the body move and the camera move come from the same set.
-		int num = UnityEngine.Random.Range(1, 3);
-		moveName += num.ToString();
+		int variant = UnityEngine.Random.Range(1, 3);
+		moveName += variant.ToString();
 		this.GCharacterCustomizeOne.changeCharacterAnimationController(moveName);
-		string str2 = "Model_MoveZouxiu" + num.ToString();
+		string moveClipName = "Model_MoveZouxiu" + variant.ToString();
 		Animation animation = this.GCharacterCustomizeOne.gameObject.AddComponent<Animation>();
-		UnityEngine.Object original = Resources.Load("Character/Animation/" + str2, typeof(UnityEngine.Object));
-		AnimationClip animationClip = UnityEngine.Object.Instantiate(original, UnityEngine.Vector3.one, UnityEngine.Quaternion.identity) as AnimationClip;
-		animation.AddClip(animationClip, str2);
+		UnityEngine.Object moveClipSource = Resources.Load("Character/Animation/" + moveClipName, typeof(UnityEngine.Object));
+		AnimationClip animationClip = UnityEngine.Object.Instantiate(moveClipSource, UnityEngine.Vector3.one, UnityEngine.Quaternion.identity) as AnimationClip;
+		animation.AddClip(animationClip, moveClipName);
 		animation.playAutomatically = false;
-		animation.Play(str2);
-		animation[str2].speed = 1f;
+		animation.Play(moveClipName);
+		animation[moveClipName].speed = 1f;
 		// OnDestroy removes this clip from the task camera by this stored name, so it must match
 		// the name used in AddClip below.
-		this.TaskCameraAnimationName = "Model_Zouxiu" + num + "Camera";
+		this.TaskCameraAnimationName = "Model_Zouxiu" + variant + "Camera";
 		this.TaskCameraAnimation = Singleton<Globals>.Instance.MSceneManager.mTaskCamera.GetComponent<Animation>();
-		UnityEngine.Object original2 = Resources.Load("CameraAnimation/" + this.TaskCameraAnimationName, typeof(object));
-		AnimationClip clip = UnityEngine.Object.Instantiate(original2, UnityEngine.Vector3.one, UnityEngine.Quaternion.identity) as AnimationClip;
+		UnityEngine.Object cameraClipSource = Resources.Load("CameraAnimation/" + this.TaskCameraAnimationName, typeof(object));
+		AnimationClip clip = UnityEngine.Object.Instantiate(cameraClipSource, UnityEngine.Vector3.one, UnityEngine.Quaternion.identity) as AnimationClip;
 		this.TaskCameraAnimation.AddClip(clip, this.TaskCameraAnimationName);
 		this.TaskCameraAnimation.playAutomatically = false;
 		this.TaskCameraAnimation.Play(this.TaskCameraAnimationName);
@@ -427,7 +427,7 @@ public class GUIBillBoardStageTwo : GUIWindowForm
 		NGUITools.SetActive(mLBTiShi.gameObject, true);
 		NGUITools.SetActive(this.mRankSelf.gameObject, false);
         
-        int num2 = Globals.Instance.MPageantManager.RankList.Count;
+        int rankCount = Globals.Instance.MPageantManager.RankList.Count;
         int index = 0;
 
         if (res.rankRecord.Count <= 0) {
@@ -450,19 +450,19 @@ public class GUIBillBoardStageTwo : GUIWindowForm
             gameObject.transform.parent = res.dataType == 1 ? VoteGrid.transform : ScoreGrid.transform;
 			gameObject.transform.localPosition = new Vector3(0f, 0f, 0f);
             gameObject.transform.localScale = UnityEngine.Vector3.one;
-			UICheckbox c = gameObject.transform.GetComponent<UICheckbox>();  
+			UICheckbox rankCheckbox = gameObject.transform.GetComponent<UICheckbox>();  
             // Rows in both grids share the vote grid as their radio-button root.
-            c.radioButtonRoot = VoteGrid.transform;
-            c.data = data;
+            rankCheckbox.radioButtonRoot = VoteGrid.transform;
+            rankCheckbox.data = data;
             //排列名次
-			UILabel UILabel = gameObject.transform.FindChild("LblRankingNum").GetComponent<UILabel>();
-			UILabel.text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), roleRank);
+			UILabel rankingNumLabel = gameObject.transform.FindChild("LblRankingNum").GetComponent<UILabel>();
+			rankingNumLabel.text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), roleRank);
 			//排列玩家详情
-			UILabel UILabel2 = gameObject.transform.FindChild("LblName").GetComponent<UILabel>();
-			UILabel2.text = girlName + "(" + roleName + Singleton<Globals>.Instance.MDataTableManager.GetWordText(14093) + ")";
+			UILabel nameLabel = gameObject.transform.FindChild("LblName").GetComponent<UILabel>();
+			nameLabel.text = girlName + "(" + roleName + Singleton<Globals>.Instance.MDataTableManager.GetWordText(14093) + ")";
             //排行玩家票数
-			UILabel UILabel3 = gameObject.transform.FindChild("LblVotesNum").GetComponent<UILabel>();
-            UILabel3.text = roleScore.ToString();
+			UILabel votesNumLabel = gameObject.transform.FindChild("LblVotesNum").GetComponent<UILabel>();
+            votesNumLabel.text = roleScore.ToString();
             // The friend marker is shown only for friends.
             if (!data.isFriend)
             {
@@ -483,8 +483,8 @@ public class GUIBillBoardStageTwo : GUIWindowForm
 			wordText = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), res.myRank.roleRank);
 			this.mItemRankRank.text = wordText;
 			wordText = string.Empty;
-			string wordText2 = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14086);
-			wordText = wordText2 + res.myRank.girlName;
+			string namePrefix = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14086);
+			wordText = namePrefix + res.myRank.girlName;
 			this.mItemRankName.text = wordText;
 			this.mItemRankVote.text = res.myRank.roleScore.ToString();
 		}
@@ -522,19 +522,19 @@ public class GUIBillBoardStageTwo : GUIWindowForm
             && mDragPanelVoteRank.ShouldMoveEndDownY)
 		{
 			Globals.Instance.MPageantManager.nCurPage++;
-			int num_next = Globals.Instance.MPageantManager.nCurPage;
-			int num_Max = Globals.Instance.MPageantManager.nTotalpage;
-            NetSender.Instance.RequestBeautySecondRank(num_next, Globals.Instance.MPageantManager.nchartType, 3, (int)PageantManager.BeautyDataType.VoteRank);
+			int nextPage = Globals.Instance.MPageantManager.nCurPage;
+			int maxPage = Globals.Instance.MPageantManager.nTotalpage;
+            NetSender.Instance.RequestBeautySecondRank(nextPage, Globals.Instance.MPageantManager.nchartType, 3, (int)PageantManager.BeautyDataType.VoteRank);
 		}
 		//向上拖动 nCurpage >1 
 		if (Globals.Instance.MPageantManager.nCurPage > 0
             && mDragPanelVoteRank.ShouldMoveEndUpY)
 		{
-			int num_next2 = Globals.Instance.MPageantManager.nCurPage;
-			int num_Max2 = Globals.Instance.MPageantManager.nTotalpage;
+			int currentPage = Globals.Instance.MPageantManager.nCurPage;
+			int maxPage = Globals.Instance.MPageantManager.nTotalpage;
             // On page 1 the page does not go lower. Dragging up there requests page 1 again and
             // refreshes it.
-            if (num_next2 > 1)
+            if (currentPage > 1)
             {
                 Globals.Instance.MPageantManager.nCurPage--;
             }
@@ -550,17 +550,17 @@ public class GUIBillBoardStageTwo : GUIWindowForm
             && mDragPanelScoreRank.ShouldMoveEndDownY)
         {
             Globals.Instance.MPageantManager.nCurPage++;
-            int num_next = Globals.Instance.MPageantManager.nCurPage;
-            int num_Max = Globals.Instance.MPageantManager.nTotalpage;
-            NetSender.Instance.RequestBeautySecondRank(num_next, Globals.Instance.MPageantManager.nchartType, 3, (int)PageantManager.BeautyDataType.ScoreRank);
+            int nextPage = Globals.Instance.MPageantManager.nCurPage;
+            int maxPage = Globals.Instance.MPageantManager.nTotalpage;
+            NetSender.Instance.RequestBeautySecondRank(nextPage, Globals.Instance.MPageantManager.nchartType, 3, (int)PageantManager.BeautyDataType.ScoreRank);
         }
         //向上拖动 nCurpage >1 
         if (Globals.Instance.MPageantManager.nCurPage > 0
             && mDragPanelScoreRank.ShouldMoveEndUpY)
         {
-            int num_next2 = Globals.Instance.MPageantManager.nCurPage;
-            int num_Max2 = Globals.Instance.MPageantManager.nTotalpage;
-            if (num_next2 > 1)
+            int currentPage = Globals.Instance.MPageantManager.nCurPage;
+            int maxPage = Globals.Instance.MPageantManager.nTotalpage;
+            if (currentPage > 1)
             {
                 Globals.Instance.MPageantManager.nCurPage--;
             }
@@ -576,10 +576,10 @@ public class GUIBillBoardStageTwo : GUIWindowForm
 	{
 		if (Globals.Instance.MPageantManager.nCurPage > 0)
 		{
-			int num_next2 = Globals.Instance.MPageantManager.nCurPage;
-			int num_Max2 = Globals.Instance.MPageantManager.nTotalpage;
+			int currentPage = Globals.Instance.MPageantManager.nCurPage;
+			int maxPage = Globals.Instance.MPageantManager.nTotalpage;
 			// On page 1 this re-requests page 1, using whichever tab was last selected.
-			if (num_next2 > 1)
+			if (currentPage > 1)
 			{
 				Globals.Instance.MPageantManager.nCurPage--;
 			}
@@ -596,8 +596,8 @@ public class GUIBillBoardStageTwo : GUIWindowForm
 		if (Globals.Instance.MPageantManager.nCurPage < Globals.Instance.MPageantManager.nTotalpage)
 		{
 			Globals.Instance.MPageantManager.nCurPage++;
-			int num_next = Globals.Instance.MPageantManager.nCurPage;
-			int num_Max = Globals.Instance.MPageantManager.nTotalpage;
+			int nextPage = Globals.Instance.MPageantManager.nCurPage;
+			int maxPage = Globals.Instance.MPageantManager.nTotalpage;
             NetSender.Instance.RequestBeautySecondRank(Globals.Instance.MPageantManager.nCurPage, Globals.Instance.MPageantManager.nchartType, 3, (int)currentDataType);
 		}
 	}

@@ -117,10 +117,10 @@ public class GUIDialog : GUIWindow
 			_mRootTransform.parent = Singleton<Globals>.Instance.MGUIManager.MGUICamera.transform;
 			_mRootTransform.localPosition = new Vector3(0f, 0f, 10f);
 			_mGUIDialog = _mRootTransform.GetComponent<UIButton>();
-			UIEventListener uIEventListener = UIEventListener.Get(_mOkBTN.gameObject);
-			uIEventListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(uIEventListener.onClick, new UIEventListener.VoidDelegate(OnOk));
-			UIEventListener uIEventListener2 = UIEventListener.Get(_mCancelBTN.gameObject);
-			uIEventListener2.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(uIEventListener2.onClick, new UIEventListener.VoidDelegate(OnCancel));
+			UIEventListener okListener = UIEventListener.Get(_mOkBTN.gameObject);
+			okListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(okListener.onClick, new UIEventListener.VoidDelegate(OnOk));
+			UIEventListener cancelListener = UIEventListener.Get(_mCancelBTN.gameObject);
+			cancelListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(cancelListener.onClick, new UIEventListener.VoidDelegate(OnCancel));
 			_mCheckTipsBTN.isChecked = false;
 			_mCheckTipsBTN.checkSprite.spriteName = "Toggle1Normal";
 			_mCheckTipsBTN.onStateChange += delegate(bool state)
@@ -134,8 +134,8 @@ public class GUIDialog : GUIWindow
 					_mCheckTipsBTN.checkSprite.spriteName = "Toggle1Normal";
 				}
 			};
-			UIEventListener uIEventListener3 = UIEventListener.Get(_mGotoBtn.gameObject);
-			uIEventListener3.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(uIEventListener3.onClick, new UIEventListener.VoidDelegate(OnClickGotoBtn));
+			UIEventListener gotoListener = UIEventListener.Get(_mGotoBtn.gameObject);
+			gotoListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(gotoListener.onClick, new UIEventListener.VoidDelegate(OnClickGotoBtn));
 			InitializeGUI(EDialogStyle.DialogOkCancel);
 			GUILevel = 1;
 			_mDialogType = EDialogType.Nothing;
@@ -206,91 +206,91 @@ public class GUIDialog : GUIWindow
 		}
 		case EDialogType.EXTEND_BAG:
 		{
-			int num = (int)_mDatas[0];
-			ItemSlotData itemSlotData2 = (ItemSlotData)_mDatas[1];
-			if (itemSlotData2 == null)
+			int packType = (int)_mDatas[0];
+			ItemSlotData clickedSlot = (ItemSlotData)_mDatas[1];
+			if (clickedSlot == null)
 			{
 				break;
 			}
-			int locationID = itemSlotData2.LocationID;
-			int num2 = 0;
-			List<ItemSlotData> itemDataList = ItemDataManager.Instance.GetItemDataList((ItemSlotType)num);
+			int locationID = clickedSlot.LocationID;
+			int highestUnlockedID = 0;
+			List<ItemSlotData> itemDataList = ItemDataManager.Instance.GetItemDataList((ItemSlotType)packType);
 			// Only unlocked slots count; with none unlocked the start stays 0, so the range begins
 			// at slot 0.
-			foreach (ItemSlotData item in itemDataList)
+			foreach (ItemSlotData slot in itemDataList)
 			{
-				if (item.IsUnLock())
+				if (slot.IsUnLock())
 				{
-					num2 = ((num2 > item.LocationID) ? num2 : item.LocationID);
+					highestUnlockedID = ((highestUnlockedID > slot.LocationID) ? highestUnlockedID : slot.LocationID);
 				}
 			}
 			// Cost covers every slot from the highest unlocked one up to the clicked one. Example:
 			// highest unlocked 20, clicked 25 gives 5 slots and the ingot difference
 			// CalculateUnLockIngot(25) - CalculateUnLockIngot(20).
-			int num3 = locationID - num2;
-			int num4 = BagDefines.CalculateUnLockIngot(locationID) - BagDefines.CalculateUnLockIngot(num2);
-			string text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(21000015);
-			text = GUIFontColor.ReBuildFormat(_mTipsTextST, text);
-			string text2 = string.Format(text, GUIFontColor.Green000255000 + num4 + "元宝", GUIFontColor.White255255255 + num3, GUIFontColor.White255255255 + num3);
-			_mTipsTextST.text = text2;
+			int slotCount = locationID - highestUnlockedID;
+			int ingotCost = BagDefines.CalculateUnLockIngot(locationID) - BagDefines.CalculateUnLockIngot(highestUnlockedID);
+			string formatText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(21000015);
+			formatText = GUIFontColor.ReBuildFormat(_mTipsTextST, formatText);
+			string tipText = string.Format(formatText, GUIFontColor.Green000255000 + ingotCost + "元宝", GUIFontColor.White255255255 + slotCount, GUIFontColor.White255255255 + slotCount);
+			_mTipsTextST.text = tipText;
 			// The ingot cost is stashed here so OnOk sends the same figure that was shown; OnOk
 			// casts it to int and fails if UpdateData never ran for EXTEND_BAG.
-			mStaticticsTmpData[0] = num4;
+			mStaticticsTmpData[0] = ingotCost;
 			break;
 		}
 		case EDialogType.TASKDAILY_IMMEDIATELY:
 		{
-			string text3 = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mDefaultDesID11), _mDatas[0]);
-			_mTipsTextST.text = text3;
+			string tipText = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mDefaultDesID11), _mDatas[0]);
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.TASKDAILY_GAVEUP:
 		{
-			string text3 = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mDefaultDesID14));
-			_mTipsTextST.text = text3;
+			string tipText = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(Singleton<Globals>.Instance.MTaskManager.mTaskDailyData.mDefaultDesID14));
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.PAGEANT_TSHOW_GOTOPAY:
 		{
-			GUIPageantJoin gUIWindow4 = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
+			GUIPageantJoin pageantJoin = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
 			break;
 		}
 		case EDialogType.MULTIPLE_LOGIN:
 		{
-			string text4 = _mDatas[0] as string;
-			_mTipsTextST.text = text4;
+			string tipText = _mDatas[0] as string;
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.CHECK_VERSION:
 		{
-			string text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(10014);
-			text = GUIFontColor.ReBuildFormat(_mTipsTextST, text);
-			string text3 = string.Format(text, GUIFontColor.Blue014213249 + GameDefines.DownloadSkipToUrl);
-			_mTipsTextST.text = text3;
+			string formatText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(10014);
+			formatText = GUIFontColor.ReBuildFormat(_mTipsTextST, formatText);
+			string tipText = string.Format(formatText, GUIFontColor.Blue014213249 + GameDefines.DownloadSkipToUrl);
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.CHECK_NETWORK:
 		{
-			string text3 = _mDatas[0] as string;
-			_mTipsTextST.text = text3;
+			string tipText = _mDatas[0] as string;
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.RECONNECT:
 		{
-			string text3 = _mDatas[0] as string;
-			_mTipsTextST.text = text3;
+			string tipText = _mDatas[0] as string;
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.LOGIN_EECONNECT:
 		{
-			string text3 = _mDatas[0] as string;
-			_mTipsTextST.text = text3;
+			string tipText = _mDatas[0] as string;
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.QUIT_GAME:
 		{
-			string text3 = _mDatas[0] as string;
-			_mTipsTextST.text = GUIFontColor.FloralWhite247246220 + text3;
+			string tipText = _mDatas[0] as string;
+			_mTipsTextST.text = GUIFontColor.FloralWhite247246220 + tipText;
 			break;
 		}
 		case EDialogType.Friend_delete_ask:
@@ -306,18 +306,18 @@ public class GUIDialog : GUIWindow
 		{
 			int consumeIngot = Singleton<Globals>.Instance.MGUIDataManager.mIngotExData.consumeIngot;
 			int getMoney = Singleton<Globals>.Instance.MGUIDataManager.mIngotExData.getMoney;
-			string text3 = null;
-			text3 = ((Singleton<Globals>.Instance.MGUIDataManager.mIngotExData.curExchangeTimes != 1) ? string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(23800012), consumeIngot, getMoney) : string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(23800011), consumeIngot, getMoney));
-			_mTipsTextST.text = text3;
+			string tipText = null;
+			tipText = ((Singleton<Globals>.Instance.MGUIDataManager.mIngotExData.curExchangeTimes != 1) ? string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(23800012), consumeIngot, getMoney) : string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(23800011), consumeIngot, getMoney));
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.TASK_BATTLE:
 		{
-			rennotia.GS2C_Pk_Result_Res serverData5 = GameDataManager.GetServerData<rennotia.GS2C_Pk_Result_Res>();
-			if (serverData5 != null)
+			rennotia.GS2C_Pk_Result_Res pkResult = GameDataManager.GetServerData<rennotia.GS2C_Pk_Result_Res>();
+			if (pkResult != null)
 			{
-				string empty = string.Empty;
-				_mTipsTextST.text = empty;
+				string tipText = string.Empty;
+				_mTipsTextST.text = tipText;
 			}
 			break;
 		}
@@ -325,41 +325,41 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.SWITCH_SERVER:
 		{
-			string text3 = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24300052);
-			_mTipsTextST.text = text3;
+			string tipText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24300052);
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.LOGOUT_GUEST:
 		{
-			string text3 = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24300057);
-			_mTipsTextST.text = text3;
+			string tipText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24300057);
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.LOGOUT:
 		{
-			string text3 = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24300051);
-			_mTipsTextST.text = text3;
+			string tipText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24300051);
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.GUEST_PAY:
 		{
-			string text3 = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24300056);
-			_mTipsTextST.text = text3;
+			string tipText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(24300056);
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.DIAMOND_REWARD:
 		{
-			string text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(22200002);
-			text = GUIFontColor.ReBuildFormat(_mTipsTextST, text);
-			string text3 = string.Format(text, GUIFontColor.Green000255000 + "30");
-			_mTipsTextST.text = text3;
+			string formatText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(22200002);
+			formatText = GUIFontColor.ReBuildFormat(_mTipsTextST, formatText);
+			string tipText = string.Format(formatText, GUIFontColor.Green000255000 + "30");
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.JOB_USE_DIAMOND:
 		{
-			string text3 = Singleton<Globals>.Instance.MDataTableManager.GetWordText(8030);
-			text3 = string.Format(text3, _mDatas[0]);
-			_mTipsTextST.text = text3;
+			string tipText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(8030);
+			tipText = string.Format(tipText, _mDatas[0]);
+			_mTipsTextST.text = tipText;
 			break;
 		}
 		case EDialogType.ND_FORCE_UPDATE:
@@ -383,11 +383,11 @@ public class GUIDialog : GUIWindow
 
 	public void SetSize(float width, float height)
 	{
-		float scale = 1f;
-		float scale2 = 1f;
-		SetButtonScale(_mOkBTN, scale, scale2);
-		SetButtonScale(_mCancelBTN, scale, scale2);
-		SetTextScale(_mTipsTextST, scale, scale2);
+		float widthScale = 1f;
+		float heightScale = 1f;
+		SetButtonScale(_mOkBTN, widthScale, heightScale);
+		SetButtonScale(_mCancelBTN, widthScale, heightScale);
+		SetTextScale(_mTipsTextST, widthScale, heightScale);
 	}
 
 	public void SetDialogType(EDialogType type, params object[] args)
@@ -413,7 +413,7 @@ public class GUIDialog : GUIWindow
 	{
 	}
 
-	private void SetTextScale(UILabel text, float wFactor, float hFactor)
+	private void SetTextScale(UILabel label, float wFactor, float hFactor)
 	{
 	}
 
@@ -471,12 +471,12 @@ public class GUIDialog : GUIWindow
 		}
 		case EDialogType.EXTEND_BAG:
 		{
-			int num4 = (int)_mDatas[0];
-			ItemSlotData itemSlotData4 = (ItemSlotData)_mDatas[1];
-			if (itemSlotData4 != null)
+			int packType = (int)_mDatas[0];
+			ItemSlotData clickedSlot = (ItemSlotData)_mDatas[1];
+			if (clickedSlot != null)
 			{
-				int num5 = (int)mStaticticsTmpData[0];
-				NetSender.Instance.RequestExtendBagGrid(num4, itemSlotData4.LocationID, itemSlotData4.SlotType.ToString(), num5);
+				int ingotCost = (int)mStaticticsTmpData[0];
+				NetSender.Instance.RequestExtendBagGrid(packType, clickedSlot.LocationID, clickedSlot.SlotType.ToString(), ingotCost);
 			}
 			break;
 		}
@@ -490,14 +490,14 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.PAGEANT_TSHOW_FAIL:
 		{
-			GUIPageantJoin gUIWindow3 = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
-			gUIWindow3.ExitTshow();
+			GUIPageantJoin pageantJoin = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
+			pageantJoin.ExitTshow();
 			break;
 		}
 		case EDialogType.PAGEANT_TSHOW_GOTOPAY:
 		{
-			GUIPageantJoin gUIWindow7 = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
-			gUIWindow7.OnImgBtnPayOK(null);
+			GUIPageantJoin pageantJoin = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
+			pageantJoin.OnImgBtnPayOK(null);
 			break;
 		}
 		case EDialogType.LOTTERY:
@@ -508,8 +508,8 @@ public class GUIDialog : GUIWindow
 		}
 		case EDialogType.PAGEANT_TSHOW_FRENDHELP:
 		{
-			GUIPageantJoin gUIWindow6 = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
-			gUIWindow6.OnImgBtnOne(null);
+			GUIPageantJoin pageantJoin = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
+			pageantJoin.OnImgBtnOne(null);
 			break;
 		}
 		case EDialogType.CHECK_VERSION:
@@ -547,10 +547,10 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.TASK_BATTLE:
 		{
-			GUIBattle gUIWindow5 = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIBattle>();
-			if (null != gUIWindow5)
+			GUIBattle battle = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIBattle>();
+			if (null != battle)
 			{
-				gUIWindow5.Close();
+				battle.Close();
 			}
 			Singleton<GameStatusManager>.Instance.SetGameState(GameState.GAME_STATE_PORT);
 			Singleton<Globals>.Instance.MSceneManager.mMainCamera.transform.position = BattleStatus.CamOrignalPos;
@@ -586,11 +586,11 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.MAKESURE_DIG:
 		{
-			int num = (int)_mDatas[0];
-			int num2 = (int)_mDatas[1];
-			if (num != -1)
+			int serialNum = (int)_mDatas[0];
+			int roomId = (int)_mDatas[1];
+			if (serialNum != -1)
 			{
-				NetSender.Instance.RequestFlowerpotClear(num, num2);
+				NetSender.Instance.RequestFlowerpotClear(serialNum, roomId);
 			}
 			break;
 		}
@@ -599,10 +599,10 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.JumpStudyFlash:
 		{
-			GUIStudy gUIWindow = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIStudy>();
-			if (gUIWindow != null)
+			GUIStudy study = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIStudy>();
+			if (study != null)
 			{
-				gUIWindow.OnClickDialog();
+				study.OnClickDialog();
 			}
 			break;
 		}
@@ -611,10 +611,10 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.AddFriendStudy:
 			{
-				string text = (string)_mDatas[0];
-				if (text != null)
+				string friendName = (string)_mDatas[0];
+				if (friendName != null)
 				{
-					NetSender.Instance.RequestAddFriend(text, 0L);
+					NetSender.Instance.RequestAddFriend(friendName, 0L);
 				}
 				break;
 			}
@@ -643,8 +643,8 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.LOGOUT_SCENE:
 		{
-			GUISystemSetUp gUIWindow2 = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUISystemSetUp>();
-			gUIWindow2.LogoutScene();
+			GUISystemSetUp systemSetUp = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUISystemSetUp>();
+			systemSetUp.LogoutScene();
 			break;
 		}
 		}
@@ -689,14 +689,14 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.PAGEANT_TSHOW_GOTOPAY:
 		{
-			GUIPageantJoin gUIWindow2 = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
-			gUIWindow2.OnImgBtnPayCancle(null);
+			GUIPageantJoin pageantJoin = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
+			pageantJoin.OnImgBtnPayCancle(null);
 			break;
 		}
 		case EDialogType.PAGEANT_TSHOW_FRENDHELP:
 		{
-			GUIPageantJoin gUIWindow = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
-			gUIWindow.OnImgBtnPayCancle(null);
+			GUIPageantJoin pageantJoin = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
+			pageantJoin.OnImgBtnPayCancle(null);
 			break;
 		}
 		case EDialogType.LOGOUT_SCENE:
@@ -732,8 +732,8 @@ public class GUIDialog : GUIWindow
 			break;
 		case EDialogType.PAGEANT_TSHOW_FRENDHELP:
 		{
-			GUIPageantJoin gUIWindow = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
-			gUIWindow.OnImgBtnTwo(null);
+			GUIPageantJoin pageantJoin = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIPageantJoin>();
+			pageantJoin.OnImgBtnTwo(null);
 			break;
 		}
 		}
@@ -745,11 +745,11 @@ public class GUIDialog : GUIWindow
 	/// </summary>
 	public static bool IsPopTipsDontShowAgain(EDialogType _type)
 	{
-		foreach (PopTips mIsPopTip in _mIsPopTips)
+		foreach (PopTips entry in _mIsPopTips)
 		{
-			if (mIsPopTip.dialogType == _type)
+			if (entry.dialogType == _type)
 			{
-				return !mIsPopTip.popTips;
+				return !entry.popTips;
 			}
 		}
 		return false;
@@ -763,17 +763,17 @@ public class GUIDialog : GUIWindow
 	{
 		if (_type != EDialogType.Nothing)
 		{
-			bool flag = false;
-			foreach (PopTips mIsPopTip in _mIsPopTips)
+			bool found = false;
+			foreach (PopTips entry in _mIsPopTips)
 			{
-				if (mIsPopTip.dialogType == _type)
+				if (entry.dialogType == _type)
 				{
-					mIsPopTip.popTips = !_dontShow;
-					flag = true;
+					entry.popTips = !_dontShow;
+					found = true;
 					break;
 				}
 			}
-			if (!flag)
+			if (!found)
 			{
 				_mIsPopTips.Add(new PopTips(_type, !_dontShow));
 			}
@@ -799,10 +799,10 @@ public class GUIDialog : GUIWindow
 			try
 			{
 				streamWriter.WriteLine(_mIsPopTips.Count);
-				foreach (PopTips mIsPopTip in _mIsPopTips)
+				foreach (PopTips entry in _mIsPopTips)
 				{
-					streamWriter.WriteLine((int)mIsPopTip.dialogType);
-					streamWriter.WriteLine(mIsPopTip.popTips);
+					streamWriter.WriteLine((int)entry.dialogType);
+					streamWriter.WriteLine(entry.popTips);
 				}
 			}
 			finally
@@ -833,8 +833,8 @@ public class GUIDialog : GUIWindow
 				StreamReader streamReader = new StreamReader(fileStream);
 				try
 				{
-					int num = int.Parse(streamReader.ReadLine());
-					for (int i = 0; i < num; i++)
+					int entryCount = int.Parse(streamReader.ReadLine());
+					for (int i = 0; i < entryCount; i++)
 					{
 						PopTips popTips = new PopTips((EDialogType)int.Parse(streamReader.ReadLine()), bool.Parse(streamReader.ReadLine()));
 						_mIsPopTips.Add(popTips);
@@ -868,11 +868,11 @@ public class GUIDialog : GUIWindow
 			dlg._mOkBTN.gameObject.SetActiveRecursively(true);
 			dlg._mTipsTextST.text = prompt;
 			dlg._mCheckTipsBTN.gameObject.SetActiveRecursively(false);
-			UIEventListener uIEventListener = UIEventListener.Get(dlg._mOkBTN.gameObject);
+			UIEventListener okListener = UIEventListener.Get(dlg._mOkBTN.gameObject);
 			// These handlers are added on top of OnOk and OnCancel, which InitializeGUI also wired
 			// to the same buttons; exceptions from the callbacks are logged so the dialog still
 			// closes.
-			uIEventListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(uIEventListener.onClick, (UIEventListener.VoidDelegate)delegate
+			okListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(okListener.onClick, (UIEventListener.VoidDelegate)delegate
 			{
 				if (yesDelegate != null)
 				{
@@ -880,16 +880,16 @@ public class GUIDialog : GUIWindow
 					{
 						yesDelegate();
 					}
-					catch (Exception ex2)
+					catch (Exception ex)
 					{
-						Debug.LogError(ex2.Message + "\n" + ex2.StackTrace);
+						Debug.LogError(ex.Message + "\n" + ex.StackTrace);
 					}
 				}
 				dlg.mOKOrCancelClose = true;
 				dlg.Close();
 			});
-			UIEventListener uIEventListener2 = UIEventListener.Get(dlg._mCancelBTN.gameObject);
-			uIEventListener2.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(uIEventListener2.onClick, (UIEventListener.VoidDelegate)delegate
+			UIEventListener cancelListener = UIEventListener.Get(dlg._mCancelBTN.gameObject);
+			cancelListener.onClick = (UIEventListener.VoidDelegate)Delegate.Combine(cancelListener.onClick, (UIEventListener.VoidDelegate)delegate
 			{
 				if (noDelegate != null)
 				{
@@ -910,13 +910,13 @@ public class GUIDialog : GUIWindow
 
 	public static void Destroy()
 	{
-		GUIDialog gUIWindow = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIDialog>();
-		if (gUIWindow != null)
+		GUIDialog dialog = Singleton<Globals>.Instance.MGUIManager.GetGUIWindow<GUIDialog>();
+		if (dialog != null)
 		{
 			// Cancel is run first so its type-specific cleanup and m_confirmDele reset happen
 			// before the forced close.
-			gUIWindow.OnCancel(gUIWindow._mCancelBTN.gameObject);
-			gUIWindow.Close();
+			dialog.OnCancel(dialog._mCancelBTN.gameObject);
+			dialog.Close();
 		}
 	}
 

@@ -381,13 +381,13 @@ public class GUIPageantSecondStage : GUIWindowForm
 		// list.
 		this.pageUpNormal.isEnabled = (Singleton<Globals>.Instance.MPageantManager.nCurPage > 1);
 		this.pageDownNormal.isEnabled = (Singleton<Globals>.Instance.MPageantManager.nCurPage < Singleton<Globals>.Instance.MPageantManager.nTotalpage);
-		string empty = string.Empty;
+		string selfRowText = string.Empty;
 		// Both grids are emptied, but only one of them is refilled, so the board that was not
 		// asked for ends up empty.
 		HelpUtil.DelListInfo(this.VoteGrid.transform);
 		HelpUtil.DelListInfo(this.ScoreGrid.transform);
 		int count = Singleton<Globals>.Instance.MPageantManager.RankList.Count;
-		int num = 0;
+		int rowIndex = 0;
 		// An empty reply first hides the hint and the self row. The myRank check below sets them
 		// again.
 		if (res.rankRecord.Count <= 0)
@@ -407,28 +407,28 @@ public class GUIPageantSecondStage : GUIWindowForm
 		{
 			while (enumerator.MoveNext())
 			{
-				GS2C_Beauty_Second_Rank_Res.rank current = enumerator.Current;
-				int roleRank = current.roleRank;
-				int roleScore = current.roleScore;
-				string roleName = current.roleName;
-				string girlName = current.girlName;
-				long roleId = current.roleId;
-				GameObject gameObject = UnityEngine.Object.Instantiate(this.mItemRank) as GameObject;
+				GS2C_Beauty_Second_Rank_Res.rank rankEntry = enumerator.Current;
+				int roleRank = rankEntry.roleRank;
+				int roleScore = rankEntry.roleScore;
+				string roleName = rankEntry.roleName;
+				string girlName = rankEntry.girlName;
+				long roleId = rankEntry.roleId;
+				GameObject rowObject = UnityEngine.Object.Instantiate(this.mItemRank) as GameObject;
 				// An index suffix gives every row a distinct name, e.g. the third row gets the
 				// prefab name plus "2".
-				gameObject.name = this.mItemRank.name + num.ToString();
-				gameObject.transform.parent = ((res.dataType != 1) ? this.ScoreGrid.transform : this.VoteGrid.transform);
-				gameObject.transform.localPosition = new Vector3(0f, 0f, 0f);
-				gameObject.transform.localScale = Vector3.one;
-				UICheckbox component = gameObject.transform.GetComponent<UICheckbox>();
+				rowObject.name = this.mItemRank.name + rowIndex.ToString();
+				rowObject.transform.parent = ((res.dataType != 1) ? this.ScoreGrid.transform : this.VoteGrid.transform);
+				rowObject.transform.localPosition = new Vector3(0f, 0f, 0f);
+				rowObject.transform.localScale = Vector3.one;
+				UICheckbox rowCheckbox = rowObject.transform.GetComponent<UICheckbox>();
 				// All rows share VoteGrid as their radio group, even rows parented under
 				// ScoreGrid.
-				component.radioButtonRoot = this.VoteGrid.transform;
-				component.data = current;
-				UILabel component2 = gameObject.transform.FindChild("LblRankingNum").GetComponent<UILabel>();
-				component2.text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), roleRank);
-				UILabel component3 = gameObject.transform.FindChild("LblName").GetComponent<UILabel>();
-				component3.text = string.Concat(new string[]
+				rowCheckbox.radioButtonRoot = this.VoteGrid.transform;
+				rowCheckbox.data = rankEntry;
+				UILabel rankLabel = rowObject.transform.FindChild("LblRankingNum").GetComponent<UILabel>();
+				rankLabel.text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), roleRank);
+				UILabel nameLabel = rowObject.transform.FindChild("LblName").GetComponent<UILabel>();
+				nameLabel.text = string.Concat(new string[]
 				{
 					girlName,
 					"(",
@@ -436,15 +436,15 @@ public class GUIPageantSecondStage : GUIWindowForm
 					Singleton<Globals>.Instance.MDataTableManager.GetWordText(14093),
 					")"
 				});
-				UILabel component4 = gameObject.transform.FindChild("LblVotesNum").GetComponent<UILabel>();
-				component4.text = roleScore.ToString();
+				UILabel votesLabel = rowObject.transform.FindChild("LblVotesNum").GetComponent<UILabel>();
+				votesLabel.text = roleScore.ToString();
 				// The friend badge is visible on the prefab and is hidden only for non-friends.
-				if (!current.isFriend)
+				if (!rankEntry.isFriend)
 				{
-					GameObject gameObject2 = gameObject.transform.FindChild("isFriend").gameObject;
-					NGUITools.SetActive(gameObject2, false);
+					GameObject friendBadge = rowObject.transform.FindChild("isFriend").gameObject;
+					NGUITools.SetActive(friendBadge, false);
 				}
-				num++;
+				rowIndex++;
 			}
 		}
 		// myRank is null when the player has no entry. In that case the hint shows instead of the
@@ -454,12 +454,12 @@ public class GUIPageantSecondStage : GUIWindowForm
 			this.isInRank = true;
 			NGUITools.SetActive(this.mLBTiShi.gameObject, !this.isInRank);
 			NGUITools.SetActive(this.mRankSelf.gameObject, this.isInRank);
-			empty = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), res.myRank.roleRank);
-			this.mItemRankRank.text = empty;
-			empty = string.Empty;
+			selfRowText = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), res.myRank.roleRank);
+			this.mItemRankRank.text = selfRowText;
+			selfRowText = string.Empty;
 			string wordText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14086);
-			empty = wordText + res.myRank.girlName;
-			this.mItemRankName.text = empty;
+			selfRowText = wordText + res.myRank.girlName;
+			this.mItemRankName.text = selfRowText;
 			this.mItemRankVote.text = res.myRank.roleScore.ToString();
 		}
 		else
@@ -491,36 +491,36 @@ public class GUIPageantSecondStage : GUIWindowForm
 	{
 		this.pageUpMyVote.isEnabled = (Singleton<Globals>.Instance.MPageantManager.nCurPage > 1);
 		this.pageDownpMyVote.isEnabled = (Singleton<Globals>.Instance.MPageantManager.nCurPage < Singleton<Globals>.Instance.MPageantManager.nTotalpage);
-		string empty = string.Empty;
+		string selfRowText = string.Empty;
 		HelpUtil.DelListInfo(this.SelfVoteGrid.transform);
 		int count = Singleton<Globals>.Instance.MPageantManager.RankList.Count;
-		int num = 0;
+		int rowIndex = 0;
 		using (List<GS2C_Beauty_Second_Rank_Res.rank>.Enumerator enumerator = res.rankRecord.GetEnumerator())
 		{
 			while (enumerator.MoveNext())
 			{
-				GS2C_Beauty_Second_Rank_Res.rank current = enumerator.Current;
-				int roleRank = current.roleRank;
-				int roleScore = current.roleScore;
-				string roleName = current.roleName;
-				string girlName = current.girlName;
-				long roleId = current.roleId;
-				GameObject gameObject = UnityEngine.Object.Instantiate(this.RankListItemCanCheck) as GameObject;
+				GS2C_Beauty_Second_Rank_Res.rank rankEntry = enumerator.Current;
+				int roleRank = rankEntry.roleRank;
+				int roleScore = rankEntry.roleScore;
+				string roleName = rankEntry.roleName;
+				string girlName = rankEntry.girlName;
+				long roleId = rankEntry.roleId;
+				GameObject rowObject = UnityEngine.Object.Instantiate(this.RankListItemCanCheck) as GameObject;
 				// The rows are named after mItemRank, not after the prefab they are actually
 				// cloned from.
-				gameObject.name = this.mItemRank.name + num.ToString();
-				gameObject.transform.parent = this.SelfVoteGrid.transform;
-				gameObject.transform.localPosition = new Vector3(0f, 0f, 0f);
-				gameObject.transform.localScale = Vector3.one;
-				UICheckbox component = gameObject.transform.GetComponent<UICheckbox>();
-				component.radioButtonRoot = this.VoteGrid.transform;
-				component.data = current;
+				rowObject.name = this.mItemRank.name + rowIndex.ToString();
+				rowObject.transform.parent = this.SelfVoteGrid.transform;
+				rowObject.transform.localPosition = new Vector3(0f, 0f, 0f);
+				rowObject.transform.localScale = Vector3.one;
+				UICheckbox rowCheckbox = rowObject.transform.GetComponent<UICheckbox>();
+				rowCheckbox.radioButtonRoot = this.VoteGrid.transform;
+				rowCheckbox.data = rankEntry;
 				// Adds a click handler. The row is destroyed and rebuilt on each refresh.
-				UIEventListener.Get(component.gameObject).onClick += new UIEventListener.VoidDelegate(this.OnCheckBoxBtn);
-				UILabel component2 = gameObject.transform.FindChild("LblRankingNum").GetComponent<UILabel>();
-				component2.text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), roleRank);
-				UILabel component3 = gameObject.transform.FindChild("LblName").GetComponent<UILabel>();
-				component3.text = string.Concat(new string[]
+				UIEventListener.Get(rowCheckbox.gameObject).onClick += new UIEventListener.VoidDelegate(this.OnCheckBoxBtn);
+				UILabel rankLabel = rowObject.transform.FindChild("LblRankingNum").GetComponent<UILabel>();
+				rankLabel.text = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), roleRank);
+				UILabel nameLabel = rowObject.transform.FindChild("LblName").GetComponent<UILabel>();
+				nameLabel.text = string.Concat(new string[]
 				{
 					girlName,
 					"(",
@@ -528,14 +528,14 @@ public class GUIPageantSecondStage : GUIWindowForm
 					Singleton<Globals>.Instance.MDataTableManager.GetWordText(14093),
 					")"
 				});
-				UILabel component4 = gameObject.transform.FindChild("LblVotesNum").GetComponent<UILabel>();
-				component4.text = roleScore.ToString();
-				if (!current.isFriend)
+				UILabel votesLabel = rowObject.transform.FindChild("LblVotesNum").GetComponent<UILabel>();
+				votesLabel.text = roleScore.ToString();
+				if (!rankEntry.isFriend)
 				{
-					GameObject gameObject2 = gameObject.transform.FindChild("isFriend").gameObject;
-					NGUITools.SetActive(gameObject2, false);
+					GameObject friendBadge = rowObject.transform.FindChild("isFriend").gameObject;
+					NGUITools.SetActive(friendBadge, false);
 				}
-				num++;
+				rowIndex++;
 			}
 		}
 		if (res.myRank != null)
@@ -544,21 +544,21 @@ public class GUIPageantSecondStage : GUIWindowForm
 			this.isInRank = true;
 			NGUITools.SetActive(this.mSelfVoteLBTiShi.gameObject, !this.isInRank);
 			NGUITools.SetActive(this.mSelfRankSelf.gameObject, this.isInRank);
-			empty = string.Empty;
-			empty = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), res.myRank.roleRank);
-			this.mItemRankVoteRank.text = empty;
-			empty = string.Empty;
+			selfRowText = string.Empty;
+			selfRowText = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14092), res.myRank.roleRank);
+			this.mItemRankVoteRank.text = selfRowText;
+			selfRowText = string.Empty;
 			string wordText = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14086);
-			empty = wordText + res.myRank.girlName;
-			this.mItemRankVoteName.text = empty;
+			selfRowText = wordText + res.myRank.girlName;
+			this.mItemRankVoteName.text = selfRowText;
 			this.mItemRankVoteVote.text = res.myRank.roleScore.ToString();
-			UICheckbox component5 = this.mSelfRankSelf.transform.GetComponent<UICheckbox>();
-			component5.radioButtonRoot = this.VoteGrid.transform;
-			component5.data = res.myRank;
+			UICheckbox selfRowCheckbox = this.mSelfRankSelf.transform.GetComponent<UICheckbox>();
+			selfRowCheckbox.radioButtonRoot = this.VoteGrid.transform;
+			selfRowCheckbox.data = res.myRank;
 			// mSelfRankSelf is never rebuilt, so the handler is removed before it is added again,
 			// leaving exactly one OnCheckBoxBtn handler on it.
-			UIEventListener.Get(component5.gameObject).onClick -= new UIEventListener.VoidDelegate(this.OnCheckBoxBtn);
-			UIEventListener.Get(component5.gameObject).onClick += new UIEventListener.VoidDelegate(this.OnCheckBoxBtn);
+			UIEventListener.Get(selfRowCheckbox.gameObject).onClick -= new UIEventListener.VoidDelegate(this.OnCheckBoxBtn);
+			UIEventListener.Get(selfRowCheckbox.gameObject).onClick += new UIEventListener.VoidDelegate(this.OnCheckBoxBtn);
 		}
 		else
 		{
@@ -578,23 +578,23 @@ public class GUIPageantSecondStage : GUIWindowForm
 	/// </summary>
 	private void OnCheckBoxBtn(GameObject obj)
 	{
-		UICheckbox component = obj.GetComponent<UICheckbox>();
-		GS2C_Beauty_Second_Rank_Res.rank rank = (GS2C_Beauty_Second_Rank_Res.rank)component.data;
-		PageantManager.Rank rank2 = new PageantManager.Rank();
-		rank2.nRoleID = rank.roleId;
-		rank2.nGirlID = rank.girlId;
-		rank2.nItemList = rank.itemList;
-		rank2.nScore = rank.roleScore;
-		rank2.StrGirlName = rank.girlName;
-		rank2.StrRoleName = rank.roleName;
-		rank2.nRoleRank = rank.roleRank;
-		rank2.isFriend = rank.isFriend;
+		UICheckbox checkbox = obj.GetComponent<UICheckbox>();
+		GS2C_Beauty_Second_Rank_Res.rank rank = (GS2C_Beauty_Second_Rank_Res.rank)checkbox.data;
+		PageantManager.Rank selectedRank = new PageantManager.Rank();
+		selectedRank.nRoleID = rank.roleId;
+		selectedRank.nGirlID = rank.girlId;
+		selectedRank.nItemList = rank.itemList;
+		selectedRank.nScore = rank.roleScore;
+		selectedRank.StrGirlName = rank.girlName;
+		selectedRank.StrRoleName = rank.roleName;
+		selectedRank.nRoleRank = rank.roleRank;
+		selectedRank.isFriend = rank.isFriend;
 		// The long role id is narrowed to int for the index.
-		Singleton<Globals>.Instance.MPageantManager.mCurRankIndex = (int)rank2.nRoleID;
+		Singleton<Globals>.Instance.MPageantManager.mCurRankIndex = (int)selectedRank.nRoleID;
 		// DyRank is cleared first so that it only ever holds the one chosen entry. Adding a key
 		// that is already there would throw.
 		Singleton<Globals>.Instance.MPageantManager.DyRank.Clear();
-		Singleton<Globals>.Instance.MPageantManager.DyRank.Add(rank2.nRoleID, rank2);
+		Singleton<Globals>.Instance.MPageantManager.DyRank.Add(selectedRank.nRoleID, selectedRank);
 		Singleton<Globals>.Instance.MGUIManager.CreateWindow<GUIPageantShowGirl>(delegate(GUIPageantShowGirl ui)
 		{
 			// Once the detail window exists, this screen and the main UI are hidden and the main
@@ -616,10 +616,10 @@ public class GUIPageantSecondStage : GUIWindowForm
 
 	public void ShowWnd()
 	{
-		string empty = string.Empty;
+		string titleText = string.Empty;
 		int nSession = Singleton<Globals>.Instance.MPageantManager.nSession;
-		empty = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14001), nSession);
-		this.mLBTitle.text = empty;
+		titleText = string.Format(Singleton<Globals>.Instance.MDataTableManager.GetWordText(14001), nSession);
+		this.mLBTitle.text = titleText;
 		this.mLBDesc.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(14012);
 		this.mCurUpdateTimeAu = Singleton<Globals>.Instance.MPageantManager.LRemainingTime;
 		// Only players taking part in stage 2 get vote, rank and girl-name values. Others see the
@@ -629,7 +629,7 @@ public class GUIPageantSecondStage : GUIWindowForm
 		{
 			NGUITools.SetActive(this.mGameObjHadJoined, true);
 			NGUITools.SetActive(this.mGameObjNotJoined, false);
-			empty = string.Empty;
+			titleText = string.Empty;
 			int nVotes = Singleton<Globals>.Instance.MPageantManager.nVotes;
 			this.mLBVoteVal.text = nVotes.ToString();
 			int nRank = Singleton<Globals>.Instance.MPageantManager.nRank2;

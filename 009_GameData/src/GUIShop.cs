@@ -104,8 +104,8 @@ public class GUIShop : GUIWindowForm
 			this.SpriteDetailItemProperty.transform.localScale = Vector3.zero;
 			this.LabelDetailItemProperty.transform.localScale = Vector3.zero;
 			this.ItemXiangXing.transform.localScale = Vector3.zero;
-			UILabel component = this.DetailObj.transform.FindChild("UILableXiangXing").GetComponent<UILabel>();
-			component.transform.localScale = Vector3.zero;
+			UILabel natureLabel = this.DetailObj.transform.FindChild("UILableXiangXing").GetComponent<UILabel>();
+			natureLabel.transform.localScale = Vector3.zero;
 			this.SpriteBg.mainTexture = (Resources.Load("UIAtlas/FlowerShop", typeof(Texture2D)) as Texture2D);
 		}
 		// Shops 5401 and 5501 get another background, and their refresh button is hidden by zero
@@ -133,124 +133,124 @@ public class GUIShop : GUIWindowForm
 				gameObject.transform.parent = this.gsScrollListCloth.transform;
 				gameObject.transform.localPosition = new Vector3(0f, 0f, -2f);
 				gameObject.transform.localScale = Vector3.one;
-				UICheckbox component2 = gameObject.transform.FindChild("ClothItemCheckBtn").GetComponent<UICheckbox>();
-				UILabel component3 = gameObject.transform.FindChild("UILableName").GetComponent<UILabel>();
-				UILabel component4 = gameObject.transform.FindChild("UILableNum").GetComponent<UILabel>();
-				component3.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(source.NameID);
-				UISprite component5 = gameObject.transform.FindChild("SpriteHave").GetComponent<UISprite>();
-				UISprite component6 = gameObject.transform.FindChild("SpriteCharm").GetComponent<UISprite>();
-				UILabel component7 = gameObject.transform.FindChild("UILablePropertyValue").GetComponent<UILabel>();
-				UILabel component8 = gameObject.transform.FindChild("UILableQinmiValue").GetComponent<UILabel>();
-				UISprite component9 = gameObject.transform.FindChild("SpritePinJi").GetComponent<UISprite>();
-				UISprite component10 = gameObject.transform.FindChild("SpriteNewItem").GetComponent<UISprite>();
-				UISprite component11 = gameObject.transform.FindChild("SpritePrice").GetComponent<UISprite>();
+				UICheckbox itemCheckbox = gameObject.transform.FindChild("ClothItemCheckBtn").GetComponent<UICheckbox>();
+				UILabel nameOrPriceLabel = gameObject.transform.FindChild("UILableName").GetComponent<UILabel>();
+				UILabel remainingLabel = gameObject.transform.FindChild("UILableNum").GetComponent<UILabel>();
+				nameOrPriceLabel.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(source.NameID);
+				UISprite ownedSprite = gameObject.transform.FindChild("SpriteHave").GetComponent<UISprite>();
+				UISprite attributeSprite = gameObject.transform.FindChild("SpriteCharm").GetComponent<UISprite>();
+				UILabel attributeValueLabel = gameObject.transform.FindChild("UILablePropertyValue").GetComponent<UILabel>();
+				UILabel intimacyValueLabel = gameObject.transform.FindChild("UILableQinmiValue").GetComponent<UILabel>();
+				UISprite gradeSprite = gameObject.transform.FindChild("SpritePinJi").GetComponent<UISprite>();
+				UISprite newItemSprite = gameObject.transform.FindChild("SpriteNewItem").GetComponent<UISprite>();
+				UISprite priceSprite = gameObject.transform.FindChild("SpritePrice").GetComponent<UISprite>();
 				if (shopInfo.mShopGoodsList[i].nCurrencyType == 1)
 				{
-					component11.spriteName = "IconMoney";
+					priceSprite.spriteName = "IconMoney";
 				}
 				else if (shopInfo.mShopGoodsList[i].nCurrencyType == 2)
 				{
-					component11.spriteName = "IconZuanshi";
+					priceSprite.spriteName = "IconZuanshi";
 				}
 				else if (shopInfo.mShopGoodsList[i].nCurrencyType == 4)
 				{
-					component11.spriteName = "Girl_Jiang";
+					priceSprite.spriteName = "Girl_Jiang";
 				}
 				if (source.RoloAttributeID >= 0)
 				{
-					component6.spriteName = ItemConfig.ItemAttributeIcon[source.RoloAttributeID];
-					component7.text = "+" + source.RoloAttributeValue.ToString();
+					attributeSprite.spriteName = ItemConfig.ItemAttributeIcon[source.RoloAttributeID];
+					attributeValueLabel.text = "+" + source.RoloAttributeValue.ToString();
 				}
 				// When both a role and a girl attribute are set, this branch runs second and its
 				// icon and value overwrite the role attribute ones.
 				if (source.GirlAttributeID >= 0)
 				{
-					component6.spriteName = ItemConfig.ItemGirlAttributeIcon[source.GirlAttributeID];
-					component7.text = "+" + source.GirlAttributeValue.ToString();
+					attributeSprite.spriteName = ItemConfig.ItemGirlAttributeIcon[source.GirlAttributeID];
+					attributeValueLabel.text = "+" + source.GirlAttributeValue.ToString();
 				}
 				// Category 18 replaces any attribute display with a money icon and Param_Extend,
 				// and hides the intimacy value and its icon; category 17 hides all stats.
 				if (source.ItemCategory == 18)
 				{
-					component6.spriteName = "IconMoney";
-					component7.text = "+" + source.Param_Extend.ToString();
-					NGUITools.SetActive(component8.gameObject, false);
-					UISprite component12 = gameObject.transform.FindChild("SpriteQinmidu").GetComponent<UISprite>();
-					NGUITools.SetActive(component12.gameObject, false);
+					attributeSprite.spriteName = "IconMoney";
+					attributeValueLabel.text = "+" + source.Param_Extend.ToString();
+					NGUITools.SetActive(intimacyValueLabel.gameObject, false);
+					UISprite intimacySprite = gameObject.transform.FindChild("SpriteQinmidu").GetComponent<UISprite>();
+					NGUITools.SetActive(intimacySprite.gameObject, false);
 				}
 				else if (source.ItemCategory == 17)
 				{
-					NGUITools.SetActive(component6.gameObject, false);
-					NGUITools.SetActive(component7.gameObject, false);
-					NGUITools.SetActive(component8.gameObject, false);
-					UISprite component13 = gameObject.transform.FindChild("SpriteQinmidu").GetComponent<UISprite>();
-					NGUITools.SetActive(component13.gameObject, false);
+					NGUITools.SetActive(attributeSprite.gameObject, false);
+					NGUITools.SetActive(attributeValueLabel.gameObject, false);
+					NGUITools.SetActive(intimacyValueLabel.gameObject, false);
+					UISprite intimacySprite = gameObject.transform.FindChild("SpriteQinmidu").GetComponent<UISprite>();
+					NGUITools.SetActive(intimacySprite.gameObject, false);
 				}
 				// The intimacy text is written for every category, including those whose label was
 				// just hidden above.
-				component8.text = "+" + source.GirlIntimacy.ToString();
+				intimacyValueLabel.text = "+" + source.GirlIntimacy.ToString();
 				if (shopInfo.mShopGoodsList[i].nHaveBuy)
 				{
-					NGUITools.SetActive(component5.gameObject, true);
+					NGUITools.SetActive(ownedSprite.gameObject, true);
 				}
 				else
 				{
-					NGUITools.SetActive(component5.gameObject, false);
+					NGUITools.SetActive(ownedSprite.gameObject, false);
 				}
 				if (shopInfo.mShopGoodsList[i].nIsNew)
 				{
-					NGUITools.SetActive(component10.gameObject, true);
+					NGUITools.SetActive(newItemSprite.gameObject, true);
 				}
 				else
 				{
-					NGUITools.SetActive(component10.gameObject, false);
+					NGUITools.SetActive(newItemSprite.gameObject, false);
 				}
 				// RarityLevel is 1-based while JobGradeConfig is indexed from 0, so rarity 1 takes
 				// the first grade sprite; a rarity of 0 would index at -1.
-				component9.spriteName = GUIJob.JobGradeConfig[source.RarityLevel - 1];
-				component3 = gameObject.transform.FindChild("UILablePrice").GetComponent<UILabel>();
+				gradeSprite.spriteName = GUIJob.JobGradeConfig[source.RarityLevel - 1];
+				nameOrPriceLabel = gameObject.transform.FindChild("UILablePrice").GetComponent<UILabel>();
 				// When price minus discounted price is zero or less the plain price is shown;
 				// otherwise the saving is appended, e.g. nPrice 100 and nPriceDiscount 80 show
 				// "100( -20)".
 				if (shopInfo.mShopGoodsList[i].nPrice - shopInfo.mShopGoodsList[i].nPriceDiscount <= 0)
 				{
-					component3.text = shopInfo.mShopGoodsList[i].nPrice.ToString();
+					nameOrPriceLabel.text = shopInfo.mShopGoodsList[i].nPrice.ToString();
 				}
 				else
 				{
-					component3.text = shopInfo.mShopGoodsList[i].nPrice.ToString() + "( -" + (shopInfo.mShopGoodsList[i].nPrice - shopInfo.mShopGoodsList[i].nPriceDiscount).ToString() + ")";
+					nameOrPriceLabel.text = shopInfo.mShopGoodsList[i].nPrice.ToString() + "( -" + (shopInfo.mShopGoodsList[i].nPrice - shopInfo.mShopGoodsList[i].nPriceDiscount).ToString() + ")";
 				}
 				// Remaining purchases are the limit minus the bought count, e.g. limit 5 with 2
 				// bought shows 2 after the word text; the same sum is redone after each purchase.
-				component4.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(5034) + " " + (shopInfo.mShopGoodsList[i].nLimitCount - shopInfo.mShopGoodsList[i].nBoughtCount).ToString();
-				UITexture component14 = gameObject.transform.FindChild("IconTexture").GetComponent<UITexture>();
-				string str = "Icon/ItemIcon/" + source.Icon;
-				component14.mainTexture = (Resources.Load(str, typeof(Texture2D)) as Texture2D);
-				UISprite component15 = gameObject.transform.FindChild("WishItem").GetComponent<UISprite>();
-				NGUITools.SetActive(component15.gameObject, shopInfo.mShopGoodsList[i].isDream);
+				remainingLabel.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(5034) + " " + (shopInfo.mShopGoodsList[i].nLimitCount - shopInfo.mShopGoodsList[i].nBoughtCount).ToString();
+				UITexture iconTexture = gameObject.transform.FindChild("IconTexture").GetComponent<UITexture>();
+				string iconPath = "Icon/ItemIcon/" + source.Icon;
+				iconTexture.mainTexture = (Resources.Load(iconPath, typeof(Texture2D)) as Texture2D);
+				UISprite wishSprite = gameObject.transform.FindChild("WishItem").GetComponent<UISprite>();
+				NGUITools.SetActive(wishSprite.gameObject, shopInfo.mShopGoodsList[i].isDream);
 				// Shop 5104 hides stats, intimacy and the wish marker by scaling to zero, and
 				// moves the price icon and label into the freed space.
 				if (this.mShopID == 5104)
 				{
-					component7.transform.localScale = Vector3.zero;
-					component8.transform.localScale = Vector3.zero;
-					component6.transform.localScale = Vector3.zero;
-					UISprite component16 = gameObject.transform.FindChild("SpriteQinmidu").GetComponent<UISprite>();
-					component16.transform.localScale = Vector3.zero;
-					UISprite component17 = gameObject.transform.FindChild("SpritePrice").GetComponent<UISprite>();
-					component17.transform.localPosition = new Vector3(-96f, -60f, -5f);
-					component3.transform.localPosition = new Vector3(-42f, -60f, -6f);
-					NGUITools.SetActive(component15.gameObject, false);
+					attributeValueLabel.transform.localScale = Vector3.zero;
+					intimacyValueLabel.transform.localScale = Vector3.zero;
+					attributeSprite.transform.localScale = Vector3.zero;
+					UISprite intimacySprite = gameObject.transform.FindChild("SpriteQinmidu").GetComponent<UISprite>();
+					intimacySprite.transform.localScale = Vector3.zero;
+					UISprite priceIconSprite = gameObject.transform.FindChild("SpritePrice").GetComponent<UISprite>();
+					priceIconSprite.transform.localPosition = new Vector3(-96f, -60f, -5f);
+					nameOrPriceLabel.transform.localPosition = new Vector3(-42f, -60f, -6f);
+					NGUITools.SetActive(wishSprite.gameObject, false);
 				}
 				// All checkboxes share the grid as radio root so only one can stay checked; they
 				// start disabled and unchecked and only the clicked one is enabled.
-				component2.radioButtonRoot = this.gsScrollListCloth.transform;
-				component2.enabled = false;
-				component2.isChecked = false;
+				itemCheckbox.radioButtonRoot = this.gsScrollListCloth.transform;
+				itemCheckbox.enabled = false;
+				itemCheckbox.isChecked = false;
 				GUIShop.GoodsInfo goodsInfo = new GUIShop.GoodsInfo();
 				goodsInfo.goodId = shopInfo.mShopGoodsList[i].goodsId;
 				goodsInfo.itemId = shopInfo.mShopGoodsList[i].nId;
-				component2.Data = goodsInfo;
+				itemCheckbox.Data = goodsInfo;
 				UIEventListener.Get(gameObject).onClick += new UIEventListener.VoidDelegate(this.OnClothItemClick);
 			}
 		}
@@ -276,10 +276,10 @@ public class GUIShop : GUIWindowForm
 			this.mCurrentSelectBox.enabled = false;
 			this.mCurrentSelectBox.isChecked = false;
 		}
-		UICheckbox component = gameObject.transform.FindChild("ClothItemCheckBtn").GetComponent<UICheckbox>();
-		component.enabled = true;
-		component.isChecked = true;
-		GUIShop.GoodsInfo goodsInfo = (GUIShop.GoodsInfo)component.Data;
+		UICheckbox itemCheckbox = gameObject.transform.FindChild("ClothItemCheckBtn").GetComponent<UICheckbox>();
+		itemCheckbox.enabled = true;
+		itemCheckbox.isChecked = true;
+		GUIShop.GoodsInfo goodsInfo = (GUIShop.GoodsInfo)itemCheckbox.Data;
 		int itemId = goodsInfo.itemId;
 		// mCurrentGoodsID is set before the config check, so a later buy uses this good even when
 		// its details failed to load.
@@ -297,9 +297,9 @@ public class GUIShop : GUIWindowForm
 		{
 			return;
 		}
-		this.mCurrentSelectBox = component;
-		UILabel component2 = this.DetailObj.transform.FindChild("UILableXiangXing").GetComponent<UILabel>();
-		NGUITools.SetActive(component2.gameObject, true);
+		this.mCurrentSelectBox = itemCheckbox;
+		UILabel natureLabel = this.DetailObj.transform.FindChild("UILableXiangXing").GetComponent<UILabel>();
+		NGUITools.SetActive(natureLabel.gameObject, true);
 		NGUITools.SetActive(this.ItemXiangXing.gameObject, true);
 		this.ItemNameLabel.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(source.NameID);
 		this.ItemTipsLabel.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(source.DescriptionID);
@@ -321,14 +321,14 @@ public class GUIShop : GUIWindowForm
 			this.SpriteDetailItemProperty.spriteName = "IconMoney";
 			this.LabelDetailItemProperty.text = "+" + source.Param_Extend.ToString();
 			NGUITools.SetActive(this.ItemXiangXing.gameObject, false);
-			NGUITools.SetActive(component2.gameObject, false);
+			NGUITools.SetActive(natureLabel.gameObject, false);
 		}
 		else if (source.ItemCategory == 17)
 		{
 			NGUITools.SetActive(this.SpriteDetailItemProperty.gameObject, false);
 			NGUITools.SetActive(this.LabelDetailItemProperty.gameObject, false);
 			NGUITools.SetActive(this.ItemXiangXing.gameObject, false);
-			NGUITools.SetActive(component2.gameObject, false);
+			NGUITools.SetActive(natureLabel.gameObject, false);
 		}
 		this.mCurrentItemLogicID = itemId;
 		// For items in UniqueItem the buy button is hidden while the player already owns a copy.
@@ -344,44 +344,44 @@ public class GUIShop : GUIWindowForm
 	/// </summary>
 	private bool IsHasUniqueItem(int LogicID)
 	{
-		bool flag = false;
+		bool found = false;
 		List<ItemSlotData> itemDataList = ItemDataManager.Instance.GetItemDataList(ItemSlotType.GIFT_MASS_BAG);
-		foreach (ItemSlotData current in itemDataList)
+		foreach (ItemSlotData giftSlot in itemDataList)
 		{
-			if (current.MItemData != null)
+			if (giftSlot.MItemData != null)
 			{
-				int nameID = current.MItemData.BasicData.NameID;
-				flag = (nameID == LogicID);
-				if (flag)
+				int nameID = giftSlot.MItemData.BasicData.NameID;
+				found = (nameID == LogicID);
+				if (found)
 				{
-					bool result = flag;
+					bool result = found;
 					return result;
 				}
 			}
 			else
 			{
-				flag = false;
+				found = false;
 			}
 		}
-		List<ItemSlotData> itemDataList2 = ItemDataManager.Instance.GetItemDataList(ItemSlotType.CLOTH_BAG);
-		foreach (ItemSlotData current2 in itemDataList2)
+		List<ItemSlotData> clothItemDataList = ItemDataManager.Instance.GetItemDataList(ItemSlotType.CLOTH_BAG);
+		foreach (ItemSlotData clothSlot in clothItemDataList)
 		{
-			if (current2.MItemData != null)
+			if (clothSlot.MItemData != null)
 			{
-				int nameID2 = current2.MItemData.BasicData.NameID;
-				flag = (nameID2 == LogicID);
-				if (flag)
+				int clothNameID = clothSlot.MItemData.BasicData.NameID;
+				found = (clothNameID == LogicID);
+				if (found)
 				{
-					bool result = flag;
+					bool result = found;
 					return result;
 				}
 			}
 			else
 			{
-				flag = false;
+				found = false;
 			}
 		}
-		return flag;
+		return found;
 	}
 
 	private void OnClickRefreshBtn(GameObject obj)
@@ -459,10 +459,10 @@ public class GUIShop : GUIWindowForm
 		for (int i = 0; i < this.gsScrollListCloth.transform.childCount; i++)
 		{
 			Transform child = this.gsScrollListCloth.transform.GetChild(i);
-			UISprite component = child.FindChild("SpriteHave").GetComponent<UISprite>();
-			UICheckbox component2 = child.FindChild("ClothItemCheckBtn").GetComponent<UICheckbox>();
-			UILabel component3 = child.FindChild("UILableNum").GetComponent<UILabel>();
-			GUIShop.GoodsInfo goodsInfo = (GUIShop.GoodsInfo)component2.Data;
+			UISprite ownedSprite = child.FindChild("SpriteHave").GetComponent<UISprite>();
+			UICheckbox itemCheckbox = child.FindChild("ClothItemCheckBtn").GetComponent<UICheckbox>();
+			UILabel remainingLabel = child.FindChild("UILableNum").GetComponent<UILabel>();
+			GUIShop.GoodsInfo goodsInfo = (GUIShop.GoodsInfo)itemCheckbox.Data;
 			int goodId = goodsInfo.goodId;
 			ShopDataManager.GoodsInfo goodInfo = Singleton<Globals>.Instance.mShopDataManager.getGoodInfo(this.mShopID, goodId);
 			Debug.Log(new object[]
@@ -470,10 +470,10 @@ public class GUIShop : GUIWindowForm
 				"goodInfo.goodsId:" + goodInfo.goodsId
 			});
 			// The medal count is updated before the loop, so it refreshes even if no row matches.
-			if (goodInfo.goodsId == itemID && component != null)
+			if (goodInfo.goodsId == itemID && ownedSprite != null)
 			{
-				NGUITools.SetActive(component.gameObject, true);
-				component3.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(5034) + " " + (goodInfo.nLimitCount - goodInfo.nBoughtCount).ToString();
+				NGUITools.SetActive(ownedSprite.gameObject, true);
+				remainingLabel.text = Singleton<Globals>.Instance.MDataTableManager.GetWordText(5034) + " " + (goodInfo.nLimitCount - goodInfo.nBoughtCount).ToString();
 				return;
 			}
 		}
@@ -488,8 +488,8 @@ public class GUIShop : GUIWindowForm
 		for (int i = 0; i < this.gsScrollListCloth.transform.childCount; i++)
 		{
 			Transform child = this.gsScrollListCloth.transform.GetChild(i);
-			UICheckbox component = child.FindChild("ClothItemCheckBtn").GetComponent<UICheckbox>();
-			GUIShop.GoodsInfo goodsInfo = (GUIShop.GoodsInfo)component.Data;
+			UICheckbox itemCheckbox = child.FindChild("ClothItemCheckBtn").GetComponent<UICheckbox>();
+			GUIShop.GoodsInfo goodsInfo = (GUIShop.GoodsInfo)itemCheckbox.Data;
 			int itemId = goodsInfo.itemId;
 			if (itemID == itemId)
 			{
