@@ -1,5 +1,5 @@
 // Stands in for the Unity engine: GameObject, Component and Transform, with the placeholder rules
-// that stand in for prefabs and for references set in the editor (see shared/DESIGN.md).
+// that stand in for prefabs and for references set in the editor.
 using System;
 using System.Collections;
 using System.Collections.Generic;

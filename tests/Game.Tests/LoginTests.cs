@@ -143,7 +143,7 @@ public class LoginTests : IDisposable
 		return client.WaitWindow<GUIAccountMgr>();
 	}
 
-	// The password change (D4) has no body in the first commit; unbinding (D3) gets no reply.
+	// The password change has no body in the game; unbinding gets no reply.
 	[Fact]
 	public void AccountWindowShowsTheAccount()
 	{
