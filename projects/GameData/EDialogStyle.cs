@@ -3,8 +3,8 @@
 /// </summary>
 public enum EDialogStyle
 {
-    DialogOkCancel = 0,
-    DialogOk,
+    DialogOk = 0,
+    DialogOkCancel,
     DialogOkGoto,
     DialogOkCancelGoto,
 }

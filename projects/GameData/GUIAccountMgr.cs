@@ -207,8 +207,13 @@ public class GUIAccountMgr : GUIWindow {
 				string account = delAccText.Text;
 				string pwd = delPwdInput.text;
 
-				// Only the account name is sent; the password typed into delPwdInput is read but
-				// not passed along.
+				// The request carries only the account name, so the typed password must match the
+				// saved one before it goes.
+				if (!pwd.Equals(GameDefines.Setting_LoginPass))
+				{
+					return;
+				}
+
 				NetSender.Instance.RequestUserUnbinding(account);
 			};
 	}

@@ -85,7 +85,8 @@ public class GUIActorModelActivity : GUIWindowForm
             // the B icon; a level outside 1..3 throws an index error.
             GradeSprite.spriteName = HangYeLevel[res.roundInfo[i].levelId - 1];      //关卡Icon
             UILabel ActorModelName = BasicData.transform.FindChild("ActorModelLabel").GetComponent<UILabel>();
-            ActorModelName.text = MModelRoundThemeObject._ThemeName;                //主题屋名称
+            if (MModelRoundThemeObject != null)
+                ActorModelName.text = MModelRoundThemeObject._ThemeName;                //主题屋名称
             UILabel OverNumber = BasicData.transform.FindChild("OverNumberLabel").GetComponent<UILabel>();
             // Each stage allows three entries, so the count used is 3 minus the entries left; with
             // 1 left this shows "2/3".

@@ -154,11 +154,9 @@ public class GUIActorModelReady : GUIWindowForm
         if (themeConfig.GetModelRoundThemeObject(_Info.themeId, out themeObject))
         {
             TheMeLabel.text = themeObject._ThemeName;
+            Introduction.text = themeObject._ThemeDescription;
         }
         PointsNeeded.text = _Info.needScore.ToString();
-        // This line sits outside the lookup check, so a missing theme row throws a
-        // NullReferenceException here.
-        Introduction.text = themeObject._ThemeDescription;
 
         GirlData girl = Singleton<Globals>.Instance.MGameDataManager.MActorData.GetGirlData(Singleton<Globals>.Instance.MPageantManager.nCurModelID);
 

@@ -147,7 +147,7 @@ public class GUIDialog : GUIWindow
 	{
 		_dialogStyle = style;
 		// The style value indexes the three position tables directly, so the EDialogStyle order
-		// must match their four entries: OK-Cancel, OK, OK-Goto, OK-Cancel-Goto.
+		// must match their four entries: OK, OK-Cancel, OK-Goto, OK-Cancel-Goto.
 		_mOkBTN.transform.localPosition = Enter_Postion[(int)_dialogStyle];
 		_mGotoBtn.transform.localPosition = Go_Postion[(int)_dialogStyle];
 		_mCancelBTN.transform.localPosition = Cancel_Postion[(int)_dialogStyle];

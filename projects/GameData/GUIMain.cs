@@ -2133,7 +2133,7 @@ public class GUIMain : GUIWindow
         // The button carries the first pending message, index 0.
         if ( msgMgr.Count > 0 )
         {
-            hintMsgBtn.transform.localScale = Vector3.zero;
+            hintMsgBtn.transform.localScale = Vector3.one;
 
             hintMsgBtn.Data = msgMgr.GetHintMsg( 0 );
 
@@ -2141,7 +2141,7 @@ public class GUIMain : GUIWindow
         }
         else
         {
-            hintMsgBtn.transform.localScale = Vector3.one;
+            hintMsgBtn.transform.localScale = Vector3.zero;
         }
     }
 
@@ -2280,7 +2280,7 @@ public class GUIMain : GUIWindow
                     {
                         foreach(FunctionButtonData func in prSortDicFuncBtnDataDownNewPlayer.Values)
                         {
-                            GameObject removeTarget = func.btn.gameObject;
+                            GameObject removeTarget = func.btn != null ? func.btn.gameObject : null;
                             // The queued names match the button's parent, meaning the container or
                             // column name built with the type's int value.
                             if (removeTarget != null && removeTarget.transform.parent.name == Singleton<Globals>.Instance.MTeachManager.NewGUIMainItem[i])

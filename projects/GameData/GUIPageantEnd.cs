@@ -192,7 +192,7 @@ public class GUIPageantEnd : GUIWindowForm
                     InitialGameObjectNotJoinedFinal(res);
                 }
             }
-            else if (res.auditionNum != 2)
+            else
             {
                 // A rank of 0 or less means the player did not take part, so the claim button is
                 // hidden.

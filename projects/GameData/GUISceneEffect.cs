@@ -44,7 +44,8 @@ public class GUISceneEffect : GUIWindowForm
 
     /// <summary>
     /// Loads the background level additively and keeps the root object named after it, so OnDestroy
-    /// can remove it.
+    /// can remove it. Globals runs it, so a window skipped or closed before the level is loaded
+    /// removes the root here.
     /// </summary>
     IEnumerator DoLoadBackroundScene(string levelName)
     {
@@ -54,6 +55,10 @@ public class GUISceneEffect : GUIWindowForm
             yield return null;
         }
         sceneBackGround = GameObject.Find(levelName);
+        if (this == null)
+        {
+            Destroy(sceneBackGround);
+        }
     }
 
     /// <summary>
@@ -82,7 +87,7 @@ public class GUISceneEffect : GUIWindowForm
         LastAct = suitCGObj.Last_Act;
         if (suitCGObj.Scene != string.Empty)
 	    {
-            StartCoroutine(DoLoadBackroundScene(suitCGObj.Scene));
+            Globals.Instance.StartCoroutine(DoLoadBackroundScene(suitCGObj.Scene));
 	    }
 
         if (suitCGObj.MoveAnimation != string.Empty)

@@ -608,20 +608,19 @@ public class GUISmallGame : GUIWindowForm
 	}
 	
 	/// <summary>
-	/// pose_ is stored before the rank check, so a locked pose still becomes pose_. Its cost, name
-	/// and id fields are updated only when the pose is unlocked.
+	/// A locked pose is ignored: pose_ and its cost, name and id fields change only for an unlocked pose.
 	/// </summary>
 	private void OnclickPose(GameObject obj)
 	{
 		ActivityPose.ActivityPoseElement data;
 		UICheckbox temp = obj.transform.FindChild("checkbox").GetComponent<UICheckbox>();
 		data= temp.Data as ActivityPose.ActivityPoseElement;
-		pose_ = data;
 	
 		if(mGirlData.PropertyData.IntimateLevel < data.rankLimit )
 		{
 			return ;
 		}
+		pose_ = data;
 		NGUITools.SetActive(notChoice,false);
 		temp.isChecked = true;
 		if(data.needIngot<=0)

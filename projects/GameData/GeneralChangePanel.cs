@@ -124,17 +124,17 @@ public class GeneralChangePanel : RoleBasePanel
 
         ShulianText.Text  = "11111";
 
-        // -1 means no ship held. The ship name text is scaled to zero when a ship is held and
-        // shown at full size when none is held.
+        // -1 means no ship held. The ship name text is shown at full size when a ship is held and
+        // scaled to zero when none is held.
         if (data.HoldWarshipID != -1)
         {
-            HoldShipNameText.transform.localScale = Vector3.zero;
+            HoldShipNameText.transform.localScale = Vector3.one;
             GirlData girlData = Singleton<Globals>.Instance.MGameDataManager.MActorData.GetGirlData(data.HoldWarshipID);
             HoldShipNameText.Text   = girlData.BasicData.Name.ToString();
         }
         else
         {
-            HoldShipNameText.transform.localScale = Vector3.one;
+            HoldShipNameText.transform.localScale = Vector3.zero;
         }
 
         if (data.BasicData.IsAdmiral)
@@ -173,9 +173,12 @@ public class GeneralChangePanel : RoleBasePanel
             GameObject elementContainer = new GameObject("Container" + row);
 
             UIDragPanelContents contents = elementContainer.AddComponent<UIDragPanelContents>();
+            elementContainer.transform.parent = AvatarScrollList.transform;
+            elementContainer.transform.localScale = Vector3.one;
             
             GameObject elementObject = CreateThumbAvatar(item);
             elementObject.name = row.ToString();
+            elementObject.transform.SetParent(contents.transform, false);
 
             row++;
         }
@@ -197,15 +200,15 @@ public class GeneralChangePanel : RoleBasePanel
     //更新传奇技能
     void UpdateGLSkill(GeneralData data)
     {
-        // The icon shows at full size only when the commander has no skills; otherwise it is
-        // hidden and only the first skill's legendary ID sets the animation.
+        // The icon is hidden when the commander has no skills; otherwise it shows at full size and
+        // only the first skill's legendary ID sets the animation.
         if (data.SkillDatas.Count == 0)
         {
-            SkillLegendIcon.transform.localScale = Vector3.one;
+            SkillLegendIcon.transform.localScale = Vector3.zero;
         }
         else
         {
-            SkillLegendIcon.transform.localScale = Vector3.zero;
+            SkillLegendIcon.transform.localScale = Vector3.one;
             foreach (var item in data.SkillDatas.Values)
             {
                 SkillLegendIcon.PlayAnim(item.BasicData.SkillLegendID.ToString());

@@ -148,7 +148,7 @@ public class GeneralTrainPanel : RoleBasePanel
 
     /// <summary>
     /// Resets the view: old values from the temp mods, an empty new column, all markers shown, save
-    /// and cancel shown, and the train button hidden.
+    /// and cancel hidden, and the train button shown.
     /// </summary>
     private void UpdateTrainGUI(GeneralData data)
     {
@@ -159,9 +159,9 @@ public class GeneralTrainPanel : RoleBasePanel
         UpDownTongShuai.transform.localScale = Vector3.one;
         UpDownZhiLi.transform.localScale = Vector3.one;
         
-        SaveBtn.transform.localScale = Vector3.one;
-        CancelBtn.transform.localScale = Vector3.one;
-        Train2Btn.transform.localScale = Vector3.zero;
+        SaveBtn.transform.localScale = Vector3.zero;
+        CancelBtn.transform.localScale = Vector3.zero;
+        Train2Btn.transform.localScale = Vector3.one;
     }
 
     private void UpdateTrainControl(GeneralData data)
@@ -229,12 +229,12 @@ public class GeneralTrainPanel : RoleBasePanel
             return;
         }
 
-        // Best keeps save and cancel on screen; the other levels swap them for the train button.
+        // Best commits at once and keeps the train button; the other levels swap it for save and cancel.
         if (savingType != TrainLevelType.Best)
         {
-            SaveBtn.transform.localScale = Vector3.zero;
-            CancelBtn.transform.localScale = Vector3.zero;
-            Train2Btn.transform.localScale = Vector3.one;
+            SaveBtn.transform.localScale = Vector3.one;
+            CancelBtn.transform.localScale = Vector3.one;
+            Train2Btn.transform.localScale = Vector3.zero;
         }
 
         UpDownYongWu.transform.localScale = Vector3.zero;

@@ -309,10 +309,8 @@ public class LSNetManager : NetManager
         }
 
         {
-            string uuid = guest_account.Substring(1, 3);
-            string key = guest_account + sandHashKey + uuid;
-
-            string random = HashUtilities.CalculateMD5Hash(key);
+            // The SRP secret is the account's password: a guest's is the key made from the device above.
+            string random = HashUtilities.CalculateMD5Hash(accountPassword);
             srpProtocol = new SecureRemotePassword(accountName.ToUpper(), random);
 
             GameDefines.System_GuestAccount = accountName;

@@ -93,6 +93,18 @@ public class ArenaModelTests
 		}
 	}
 
+	// A stage whose theme has no row in the theme config is still listed and prepared.
+	[Fact]
+	public void StageWithAnUnknownThemeStillPreparesTheGirl()
+	{
+		using (GameClient client = new GameClient())
+		{
+			client.SetData("GS2C_Model_Round_List_Res", "{ \"roundInfo\": [ { \"themeId\": 9, \"levelId\": 3, \"canEnter\": true, \"canEnterCount\": 2 } ] }");
+			GUIActorModelReady ready = OpenModelReady(client);
+			Assert.Equal("Ningning", ready.GirlName.text);
+		}
+	}
+
 	[Fact]
 	public void ArenaChecksTheGirlAndAnEmptyHistory()
 	{

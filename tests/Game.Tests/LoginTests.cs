@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Reflection;
 using System.Text.Json.Nodes;
+using Cryptography;
 using UnityEngine;
 using Xunit;
 
@@ -111,6 +113,21 @@ public class LoginTests : IDisposable
 		}
 	}
 
+	// The login proof is made from the account's password: a server that holds the password accepts it.
+	[Fact]
+	public void AccountLoginProvesItsPassword()
+	{
+		using (GameClient client = new GameClient())
+		{
+			SecureRemotePassword server = SecureRemotePassword.ForServer("ALICE", HashUtilities.CalculateMD5Hash("secret"));
+			client.SetData("LS2C_Login_Challenge_Res", new JsonObject { ["b"] = Convert.ToBase64String(server.PublicEphemeralValueB.getBytes()), ["salt"] = Convert.ToBase64String(server.Salt.getBytes()) }.ToJsonString());
+			LoginWithAccount(client);
+			SecureRemotePassword srp = (SecureRemotePassword)typeof(LSNetManager).GetField("srpProtocol", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Globals.Instance.MLSNetManager);
+			server.PublicEphemeralValueA = srp.PublicEphemeralValueA;
+			Assert.Equal(server.ClientSessionKeyProof_M, srp.ClientSessionKeyProof_M);
+		}
+	}
+
 	[Fact]
 	public void RegisterLogsInWithTheNewAccount()
 	{
@@ -130,6 +147,8 @@ public class LoginTests : IDisposable
 			client.Server.Dispose();
 			GUIDialog dialog = client.WaitWindow<GUIDialog>();
 			Assert.Equal(client.Word(1016), dialog._mTipsTextST.text);
+			// The lone OK button sits centred.
+			Assert.Equal(0f, dialog._mOkBTN.transform.localPosition.x);
 			Globals before = Globals.Instance;
 			client.Click(dialog._mOkBTN);
 			Assert.NotSame(before, Globals.Instance);
@@ -154,6 +173,29 @@ public class LoginTests : IDisposable
 			Assert.Equal("secret", account.passwordText.Text);
 			client.Click(account.changePwdBtn);
 			Assert.Equal("alice", account.chaAccText.Text);
+		}
+	}
+
+	// Deleting the account sends it only with the account's own password. The server stand-in answers the
+	// request with the announcements, which are cleared first.
+	[Fact]
+	public void DeletingTheAccountAsksForItsPassword()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIAccountMgr account = OpenAccountWindow(client, LoginWithAccount(client));
+			JsonNode pushes = JsonNode.Parse(File.ReadAllText(Path.Combine(client.DataFolder, "Pushes.json")));
+			pushes["C2LS_ACCOUNT_UNBIND_REQ"] = new JsonArray("C2LS_LOGIN_BBS_REQ");
+			client.SetData("Pushes", pushes.ToJsonString());
+			GUIBBS.gBBSList.Clear();
+			client.Click(account.delRoleBtn);
+			UICamera.Type(account.delPwdInput.gameObject, "wrong");
+			client.Click(account.delConfirmBtn);
+			client.Run(60);
+			Assert.Empty(GUIBBS.gBBSList);
+			UICamera.Type(account.delPwdInput.gameObject, "secret");
+			client.Click(account.delConfirmBtn);
+			Assert.True(client.RunUntil(() => GUIBBS.gBBSList.Count > 0));
 		}
 	}
 

@@ -21,6 +21,8 @@ public class MainScreenTests
 			client.Click(main.ButtonZhuJieMianJingLi);
 			GUIDialog dialog = client.WaitWindow<GUIDialog>();
 			Assert.Equal(string.Format(client.Word(1001), 20, 30), dialog._mTipsTextST.text);
+			// OK and Cancel stand apart.
+			Assert.NotEqual(dialog._mOkBTN.transform.localPosition.x, dialog._mCancelBTN.transform.localPosition.x);
 			client.Click(dialog._mOkBTN);
 			Assert.True(client.RunUntil(() => Label(main, "TextOilCount") == "90/100"));
 			Assert.Equal("500", Label(main, "TextIngotCount"));
@@ -376,6 +378,23 @@ public class MainScreenTests
 		GUISingleDrop drop = client.WaitWindow<GUISingleDrop>();
 		Assert.True(client.RunUntil(() => drop._mDropGrid.transform.childCount == rows));
 		return drop._mDropGrid.GetComponentsInChildren<UILabel>().Select(l => l.text).ToArray();
+	}
+
+	// An arena attack on the player waits as a hint: the hint button shows and carries it.
+	[Fact]
+	public void ArenaAttackLogShowsTheHintButton()
+	{
+		using (GameClient client = new GameClient())
+		{
+			GUIMain main = client.LoginAsGuest();
+			client.SetData("GS2C_Arena_Attacked_Log_Res", "{ \"arenaAttackedLog\": [ { \"battleLogID\": 7, \"admiralName\": \"Ivy\" } ] }");
+			JsonNode pushes = JsonNode.Parse(File.ReadAllText(Path.Combine(client.DataFolder, "Pushes.json")));
+			pushes["C2GS_EMAIL_LIST_REQ"] = new JsonArray("C2GS_Arena_Attacked_Log_Req");
+			client.SetData("Pushes", pushes.ToJsonString());
+			ClickFunction(client, main, GUIMain.EFunctionButtonType.ButtonYouJian);
+			Assert.True(client.RunUntil(() => main.hintMsgBtn.Data is ArenaHintMsg));
+			Assert.Equal(Vector3.one, main.hintMsgBtn.transform.localScale);
+		}
 	}
 
 	[Fact]

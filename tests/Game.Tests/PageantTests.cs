@@ -415,6 +415,22 @@ public class PageantTests
 		}
 	}
 
+	// The reward of an audition before the final shows the round's panel.
+	[Fact]
+	public void TheSecondAuditionsRewardShowsItsPanel()
+	{
+		using (GameClient client = new GameClient())
+		{
+			AtStage(client, "BEAUTY_SECOND_REWARD_RES");
+			string reward = File.ReadAllText(Path.Combine(client.DataFolder, "GS2C_Beauty_Second_Reward_Res.json"));
+			client.SetData("GS2C_Beauty_Second_Reward_Res", reward.Replace("\"auditionNum\": 1", "\"auditionNum\": 2"));
+			OpenPageant(client);
+			GUIPageantEnd end = Open<GUIPageantEnd>(client);
+			Assert.True(end.GameObjectHadJoined.activeInHierarchy);
+			Assert.Equal("2", end.mLBpaimingVal.text);
+		}
+	}
+
 	[Fact]
 	public void ErrorCodesOfThePageantRepliesShowTheGamesTips()
 	{
